@@ -1,0 +1,714 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using CamMobileProfi.Res;
+using System.Runtime.InteropServices;
+
+using System.Data.OleDb;
+using NineRays.Windows.Forms.Magnetic;
+namespace C
+{
+	/// <summary>
+	/// Summary Description for TextTas.
+	/// </summary>
+	public partial class TextTas : System.Windows.Forms.Form
+	{
+        static public string AktText = "";
+
+
+		private void ZeigeKleinBuchstaben()
+		{
+            if (DB.AktSprache == "nb-NO")
+            {
+                buttonTA.Text  = "a";
+                buttonTQ.Text  = "q";
+                buttonTW.Text = "w";
+                buttonTE.Text  = "e";
+                buttonTR.Text  = "r";
+                buttonTT.Text = "t";
+                buttonTZ.Text  = "y";
+                buttonTU.Text  = "u";
+                buttonTI.Text  = "i";
+                buttonTO.Text  = "o";
+                buttonTP.Text  = "p";
+                buttonTÜ.Text  = "å";
+
+                buttonTS.Text  = "s";
+                buttonTD.Text  = "d";
+                buttonTF.Text  = "f";
+                buttonTG.Text = "g";
+                buttonTH.Text  = "h";
+                buttonTJ.Text  = "j";
+                buttonTK.Text  = "k";
+                buttonTL.Text = "l";
+                buttonTÖ.Text  = "ø";
+                buttonTÄ.Text  = "æ";
+
+                buttonTY.Text  = "z";
+                buttonTX.Text  = "x";
+                buttonTC.Text  = "c";
+                buttonTV.Text  = "v";
+                buttonTB.Text = "b";
+                buttonTN.Text  = "n";
+                buttonTM.Text  = "m";
+                buttonTKomma.Text  = ",";
+                buttonTPunkt.Text  = ".";
+                buttonTMinus.Text  = "-";
+                buttonT1.Text  = "1";
+                buttonT2.Text = "2";
+                buttonT3.Text  = "3";
+                buttonT4.Text = "4";
+                buttonT5.Text  = "5";
+                buttonT6.Text  = "6";
+                buttonT7.Text  = "7";
+                buttonT8.Text = "8";
+                buttonT9.Text  = "9";
+                buttonT0.Text  = "0";
+                buttonTß.Text = "+";	
+                return;
+            }
+            if (DB.AktSprache == "en-GB")
+            {
+                if (labelTitel.Text == "Project Name")
+                {
+                    buttonTA.Text  = "a";
+                    buttonTQ.Text  = "q";
+                    buttonTW.Text  = "w";
+                    buttonTE.Text  = "e";
+                    buttonTR.Text  = "r";
+                    buttonTT.Text  = "t";
+                    buttonTZ.Text  = "y";
+                    buttonTU.Text  = "u";
+                    buttonTI.Text  = "i";
+                    buttonTO.Text  = "o";
+                    buttonTP.Text  = "p";
+
+                    buttonTÜ.Visible  = false;
+                    buttonTÜ.Text  = "";
+
+                    buttonTS.Text  = "s";
+                    buttonTD.Text  = "d";
+                    buttonTF.Text  = "f";
+                    buttonTG.Text  = "g";
+                    buttonTH.Text  = "h";
+                    buttonTJ.Text  = "j";
+                    buttonTK.Text  = "k";
+                    buttonTL.Text  = "l";
+                    buttonTÖ.Text  = ";";
+                    buttonTÄ.Text  = "'";
+
+                    buttonTY.Text  = "z";
+                    buttonTX.Text  = "x";
+                    buttonTC.Text  = "c";
+                    buttonTV.Text  = "v";
+                    buttonTB.Text  = "b";
+                    buttonTN.Text = "n";
+                    buttonTM.Text  = "m";
+                    buttonTKomma.Text  = "";
+                    buttonTPunkt.Text  = "";
+                    buttonTMinus.Text  = "";
+                    buttonT1.Text  = "1";
+                    buttonT2.Text  = "2";
+                    buttonT3.Text  = "3";
+                    buttonT4.Text  = "4";
+                    buttonT5.Text  = "5";
+                    buttonT6.Text  = "6";
+                    buttonT7.Text  = "7";
+                    buttonT8.Text  = "8";
+                    buttonT9.Text  = "9";
+                    buttonT0.Text  = "0";
+                    buttonTß.Text  = "-";
+                    return;
+                }
+                buttonTA.Text  = "a";
+                    buttonTQ.Text  = "q";
+                        buttonTW.Text  = "w";
+                    buttonTE.Text  = "e";
+                    buttonTR.Text  = "r";
+                    buttonTT.Text  = "t";
+                    buttonTZ.Text  = "y";
+                    buttonTU.Text  = "u";
+                    buttonTI.Text  = "i";
+                    buttonTO.Text  = "o";
+                    buttonTP.Text  = "p";
+
+                buttonTÜ.Visible  = false;
+                buttonTÜ.Text  = "";
+
+                    buttonTS.Text  = "s";
+                    buttonTD.Text  = "d";
+                    buttonTF.Text  = "f";
+                    buttonTG.Text  = "g";
+                    buttonTH.Text  = "h";
+                    buttonTJ.Text  = "j";
+                    buttonTK.Text  = "k";
+                    buttonTL.Text  = "l";
+                    buttonTÖ.Text  = ";";
+                    buttonTÄ.Text  = "'";
+
+                            buttonTY.Text  = "z";
+                    buttonTX.Text  = "x";
+                    buttonTC.Text  = "c";
+                    buttonTV.Text  = "v";
+                    buttonTB.Text  = "b";
+                    buttonTN.Text  = "n";
+                    buttonTM.Text  = "m";
+                    buttonTKomma.Text  = ",";
+                    buttonTPunkt.Text  = ".";
+                    buttonTMinus.Text  = "/";
+                    buttonT1.Text  = "1";
+                    buttonT2.Text  = "2";
+                    buttonT3.Text  = "3";
+                    buttonT4.Text  = "4";
+                    buttonT5.Text  = "5";
+                    buttonT6.Text  = "6";
+                    buttonT7.Text  = "7";
+                    buttonT8.Text  = "8";
+                    buttonT9.Text  = "9";
+                    buttonT0.Text  = "0";
+                    buttonTß.Text  = "-";
+
+                return;
+            }
+            else
+            {
+                buttonTA.Text  = "a";
+                buttonTQ.Text  = "q";
+                buttonTW.Text  = "w";
+                buttonTE.Text  = "e";
+                buttonTR.Text  = "r";
+                buttonTT.Text  = "t";
+                buttonTZ.Text  = "z";
+                buttonTU.Text  = "u";
+                buttonTI.Text  = "i";
+                buttonTO.Text  = "o";
+                buttonTP.Text  = "p";
+                buttonTÜ.Text  = "ü";
+
+                buttonTS.Text  = "s";
+                buttonTD.Text  = "d";
+                buttonTF.Text  = "f";
+                buttonTG.Text  = "g";
+                buttonTH.Text  = "h";
+                buttonTJ.Text  = "j";
+                buttonTK.Text  = "k";
+                buttonTL.Text  = "l";
+                buttonTÖ.Text  = "ö";
+                buttonTÄ.Text  = "ä";
+
+                buttonTY.Text  = "y";
+                buttonTX.Text  = "x";
+                buttonTC.Text  = "c";
+                buttonTV.Text  = "v";
+                buttonTB.Text  = "b";
+                buttonTN.Text  = "n";
+                buttonTM.Text  = "m";
+                buttonTKomma.Text  = ",";
+                buttonTPunkt.Text  = ".";
+                buttonTMinus.Text  = "-";
+                buttonT1.Text  = "1";
+                buttonT2.Text  = "2";
+                buttonT3.Text  = "3";
+                buttonT4.Text  = "4";
+                buttonT5.Text  = "5";
+                buttonT6.Text  = "6";
+                buttonT7.Text  = "7";
+                buttonT8.Text  = "8";
+                buttonT9.Text  = "9";
+                buttonT0.Text  = "0";
+                buttonTß.Text  = "ß";	
+            }
+		}
+
+        private void buttonTShift_Click(object sender, System.EventArgs e)
+        {
+            if (buttonTA.Text == "a")
+            {
+                ZeigeGroßBuchstaben();
+            }
+            else
+            {
+                ZeigeKleinBuchstaben();
+            }
+            this.textBoxOut.Focus();
+        }
+
+        private void buttonTReturn_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button2_Click_1(object sender, EventArgs e)
+        {
+            textBoxOut.Text = "";
+        }
+
+        private void button2_Click_2(object sender, EventArgs e)
+        {
+            MessageBox.Show(textBoxOut.SelectionStart.ToString());
+            textBoxOut.SelectionStart = 2;
+        }
+
+        private void textBoxOut_TextChanged(object sender, EventArgs e)
+        {
+            
+        }
+
+        private void textBoxOut_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            
+        }
+
+        private void buttonTOK_Click(object sender, System.EventArgs e)
+		{
+            textBoxOut.Focus();
+            AktText = textBoxOut.Text;
+            int i = 0;
+            for (int j = 0; j < DB.db.T_TastaturSpeicher.Count; j++)
+            {
+                if (DB.db.T_TastaturSpeicher[j].S_Text == AktText & DB.db.T_TastaturSpeicher[j].S_Titel == labelTitel.Text)
+                {
+                    i = 1;
+                    DB.db.T_TastaturSpeicher[j].S_AnzahlGewählt = DB.db.T_TastaturSpeicher[j].S_AnzahlGewählt + 1;
+                }
+            }
+            if (i == 0)
+            {
+                DS.T_TastaturSpeicherRow NewRow;
+                NewRow = DB.db.T_TastaturSpeicher.NewT_TastaturSpeicherRow();
+                NewRow.S_Titel = labelTitel.Text;
+                NewRow.S_AnzahlGewählt = 0;
+                NewRow.S_Text = AktText;
+                DB.db.T_TastaturSpeicher.AddT_TastaturSpeicherRow(NewRow);
+            }
+            DB.SaveConfig();
+            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.Close();
+		}
+
+		private void buttonDel_Click(object sender, System.EventArgs e)
+		{
+			TasteGedrückt("Del");
+		}
+
+		public void TASobject(ref System.Windows.Forms.ComboBox Wohin)
+		{
+			TextTas tOptionen = new  TextTas();
+			AktText = this.Text;
+			tOptionen.textBoxOut.Text = this.Text;
+			tOptionen.ShowDialog();
+		}
+
+		private void textBoxOutListe_SelectedIndexChanged(object sender, EventArgs e)
+		{
+
+        }
+
+        private void textBoxOutListe_TextChanged(object sender, EventArgs e)
+        {
+            this.textBoxOut.Text = this.textBoxOutListe.Text;
+        }
+
+        private void textBoxOutListe_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+            textBoxOut.Text = textBoxOutListe.Items[textBoxOutListe.SelectedIndex].ToString();
+            textBoxOut.Focus();
+            textBoxOut.SelectionLength = 0;
+            textBoxOut.SelectionStart = textBoxOut.Text.Length;
+        }
+
+        private void bListeLöschen_Click(object sender, EventArgs e)
+        {
+            DialogResult mbr;
+            mbr = MessageBox.Show(res.GetMeldung(resenum.FRAGE.MöchtenSieDieListeEndgültigLöschen), "", MessageBoxButtons.YesNo,MessageBoxIcon.Question);
+            if (mbr != DialogResult.Yes) return;
+
+           
+            textBoxOutListe.Items.Clear();
+
+            for (int i = 0; i < DB.db.T_TastaturSpeicher.Count; i++)
+            {
+                if (DB.db.T_TastaturSpeicher[i].S_Titel == labelTitel.Text)
+                {
+                    DB.db.T_TastaturSpeicher[i].Delete();
+                }
+            }
+            DB.SaveConfig();
+        }
+
+        private void bEintragLöschen_Click(object sender, EventArgs e)
+        {
+            if (textBoxOutListe.SelectedIndex < 0) return;
+            String S;
+            S = textBoxOutListe.Items[textBoxOutListe.SelectedIndex].ToString();
+            for (int i = 0; i < DB.db.T_TastaturSpeicher.Count; i++)
+            {
+                if (DB.db.T_TastaturSpeicher[i].S_Titel == labelTitel.Text & DB.db.T_TastaturSpeicher[i].S_Text == S)
+                {
+                    DB.db.T_TastaturSpeicher[i].Delete();
+                    break;
+                }
+            }
+            DB.db.AcceptChanges();
+            textBoxOutListe.Items.Clear();
+            for (int i = 0; i < DB.db.T_TastaturSpeicher.Count; i++)
+            {
+                if (DB.db.T_TastaturSpeicher[i].S_Titel == labelTitel.Text & DB.db.T_TastaturSpeicher[i].S_Text != "")
+                {
+                    textBoxOutListe.Items.Add(DB.db.T_TastaturSpeicher[i].S_Text);
+                }
+            }
+            textBoxOut.Text = "";
+            DB.SaveConfig();
+
+        }
+
+        private void textBoxOut_TextChanged_1(object sender, EventArgs e)
+        {
+            festwortspeicherFüllen(textBoxOut.Text);
+        }
+	}
+}
+
+namespace E.DriveInfo
+{
+	using System;
+	using System.Text;
+	using System.Runtime.InteropServices;
+
+	#region DriveInfo Class
+	/// <summary>
+	/// Defines methods to retrieve information and manage a Drive. This class cannot be inherited.
+	/// </summary>
+	/// <remarks>
+	/// This class can not be inherited.
+	/// </remarks>
+	[Serializable()]
+	public sealed class DriveInfo : IDisposable
+	{
+
+		#region | P/Invoke Members |
+
+		/// <summary>
+		/// Gets the drive type.
+		/// P/Invoke to Kernel32.dll
+		/// </summary>
+		[DllImport("kernel32", EntryPoint = "GetDriveType")]
+		private static extern uint GetDriveType(string rootPathName);
+
+		/// <summary>
+		/// Gets the information for the specified disk.
+		/// P/Invoke to Kernel32.dll
+		/// </summary>
+		[DllImport("kernel32", EntryPoint = "GetVolumeInformation")]
+		private static extern Boolean GetVolumeInformation(
+			string rootPathName,
+			StringBuilder volumeNameBuffer,
+			UInt32 VolumeNameSize,
+			ref UInt32 VolumeSerialNumber,
+			ref UInt32 MaximumComponentLength,
+			ref UInt32 FileSystemFlags,
+			StringBuilder FileSystemNameBuffer,
+			UInt32 FileSystemNameSize);
+
+		/// <summary>
+		/// Gets the size of the space on the specified disk.
+		/// P/Invoke to Kernel32.dll
+		/// </summary>
+		[DllImport("kernel32", EntryPoint = "GetDiskFreeSpaceEx")]
+		private static extern Boolean GetDiskFreeSpaceEx(
+			string rootDirectoryName,
+			ref long FreeBytesAvailable, 
+			ref long TotalNumberOfBytes,
+			ref long TotalNumberOfFreeBytes);
+
+		#endregion
+
+		#region | Static Members |
+
+		/// <summary>
+		/// Retrieves the drives on this computer.
+		/// </summary>
+		/// <remarks>
+		/// A list of all drives on the computer.
+		/// Each drive is represented by a single letter followed by a colon and a slash ("A:\").
+		/// </remarks>
+		/// <returns>An array of drives with as many elements as drives.</returns>
+		public static DriveInfo[] GetDrives()
+		{
+			DriveInfo[] drv = null;
+			string[] sDrives = null;
+			int i = 0; int iCount = 0;
+			sDrives = System.Environment.GetLogicalDrives();
+			iCount = sDrives.Length;
+			drv = new DriveInfo[iCount];
+			for (i = 0; i < iCount; i++)
+			{
+				drv[i] = new DriveInfo(sDrives[i].Substring(0, 1));
+			}
+			Array.Clear(sDrives, 0, iCount);
+			sDrives = null;
+			return drv;
+		}
+
+		#endregion
+
+		private string m_DriveName = string.Empty;
+		private bool m_IsReady = true;
+		private string m_VolumeLabel = string.Empty;
+
+		private long m_FreeAvailableBytes;
+		private string m_FileSystem;
+		private DriveType m_Type;
+		private string m_VolumeName;
+		private long m_TotalFreeBytes;
+		private System.IO.DirectoryInfo m_RootDirectory;
+		private long m_TotalBytes;
+		private UInt32 m_SerialNumber;
+		private UInt32 m_MaxComponentLength;
+		private UInt32 m_FileSysFlags;
+
+		/// <summary>
+		/// Initializes the drive, and populates information about the drive name, type,
+		/// serial number, and space.
+		/// </summary>
+		/// <remarks>
+		/// The drive name must be a single alphabetic character in the range 'A' to 'Z'.
+		/// </remarks>
+		/// <param name="driveName">A valid drive name. Can be in the upper or lowercase.</param>
+		/// <exception cref="ArgumentNullException">
+		/// Occurs when the drive letter is null.
+		/// </exception>
+		/// <exception cref="ArgumentException">
+		/// Occurs when the drive letter does not start with a valid letter.
+		/// </exception>
+		public DriveInfo(string driveName)
+		{
+
+			if (driveName == null)
+			{
+				throw new ArgumentNullException("driveName",
+					"The drive letter cannot be a null reference.");
+			}
+
+			driveName = driveName.ToUpper();
+
+			if ((driveName.Length != 1) || (driveName[0] < 'A' || driveName[0] > 'Z'))
+				throw new ArgumentException("The first letter of "
+					+ "driveName is not an uppercase or lowercase letter "
+					+ "from 'a' to 'z'", "driveName");
+
+			m_DriveName = driveName;
+			PopulateInfo();
+		}
+
+		/// <summary>
+		/// Releases the objects
+		/// </summary>
+		public void Dispose()
+		{
+			m_RootDirectory = null;
+			m_FileSystem = null;
+			m_DriveName = null;
+			m_VolumeLabel = null;
+			m_VolumeName = null;
+			GC.SuppressFinalize(this);
+		}
+
+		/// <summary>
+		/// Cleanup
+		/// </summary>
+		~DriveInfo()
+		{
+			m_DriveName = null;
+		}
+
+		/// <summary>
+		/// Retrieves the total number of free bytes on a disk that are available to 
+		/// the user associated with the current thread.
+		/// </summary>
+		public long AvailableFreeSpace
+		{
+			get
+			{
+				return m_FreeAvailableBytes;
+			}
+		}
+
+		/// <summary>
+		/// Gets the name of the file system, such as NTFS.
+		/// </summary>
+		public string DriveFormat
+		{
+			get
+			{
+				return m_FileSystem;
+			}
+		}
+
+		/// <summary>
+		/// Gets the drive type, such as Removable or CD-ROM.
+		/// </summary>
+		public DriveType DriveType
+		{
+			get
+			{
+				return m_Type;
+			}
+		}
+
+		/// <summary>
+		/// Gets a value indicating whether a drive is ready.
+		/// </summary>
+		public bool IsReady
+		{
+			get
+			{
+				return m_IsReady;
+			}
+		}
+
+		/// <summary>
+		/// Gets the name of this drive.
+		/// </summary>
+		public string Name
+		{
+			get
+			{
+				return m_VolumeName;
+			}
+		}
+
+		/// <summary>
+		/// Gets the root directory of a drive.
+		/// </summary>
+		public System.IO.DirectoryInfo RootDirectory
+		{
+			get
+			{
+				return m_RootDirectory;
+			}
+		}
+
+		/// <summary>
+		/// Gets the total amount of free space available on a drive.
+		/// </summary>
+		public long TotalFreeSpace
+		{
+			get
+			{
+				return m_TotalFreeBytes;
+			}
+		}
+
+		/// <summary>
+		/// Gets the total size of storage space on a drive.
+		/// </summary>
+		public long TotalSize
+		{
+			get
+			{
+				return m_TotalBytes;
+			}
+		}
+
+		/// <summary>
+		/// Gets the volume label of a drive.
+		/// </summary>
+		public string VolumeLabel
+		{
+			get
+			{
+				return m_VolumeLabel;
+			}
+		}
+
+		/// <summary>
+		/// Volume Serial Number
+		/// </summary>
+		public int SerialNumber
+		{
+			get
+			{
+				return (int)m_SerialNumber;
+			}
+		}
+
+		/// <summary>
+		/// Maximum length of each path component.
+		/// </summary>
+		public int MaximumComponentLength
+		{
+			get
+			{
+				return (int)m_MaxComponentLength;
+			}
+		}
+
+		/// <summary>
+		/// File system flags.
+		/// </summary>
+		public int FileSystemFlags
+		{
+			get
+			{
+				return (int)m_FileSysFlags;
+			}
+		}
+
+		/// <summary>
+		/// Returns a String representation of the Drive object.
+		/// </summary>
+		/// <returns>String representation of the Drive object.</returns>
+		public override string ToString()
+		{
+			return m_VolumeName;
+		}
+
+		/// <summary>
+		/// Gets and saves information about the drive.
+		/// </summary>
+		private void PopulateInfo()
+		{
+			uint uiDriveType = 0;
+			int MAX_PATH = 256;
+			int iSize = 256;
+			bool lpGetInfo = false;
+			System.Text.StringBuilder lpVolBuff = null;
+			System.Text.StringBuilder lpSysBuff = null;
+
+			m_VolumeName = m_DriveName[0] + ":\\";
+			uiDriveType = GetDriveType(m_VolumeName);
+			m_Type = (DriveType)(int)uiDriveType;
+
+			lpVolBuff = new StringBuilder(iSize);
+			lpSysBuff = new StringBuilder(MAX_PATH);
+
+			lpGetInfo = GetVolumeInformation(m_VolumeName,
+				lpSysBuff,
+				(uint)MAX_PATH,
+				ref this.m_SerialNumber,
+				ref this.m_MaxComponentLength,
+				ref this.m_FileSysFlags,
+				lpVolBuff,
+				(UInt32)iSize);
+
+			if (lpGetInfo == true)
+			{
+				m_VolumeLabel = lpSysBuff.ToString();
+				m_FileSystem = lpVolBuff.ToString();
+			}
+
+			m_RootDirectory = new System.IO.DirectoryInfo(m_VolumeName);
+
+			lpGetInfo = GetDiskFreeSpaceEx(
+				m_VolumeName,
+				ref m_FreeAvailableBytes,
+				ref m_TotalBytes,
+				ref m_TotalFreeBytes);
+
+		}
+
+	}
+	#endregion
+}

@@ -1,0 +1,4 @@
+namespace AxLTMMLib
+{
+    public delegate void _IltmmCaptureCtrlEvents_KeyDownEventHandler(object sender, _IltmmCaptureCtrlEvents_KeyDownEvent e);
+}

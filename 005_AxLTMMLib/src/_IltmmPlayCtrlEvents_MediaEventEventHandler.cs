@@ -1,0 +1,4 @@
+namespace AxLTMMLib
+{
+    public delegate void _IltmmPlayCtrlEvents_MediaEventEventHandler(object sender, _IltmmPlayCtrlEvents_MediaEventEvent e);
+}

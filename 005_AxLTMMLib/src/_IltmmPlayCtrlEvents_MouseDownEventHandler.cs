@@ -1,0 +1,4 @@
+namespace AxLTMMLib
+{
+    public delegate void _IltmmPlayCtrlEvents_MouseDownEventHandler(object sender, _IltmmPlayCtrlEvents_MouseDownEvent e);
+}

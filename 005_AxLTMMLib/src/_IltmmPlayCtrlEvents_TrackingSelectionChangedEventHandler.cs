@@ -1,0 +1,4 @@
+namespace AxLTMMLib
+{
+    public delegate void _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler(object sender, _IltmmPlayCtrlEvents_TrackingSelectionChangedEvent e);
+}
