@@ -178,7 +178,6 @@ namespace WIBUKEYLib
 
         public void Dispose()
         {
-            this.Finalize();
             // Keeps the finalizer thread from running the cleanup a second time after Dispose.
             GC.SuppressFinalize(this);
         }

@@ -373,7 +373,6 @@ namespace WIBUKEYLib
         wkVerFinal = 3
     }
 
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void _WibukeyEvents_WkNetResultEventHandler();
 

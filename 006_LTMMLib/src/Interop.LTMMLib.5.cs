@@ -160,7 +160,7 @@ namespace LTMMLib
     }
 
     [ComImport, Guid("00140904-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(((short) (0x1040)))]
-    public interface IltmmPlayCtrl : LTMMLib.IltmmPlayCtrl6
+    public partial interface IltmmPlayCtrl : LTMMLib.IltmmPlayCtrl6
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-522)]
         new void let_MouseIcon([In, ComAliasName("stdole.IPictureDisp"), MarshalAs(UnmanagedType.Interface)] stdole.IPictureDisp ppMouseIcon);

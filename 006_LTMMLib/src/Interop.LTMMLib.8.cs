@@ -51,7 +51,7 @@ namespace LTMMLib
     [ClassInterface((short) 0), ComImport]
     [Guid("00130980-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [ComSourceInterfaces("LTMMLib._IltmmConvertCtrlEvents\0\0")]
-    public class ltmmConvertCtrlClass : IltmmConvertCtrl, ltmmConvertCtrl, _IltmmConvertCtrlEvents_Event, IltmmObjectWrapper
+    public partial class ltmmConvertCtrlClass : IltmmConvertCtrl, ltmmConvertCtrl, _IltmmConvertCtrlEvents_Event, IltmmObjectWrapper
     {
         [DispId(5), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool HasDialog([In] int Dialog);

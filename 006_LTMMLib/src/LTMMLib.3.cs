@@ -184,7 +184,7 @@ namespace LTMMLib
     [Guid("00140902-B1BA-11CE-ABC6-F5B2E79D9E3F")]
     [ComImport]
     [TypeLibType((short) 0x1040)]
-    public interface IltmmConvertCtrl : IltmmConvertCtrl6
+    public partial interface IltmmConvertCtrl : IltmmConvertCtrl6
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(5)]

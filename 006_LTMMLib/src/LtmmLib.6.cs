@@ -115,7 +115,7 @@ namespace LTMMLib
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("00130986-B1BA-11CE-ABC6-F5B2E79D9E3F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("LTMMLib._IltmmPlayCtrlEvents\0\0")]
-    public class ltmmPlayCtrlClass : IltmmPlayCtrl, ltmmPlayCtrl, _IltmmPlayCtrlEvents_Event, IltmmObjectWrapper
+    public partial class ltmmPlayCtrlClass : IltmmPlayCtrl, ltmmPlayCtrl, _IltmmPlayCtrlEvents_Event, IltmmObjectWrapper
     {
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-522)]
         public virtual extern void let_MouseIcon([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IPictureDisp")] stdole.IPictureDisp ppMouseIcon);

@@ -7,27 +7,21 @@ namespace LTMMLib {
   // Delegates
   // 
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmConvertCtrlEvents_StartedEventHandler();
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmConvertCtrlEvents_CompleteEventHandler();
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmConvertCtrlEvents_UserAbortEventHandler();
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmConvertCtrlEvents_ErrorAbortEventHandler([In] int errorcode);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmConvertCtrlEvents_ProgressEventHandler([In] int Percent);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmConvertCtrlEvents_MediaEventEventHandler([In] int EventCode, [In] int Param1, [In] int Param2);
 

@@ -7,59 +7,45 @@ namespace LTMMLib {
   // Delegates
   // 
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_KeyDownEventHandler([In, Out] ref short KeyCode, [In] short ShiftState);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_KeyUpEventHandler([In, Out] ref short KeyCode, [In] short ShiftState);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_KeyPressEventHandler([In, Out] ref short KeyAscii);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_ClickEventHandler();
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_DblClickEventHandler();
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_MouseDownEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_MouseMoveEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_MouseUpEventHandler([In] short button, [In] short Shift, [In] float x, [In] float y);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_StateChangedEventHandler([In] int LastState, [In] int State);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_TrackingPositionChangedEventHandler([In] int Position);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_TrackingSelectionChangedEventHandler([In] int SelStart, [In] int SelEnd);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_ErrorAbortEventHandler([In] int errorcode);
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_ResizeEventHandler();
 
-  [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public delegate void _IltmmPlayCtrlEvents_MediaEventEventHandler([In] int EventCode, [In] int Param1, [In] int Param2);
 

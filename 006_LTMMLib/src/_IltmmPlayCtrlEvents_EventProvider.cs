@@ -1082,10 +1082,6 @@ namespace LTMMLib
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
-            // Must follow the explicit Finalize call; suppressing first would leave the cleanup to
-            // this method alone anyway, but keeping this order matches what callers of Dispose
-            // rely on.
             System.GC.SuppressFinalize(this);
         }
     }

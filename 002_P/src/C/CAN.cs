@@ -5,6 +5,7 @@ using System.Collections;
 using NineRays.Windows.Forms;
 
 using CamMobileProfi;
+using CamMobileProfi.ExOpCams;
 
 namespace C
 {

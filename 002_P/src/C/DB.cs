@@ -1,10 +1,9 @@
 using System;
-using DirectX;
 using System.IO;
 using System.Windows.Forms;
 using System.Resources;
 using Me = System.Resources.ResourceManager;
-using CamMobileProfi;
+using Res = CamMobileProfi.Res;
 using WIBUKEYLib;
 
 namespace C

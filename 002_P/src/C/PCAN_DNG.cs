@@ -235,5 +235,24 @@ namespace C
             [ MarshalAs( UnmanagedType.ByValArray, SizeConst = 8 )]
             public byte[] DATA;
         }
+
+        /// <summary>
+        /// Konstanten des PCAN-Treibers unter den Namen, die CAN4 verwendet
+        /// </summary>
+        public class dllPcan
+        {
+            public const int MSGTYPE_STANDARD = PCAN_DNG.MSGTYPE_STANDARD;
+            public const int XMTFULL = CAN_ERR_XMTFULL;
+            public const int OVERRUN = CAN_ERR_OVERRUN;
+            public const int BUSLIGHT = CAN_ERR_BUSLIGHT;
+            public const int BUSHEAVY = CAN_ERR_BUSHEAVY;
+            public const int BUSOFF = CAN_ERR_BUSOFF;
+            public const int QRCV_EMPTY = CAN_ERR_QRCVEMPTY;
+            public const int QOVERRUN = CAN_ERR_QOVERRUN;
+            public const int QXMTFULL = CAN_ERR_QXMTFULL;
+            public const int REGTEST = CAN_ERR_REGTEST;
+            public const int NO_VXD = CAN_ERR_NOVXD;
+            public const int RESOURCE = CAN_ERR_RESOURCE;
+        }
     }
 }

@@ -375,6 +375,7 @@ namespace E.DriveInfo
 	using System;
 	using System.Text;
 	using System.Runtime.InteropServices;
+	using CamMobileProfi.DriveInfo;
 
 	#region DriveInfo Class
 	/// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Collections;
 
-using DB;
+using static C.DB;
 
 namespace C {
 	/// <summary>

@@ -23,13 +23,13 @@ namespace E
 
             int i;
             // Fotos
-            for (i = 0; i < DB.db.T_FeststellungenATVM143_1999.Rows.Count; i++)
+            for (i = 0; i < P.DB.db.T_FeststellungenATVM143_1999.Rows.Count; i++)
             {
-                if (DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr & !DB.db.T_FeststellungenATVM143_1999[i].IsS_FotoNummerNull())
+                if (P.DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr & !P.DB.db.T_FeststellungenATVM143_1999[i].IsS_FotoNummerNull())
                 {
 
-                    UntersuchungFotoQuell = DB.AktProjektPfad + @"\Untersuchung" + DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr.ToString() + @"\U" + DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr.ToString()+"F"+ DB.db.T_FeststellungenATVM143_1999[i].S_FotoNummer.ToString() + ".jpg";
-                    UntersuchungFotoZiel = ZielPfad + "U" + DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr.ToString() + "F" + DB.db.T_FeststellungenATVM143_1999[i].S_FotoNummer.ToString() + ".jpg";
+                    UntersuchungFotoQuell = P.DB.AktProjektPfad + @"\Untersuchung" + P.DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr.ToString() + @"\U" + P.DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr.ToString()+"F"+ P.DB.db.T_FeststellungenATVM143_1999[i].S_FotoNummer.ToString() + ".jpg";
+                    UntersuchungFotoZiel = ZielPfad + "U" + P.DB.db.T_UntersuchungenATVM143_1999[UntersuchungID].S_UntersuchungNr.ToString() + "F" + P.DB.db.T_FeststellungenATVM143_1999[i].S_FotoNummer.ToString() + ".jpg";
                     if (File.Exists(UntersuchungFotoQuell))
                     {
                         File.Copy(UntersuchungFotoQuell, UntersuchungFotoZiel, true);

@@ -264,14 +264,14 @@ namespace F
             int i, XX_Ki;
             bool Grau = false;
 
-            if (F_ATVZustand_ATVM143_1999.StartZeit == 0) return;
-            XX_Ki = F_ATVZustand_ATVM143_1999.StartZeit;
+            if (F_ATVFeststellungNeu_ATVM143_1999.StartZeit == 0) return;
+            XX_Ki = F_ATVFeststellungNeu_ATVM143_1999.StartZeit;
 
             ZeichneUhrZeitTortenstück(XX_Ki, Color.FromKnownColor(KnownColor.Highlight));
             
             for (i = 1; i < 13; i++)
             {
-                if (XX_Ki == F_ATVZustand_ATVM143_1999.EndZeit)
+                if (XX_Ki == F_ATVFeststellungNeu_ATVM143_1999.EndZeit)
                 {
                     Grau = true;
                     ZeichneUhrZeitTortenstück(XX_Ki, Color.FromKnownColor(KnownColor.Highlight));
@@ -330,8 +330,8 @@ namespace F
         {
             int W = BerechneWinkel(e.X, e.Y);
 
-            F_ATVZustand_ATVM143_1999.StartZeit = W / 30;
-            F_ATVZustand_ATVM143_1999.EndZeit = W / 30;
+            F_ATVFeststellungNeu_ATVM143_1999.StartZeit = W / 30;
+            F_ATVFeststellungNeu_ATVM143_1999.EndZeit = W / 30;
             ZeichneUhrTortenstücke();
             pictureBoxUhr.Refresh();
         }
@@ -341,7 +341,7 @@ namespace F
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
                 int W = BerechneWinkel(e.X, e.Y);
-                F_ATVZustand_ATVM143_1999.EndZeit = W / 30;
+                F_ATVFeststellungNeu_ATVM143_1999.EndZeit = W / 30;
 
                 ZeichneUhrTortenstücke();
                 pictureBoxUhr.Refresh();
@@ -351,7 +351,7 @@ namespace F
         private void pictureBox1_MouseUp(object sender, MouseEventArgs e)
         {
             int W = BerechneWinkel(e.X, e.Y);
-            F_ATVZustand_ATVM143_1999.EndZeit = W / 30;
+            F_ATVFeststellungNeu_ATVM143_1999.EndZeit = W / 30;
 
             ZeichneUhrTortenstücke();
             pictureBoxUhr.Refresh();

@@ -13,7 +13,7 @@ namespace F
 	{
 		static void Main () 
 		{   
-			Application.Run(new F_ATVZustand_ATVM143_1999());
+			Application.Run(new F_ATVFeststellungNeu_ATVM143_1999());
 		}
 		private void ATVTextwahl_Load(object sender, System.EventArgs e)
 		{
@@ -24,8 +24,8 @@ namespace F
 
 			g = Graphics.FromImage( pictureBoxPannelLinks.Image );
 			ZeigeATV();
-			F_ATVZustand_ATVM143_1999.StartZeit = 0;
-			F_ATVZustand_ATVM143_1999.EndZeit = 0;
+			F_ATVFeststellungNeu_ATVM143_1999.StartZeit = 0;
+			F_ATVFeststellungNeu_ATVM143_1999.EndZeit = 0;
 
 			W = pictureBoxUhr.Width ;
 			H = pictureBoxUhr.Height ;
@@ -36,7 +36,7 @@ namespace F
 			ZeichneUhrHintergrund();
 			ZeichneUhrTortenstücke();
 
-			if( F_ATVZustand_ATVM143_1999.StartZeit == 0 )
+			if( F_ATVFeststellungNeu_ATVM143_1999.StartZeit == 0 )
 				buttonOK.Enabled = false ;
 			else
 				buttonOK.Enabled = true ;

@@ -29,48 +29,48 @@ namespace F
 
 			if(P.DB.AktAustauschFormat=="KKSP-2005")
 			{
-				for(int gx=0;gx<DB.db_KKSP_2005.T_SteuerkürzelGruppe.Rows.Count;gx++)
+				for(int gx=0;gx<C.DB.db_KKSP_2005.T_SteuerkürzelGruppe.Rows.Count;gx++)
 				{
-					if(DB.db_KKSP_2005.T_SteuerkürzelGruppe[gx].S_Gruppe==listBoxGruppe.Text)
+					if(C.DB.db_KKSP_2005.T_SteuerkürzelGruppe[gx].S_Gruppe==listBoxGruppe.Text)
 					{
-						neuSteuerGruppeId=DB.db_KKSP_2005.T_SteuerkürzelGruppe[gx].S_GruppeNr;
-						DB.db_KKSP_2005.T_SteuerkürzelGruppe[gx].Delete();
+						neuSteuerGruppeId=C.DB.db_KKSP_2005.T_SteuerkürzelGruppe[gx].S_GruppeNr;
+						C.DB.db_KKSP_2005.T_SteuerkürzelGruppe[gx].Delete();
 						gx--;
 					}
 				}
 
-				for(int sx=0;sx< DB.db_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
+				for(int sx=0;sx< C.DB.db_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
 				{
-					if(DB.db_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId)
+					if(C.DB.db_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId)
 					{
-						DB.db_KKSP_2005.T_Steuerkürzel[sx].Delete();
+						C.DB.db_KKSP_2005.T_Steuerkürzel[sx].Delete();
 						sx--;
 					}
 					if(sx>=0)
 					{
-						int tt= DB.db_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr;
-						Console.WriteLine(tt.ToString()+ DB.db_KKSP_2005.T_Steuerkürzel[sx].S_Langtext);
+						int tt= C.DB.db_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr;
+						Console.WriteLine(tt.ToString()+ C.DB.db_KKSP_2005.T_Steuerkürzel[sx].S_Langtext);
 					}
 				}
 			}
 
 			else if(P.DB.AktAustauschFormat=="My-KKSP-2005")
 			{
-				for(int gx=0;gx<DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe.Rows.Count;gx++)
+				for(int gx=0;gx<C.DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe.Rows.Count;gx++)
 				{
-					if(DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe[gx].S_Gruppe==listBoxGruppe.Text)
+					if(C.DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe[gx].S_Gruppe==listBoxGruppe.Text)
 					{
-						neuSteuerGruppeId=DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe[gx].S_GruppeNr;
-						DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe[gx].Delete();
+						neuSteuerGruppeId=C.DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe[gx].S_GruppeNr;
+						C.DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe[gx].Delete();
 						gx--;
 					}
 				}
 
-				for(int sx=0;sx<DB.db_MY_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
+				for(int sx=0;sx<C.DB.db_MY_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
 				{
-					if(DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId)
+					if(C.DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId)
 					{
-						DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].Delete();
+						C.DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].Delete();
 						sx--;
 					}
 				}
@@ -83,7 +83,7 @@ namespace F
 			ConfigPanelTextZusatz(false,"","");
 			if(P.DB.AktAustauschFormat=="KKSP-2005")
 			{
-				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in DB.db_KKSP_2005.T_SteuerkürzelGruppe.Rows)
+				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in C.DB.db_KKSP_2005.T_SteuerkürzelGruppe.Rows)
 				{
 					listBoxGruppe.Items.Add(cr.S_Gruppe);
 					listBoxGruppePanelZustand.Items.Add(cr.S_Gruppe);
@@ -91,7 +91,7 @@ namespace F
 			}
 			else if(P.DB.AktAustauschFormat=="My-KKSP-2005")
 			{
-				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe.Rows)
+				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in C.DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe.Rows)
 				{
 					listBoxGruppe.Items.Add(cr.S_Gruppe);
 					listBoxGruppePanelZustand.Items.Add(cr.S_Gruppe);
@@ -115,7 +115,7 @@ namespace F
 			sSteuerkürzel=listBoxSteuerkürzel.Text.Substring(0,4).Trim();
 			if(P.DB.AktAustauschFormat=="KKSP-2005")
 			{
-				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in DB.db_KKSP_2005.T_SteuerkürzelGruppe.Rows)
+				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in C.DB.db_KKSP_2005.T_SteuerkürzelGruppe.Rows)
 				{
 					if(cr.S_Gruppe==listBoxGruppe.Text)
 					{
@@ -123,12 +123,12 @@ namespace F
 					}
 				}
 
-				for(int sx=0;sx< DB.db_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
+				for(int sx=0;sx< C.DB.db_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
 				{
-					if(DB.db_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId
-					   && DB.db_KKSP_2005.T_Steuerkürzel[sx].S_Steuerkürzel==sSteuerkürzel)
+					if(C.DB.db_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId
+					   && C.DB.db_KKSP_2005.T_Steuerkürzel[sx].S_Steuerkürzel==sSteuerkürzel)
 					{
-						DB.db_KKSP_2005.T_Steuerkürzel[sx].Delete();
+						C.DB.db_KKSP_2005.T_Steuerkürzel[sx].Delete();
 						sx--;
 					}
 				}
@@ -136,7 +136,7 @@ namespace F
 			}
 			else if(P.DB.AktAustauschFormat=="My-KKSP-2005")
 			{
-				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe.Rows)
+				foreach(DS_KKSP_2005.T_SteuerkürzelGruppeRow cr in C.DB.db_MY_KKSP_2005.T_SteuerkürzelGruppe.Rows)
 				{
 					if(cr.S_Gruppe==listBoxGruppe.Text)
 					{
@@ -144,12 +144,12 @@ namespace F
 					}
 				}
 
-				for(int sx=0;sx<DB.db_MY_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
+				for(int sx=0;sx<C.DB.db_MY_KKSP_2005.T_Steuerkürzel.Rows.Count;sx++)
 				{
-					if(DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId
-						&& DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].S_Steuerkürzel==sSteuerkürzel)
+					if(C.DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].S_GruppeNr==neuSteuerGruppeId
+						&& C.DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].S_Steuerkürzel==sSteuerkürzel)
 					{
-						DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].Delete();
+						C.DB.db_MY_KKSP_2005.T_Steuerkürzel[sx].Delete();
 						sx--;
 					}
 				}

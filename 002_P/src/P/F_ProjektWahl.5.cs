@@ -115,7 +115,7 @@ namespace P
                         bool bereitsVorhanden = false;
                         foreach (string verzeichnis in Directory.GetDirectories(global::C.DB.ProjekteDir))
                         {
-                            if (global::C.DB.ProjekteDir + @"\" + projektName == verzeichnis)
+                            if (Path.Combine(global::C.DB.ProjekteDir, projektName) == verzeichnis)
                             {
                                 MessageBox.Show(res.GetMeldung(resenum.FEHLER.ProjektMitDiesemNamenBereitsVorhanden));
                                 bereitsVorhanden = true;
@@ -177,7 +177,7 @@ namespace P
                 }
                 else if (DB.db.T_Projekt[0].S_Austauschformat == "EN13508-2003")
                 {
-                    this.tabControlProjekt.SelectedIndex = 2;
+                    this.tabControlProjekt.SelectedTab = this.tabPageEN13508;
                     this.lAustauschFormatEN.Text = "TV-Inspektion nach Europa-Norm";
                 }
                 else if (DB.db.T_Projekt[0].S_Austauschformat == "DWA-M 149-2")
@@ -214,11 +214,11 @@ namespace P
                 {
                     this.tabControlProjekt.SelectedTab = this.tabKKSP;
                     int zeilenAbstand = 60;
-                    int startX = this.Anzahl;
+                    int startX = Anzahl;
                     int startY = 120;
                     string labelSpalte = "";
                     string textSpalte = "";
-                    int anzahl = this.Anzahl;
+                    int anzahl = Anzahl;
                     for (int i = 0; i < anzahl; i++)
                     {
                         if (this.ListeLabel[i] != null)
@@ -283,11 +283,11 @@ namespace P
                 {
                     this.tabControlProjekt.SelectedTab = this.tabKKSP;
                     int zeilenAbstandUser = 60;
-                    int startXUser = this.Anzahl;
+                    int startXUser = Anzahl;
                     int startYUser = 120;
                     string labelSpalteUser = "";
                     string textSpalteUser = "";
-                    int anzahlUser = this.Anzahl;
+                    int anzahlUser = Anzahl;
                     for (int k = 0; k < anzahlUser; k++)
                     {
                         if (this.ListeLabel[k] != null)
@@ -444,9 +444,9 @@ namespace P
                 long bytesProSektor;
                 long freieCluster;
                 long clusterGesamt;
-                GetDiskFreeSpaceA("C:", out sektorenProCluster, out bytesProSektor, out freieCluster, out clusterGesamt);
-                long freiBytes = (sektorenProCluster * bytesProSektor) * freieCluster;
-                long gesamtBytes = (sektorenProCluster * bytesProSektor) * clusterGesamt;
+                DriveInfo laufwerk = new DriveInfo(Path.GetPathRoot(Path.GetFullPath(global::C.DB.ProjekteDir)));
+                long freiBytes = laufwerk.AvailableFreeSpace;
+                long gesamtBytes = laufwerk.TotalSize;
                 double prozentFrei = (((double)freiBytes) / ((double)gesamtBytes)) * 100.0;
                 if (prozentFrei <= 10.0)
                 {
@@ -465,6 +465,7 @@ namespace P
 
         private void listBoxProjektWahl_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (this.listBoxProjektWahl.SelectedIndex == -1) return;
             DB.aktProjektName = this.listBoxProjektWahl.Items[this.listBoxProjektWahl.SelectedIndex].ToString();
             DB.Init();
             this.CheckTabControl();

@@ -5,6 +5,7 @@ using NineRays.Windows.Forms.Magnetic;
 using C;
 using F;
 using CamMobileProfi.Res;
+using Font = System.Drawing.Font;
 
 
 using System.Timers;

@@ -101,7 +101,7 @@ namespace P
                         int index = v.IndexOf("ObtaLin");
                         if (index >= 0)
                         {
-                            string ergebnis = v.Substring(index + 8, v.Length - 8 - index);
+                            string ergebnis = v.Substring(index + 7, v.Length - 7 - index);
                             if (int.Parse(ergebnis) > nr)
                                 nr = int.Parse(ergebnis);
                         }

@@ -184,7 +184,7 @@ namespace U
 			t_UntersuchungenATVM143_1999Row.S_HaltungBis = "";
 			t_UntersuchungenATVM143_1999Row.S_Untersuchungsrichtung = "";
 			t_UntersuchungenATVM143_1999Row.S_Profilart = "";
-			t_UntersuchungenATVM143_1999Row.S_Profilhöhe = 0.0;
+			t_UntersuchungenATVM143_1999Row.S_Profilhöhe = 0;
 			t_UntersuchungenATVM143_1999Row.S_MaterialKurzbezeichnung = "";
 			P.DB.db.T_UntersuchungenATVM143_1999.AddT_UntersuchungenATVM143_1999Row(t_UntersuchungenATVM143_1999Row);
 			DB.aktID = P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count - 1;
@@ -214,7 +214,7 @@ namespace U
 			t_UntersuchungenATVM143_1999Row.S_HaltungBis = "";
 			t_UntersuchungenATVM143_1999Row.S_Untersuchungsrichtung = "";
 			t_UntersuchungenATVM143_1999Row.S_Profilart = "";
-			t_UntersuchungenATVM143_1999Row.S_Profilhöhe = 0.0;
+			t_UntersuchungenATVM143_1999Row.S_Profilhöhe = 0;
 			t_UntersuchungenATVM143_1999Row.S_MaterialKurzbezeichnung = "";
 			P.DB.db.T_UntersuchungenATVM143_1999.AddT_UntersuchungenATVM143_1999Row(t_UntersuchungenATVM143_1999Row);
 			if (!Directory.Exists(P.DB.AktProjektPfad + "\\Untersuchung" + t_UntersuchungenATVM143_1999Row.S_UntersuchungNr.ToString()))

@@ -116,7 +116,7 @@ namespace V
                     MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.UleadVideoDeinterlaceFilterNichtGefunden));
                 }
                 
-                fMonitor.axltmmCaptureCtrl1.AnalogVideoDecoder.TVFormat = (int)ltmmAnalogVideoStandards.ltmmAnalogVideoPAL_B;
+                fMonitor.axltmmCaptureCtrl1.AnalogVideoDecoder.TVFormat = (int)ltmmAnalogVideoStandard.ltmmAnalogVideo_PAL_B;
                 fMonitor.axltmmCaptureCtrl1.VideoCaptureSubTypes.Selection = 1;
                 fMonitor.axltmmCaptureCtrl1.VideoCaptureSizes.Selection = fMonitor.axltmmCaptureCtrl1.VideoCaptureSizes.Count - 1;
                 fMonitor.axltmmCaptureCtrl1.AutoSize = false;
@@ -156,7 +156,7 @@ namespace V
             }
             else if (C.DB.AktLiveGrabber == C.DB.LiveGrabber.MP878D)
             {
-                fMonitor.axltmmCaptureCtrl1.AnalogVideoDecoder.TVFormat = (int)ltmmAnalogVideoStandards.ltmmAnalogVideoPAL_B;
+                fMonitor.axltmmCaptureCtrl1.AnalogVideoDecoder.TVFormat = (int)ltmmAnalogVideoStandard.ltmmAnalogVideo_PAL_B;
                 fMonitor.axltmmCaptureCtrl1.VideoCaptureSubTypes.Selection = 1;
                 fMonitor.axltmmCaptureCtrl1.VideoInputs.Selection = 2;
                 fMonitor.axltmmCaptureCtrl1.AutoSize = false;
@@ -220,7 +220,7 @@ namespace V
             }
 
             fMonitor.axltmmCaptureCtrl1.VideoWindowSizeMode = LTMMLib.ltmmSizeMode.ltmmStretch;
-            fMonitor.axltmmCaptureCtrl1.PreviewSource = (int)LTMMLib.ltmmSource.ltmmPreviewVideo;
+            fMonitor.axltmmCaptureCtrl1.PreviewSource = (int)LTMMLib.ltmmCapture_Preview.ltmmCapture_Preview_Video;
 
             ChangeVideoStatus(VideoStatus.Live);
             fMonitor.axSaveMPEG1.Open();
@@ -576,7 +576,7 @@ namespace V
         public static void ConfigLiveShow()
         {
             fMonitor.TopMost = false;
-            fMonitor.axltmmCaptureCtrl1.ShowDialog(((int)LTMMLib.ltmmDialogOptions.ltmmMainFilterUI), fMonitor.Handle.ToInt32());
+            fMonitor.axltmmCaptureCtrl1.ShowDialog(((int)LTMMLib.ltmmCapture_Dlg.ltmmCapture_Dlg_VideoCaptureFilter), fMonitor.Handle.ToInt32());
             fMonitor.TopMost = true;
         }
         public static void RecordOpen()
@@ -627,7 +627,7 @@ namespace V
 
                 fMonitor.axSaveMPEG1.RecordStop();
 
-                fMonitor.axSaveMPEG1.RecordSetFileName("c:\\temp.mpg");
+                fMonitor.axSaveMPEG1.RecordSetFileName(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "temp.mpg"));
 
                 ChangeVideoStatus(VideoStatus.Live);
             }
@@ -641,7 +641,7 @@ namespace V
             Image AktBild;
 
             AktBild = fMonitor.axltmmCaptureCtrl1.CapturePicture();
-            AktBild.Save("c:\\Temp.bmp");
+            AktBild.Save(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Temp.bmp"));
         }
 
         public static Bitmap BildVonLive4zu3()
@@ -781,7 +781,7 @@ namespace V
         public static void BildSpeichernVonLive(string NamensZusatz)
         {
             Bitmap Bmp;
-            Bmp = (Bitmap)System.Drawing.Image.FromFile("c:\\Temp.bmp");
+            Bmp = (Bitmap)System.Drawing.Image.FromFile(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Temp.bmp"));
 
 
             Bitmap NeuBmp = new Bitmap(1, 1);

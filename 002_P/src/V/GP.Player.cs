@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Runtime.InteropServices;
-using CamMobileProfi;
+using Res = CamMobileProfi.Res;
 
 namespace V
 {
@@ -85,31 +85,31 @@ namespace V
                 m_objVideoWindow.Visible = 0;
                 m_objVideoWindow.Owner = 0;
             }
-            if (m_objFilterGraph != null)
+            if (m_objFilterGraph != null && Marshal.IsComObject(m_objFilterGraph))
             {
                 Marshal.ReleaseComObject(m_objFilterGraph);
             }
-            if (m_objBasicVideo != null)
+            if (m_objBasicVideo != null && Marshal.IsComObject(m_objBasicVideo))
             {
                 Marshal.ReleaseComObject(m_objBasicVideo);
             }
-            if (m_objVideoWindow != null)
+            if (m_objVideoWindow != null && Marshal.IsComObject(m_objVideoWindow))
             {
                 Marshal.ReleaseComObject(m_objVideoWindow);
             }
-            if (m_objMediaEvent != null)
+            if (m_objMediaEvent != null && Marshal.IsComObject(m_objMediaEvent))
             {
                 Marshal.ReleaseComObject(m_objMediaEvent);
             }
-            if (m_objMediaEventEx != null)
+            if (m_objMediaEventEx != null && Marshal.IsComObject(m_objMediaEventEx))
             {
                 Marshal.ReleaseComObject(m_objMediaEventEx);
             }
-            if (m_objMediaPosition != null)
+            if (m_objMediaPosition != null && Marshal.IsComObject(m_objMediaPosition))
             {
                 Marshal.ReleaseComObject(m_objMediaPosition);
             }
-            if (m_objMediaControl != null)
+            if (m_objMediaControl != null && Marshal.IsComObject(m_objMediaControl))
             {
                     Marshal.ReleaseComObject(m_objMediaControl);
             }

@@ -1,0 +1,88 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+using static P.Tests.UntersuchungTests;
+
+namespace P.Tests
+{
+	// J10, J11: Feststellungen aufnehmen (F.F_ATVFeststellungNeu_ATVM143_1999, F.F_FeststellungAnlegenKKSP, F.DB)
+	public class FeststellungTests
+	{
+		private static V.V_Monitor Starten(string format)
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Feststellungen", format, "de-DE");
+			if (format == "ATVM143-1999") U.DB.NeueAnlegenATVM143_1999(); else U.DB.NeueAnlegenKKSP_2005();
+			V.V_Monitor monitor = new V.V_Monitor();
+			V.Combo.fMonitor = monitor;
+			monitor.Show();
+			V.Combo.Open();
+			return monitor;
+		}
+
+		private static void Wähle(Form f, string liste, string eintrag)
+		{
+			Feld<ListBox>(f, liste).SelectedItem = eintrag;
+		}
+
+		// Uhr: Druck bei "von", Loslassen bei "bis" (Stunden 1..12)
+		private static void Uhr(Form f, int von, int bis)
+		{
+			PictureBox uhr = Feld<PictureBox>(f, "pictureBoxUhr");
+			foreach (var z in new[] { Tuple.Create("pictureBox1_MouseDown", von), Tuple.Create("pictureBox1_MouseUp", bis) })
+			{
+				double w = z.Item2 * Math.PI / 6;
+				var e = new MouseEventArgs(MouseButtons.Left, 1, uhr.Width / 2 + (int)(60 * Math.Sin(w)), uhr.Height / 2 - (int)(60 * Math.Cos(w)), 0);
+				f.GetType().GetMethod(z.Item1, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, e });
+			}
+		}
+
+		[Fact]
+		public void Atv_ZustandMitKlasseUndUhrlage_OkSchreibtZeileUndSpeichert()
+		{
+			using (Starten("ATVM143-1999"))
+			using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+			{
+				f.Show();
+				Wähle(f, "listBoxZS1", "R Riss");
+				Wähle(f, "listBoxZS2", "L längs");
+				Wähle(f, "listBoxZS3", "- keine Angabe");
+				Wähle(f, "listBoxZS4", "S Scheitel");
+				Feld<ComboBox>(f, "comboBoxSchadensklasse").SelectedIndex = 1;
+				Feld<ComboBox>(f, "comboBoxZustandskürzelS6").SelectedItem = "A=Anfang 1";
+				Uhr(f, 3, 5);
+				Klick(f, "buttonOK_Click");
+				Assert.False(f.Visible);
+			}
+			V.Combo.RecordStop();
+			P.DB.Init();
+			var zeile = P.DB.db.T_FeststellungenATVM143_1999[0];
+			Assert.Equal("RL-S1A1", zeile.S_SteuerZustandsKürzel);
+			Assert.Equal(3, zeile.S_PositionsangabeVon);
+			Assert.Equal(5, zeile.S_PositionsangabeNach);
+			Assert.Equal("Riss längs, im Scheitel, 3-5 Uhr", zeile.S_Langtext);
+			Assert.Equal(C.OSD.AktInfoText, zeile.S_Langtext);
+		}
+
+		[Fact]
+		public void Kksp_SteuerkürzelAusKatalog_OkSchreibtZeile()
+		{
+			using (Starten("KKSP-2005"))
+			using (var f = new F.F_FeststellungAnlegenKKSP())
+			{
+				f.Show();
+				Feld<ListBox>(f, "listBoxGruppePanelZustand").SelectedItem = "Anschlüsse";
+				Wähle(f, "listBoxSteuerkürzel", "AS   Anschluss");
+				Feld<TextBox>(f, "textBoxNumZusatz").Text = "150";
+				Klick(f, "buttonOK_Click");
+			}
+			V.Combo.RecordStop();
+			P.DB.Init();
+			var zeile = P.DB.db.T_FeststellungenKKSP_2005[0];
+			Assert.Equal("AS", zeile.S_SteuerZustandsKürzel);
+			Assert.Equal(150, zeile.S_NumZusatz);
+			Assert.Equal(1, zeile.S_FeststellungNr);
+		}
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace P.Tests
+{
+	// J9: Untersuchungen eines ATV-M 143-Projekts (U.DB und U.F_Wahl_ATVM143_1999), KKSP-Untersuchung über U.DB
+	public class UntersuchungTests
+	{
+		internal static T Feld<T>(object form, string name)
+		{
+			return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		internal static void Klick(object form, string handler)
+		{
+			form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+		}
+
+		[Fact]
+		public void AtvUntersuchungen_AnlegenBearbeitenOk_BleibenNachNeustart()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Haltungen", "ATVM143-1999", "de-DE");
+			U.DB.NeueAnlegenATVM143_1999();
+			U.DB.NeueAnlegenATVM143_1999();
+			Assert.True(Directory.Exists(U.DB.DatabaseDir));
+			Assert.EndsWith("Untersuchung2", U.DB.DatabaseDir);
+
+			using (var f = new U.F_Wahl_ATVM143_1999())
+			{
+				f.Show();
+				Assert.Equal(1, Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex);
+				Feld<TextBox>(f, "tbHaltungBezeichnung").Text = "S12-S13";
+				Feld<TextBox>(f, "tbHaltungVon").Text = "S12";
+				Feld<TextBox>(f, "tbHaltungBis").Text = "S13";
+				Feld<TextBox>(f, "tbProfilart").Text = "Kreisprofil";
+				Feld<TextBox>(f, "tbProfilhöhe").Text = "300";
+				Feld<TextBox>(f, "tbMaterialKurzbezeichnung").Text = "STZ";
+				Feld<TextBox>(f, "tbUntersuchungsrichtung").Text = "O";
+				f.ValidateChildren();
+				Klick(f, "buttonOK_Click");
+				Assert.False(f.Visible);
+			}
+			Assert.Equal(1, U.DB.aktID);
+
+			P.DB.Init();
+			var zeile = P.DB.db.T_UntersuchungenATVM143_1999[1];
+			Assert.Equal(2, P.DB.db.T_UntersuchungenATVM143_1999.Count);
+			Assert.Equal("S12-S13", zeile.S_HaltungBezeichnung);
+			Assert.Equal(300, zeile.S_Profilhöhe);
+			Assert.Equal("O", zeile.S_Untersuchungsrichtung);
+		}
+
+		[Fact]
+		public void KkspUntersuchung_FelderAusKatalog_OrdnerAngelegt()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Kanal", "KKSP-2005", "de-DE");
+			U.DB.NeueAnlegenKKSP_2005();
+			var zeile = P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID];
+			var gruppen = C.DB.db_KKSP_2005.T_UntersuchungEigenschaftGruppe;
+			Assert.Equal(1, zeile.S_UntersuchungNr);
+			for (int j = 0; j < gruppen.Count; j++)
+			{
+				Assert.Equal(gruppen[j].S_Gruppe, zeile["S_Feld" + (j + 1) + "Label"]);
+				Assert.Equal(gruppen[j].S_Pflicht ? "?" : "", zeile["S_Feld" + (j + 1) + "Text"]);
+			}
+			Assert.True(Directory.Exists(Path.Combine(C.DB.ProjekteDir, "Kanal", "Untersuchung1")));
+		}
+	}
+}
