@@ -53,7 +53,7 @@ namespace P.Tests
 				Feld<ComboBox>(f, "comboBoxZustandskürzelS6").SelectedItem = "A=Anfang 1";
 				Uhr(f, 3, 5);
 				Klick(f, "buttonOK_Click");
-				Assert.False(f.Visible);
+				Assert.True(f.IsDisposed);
 			}
 			V.Combo.RecordStop();
 			P.DB.Init();

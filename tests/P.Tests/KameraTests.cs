@@ -90,6 +90,12 @@ namespace P.Tests
 			CAN.SetzeMeterPosition(13.0);
 			Schnittstellen.SendeCan(0x701, 0x05, 0x46);
 			Assert.True(Schnittstellen.Warte(() => Math.Abs(CAN.AktPosInMeter - 13.5) < 1e-9));
+
+			F_HauptForm.fVersionInfo = new F_VersionInfo();
+			Schnittstellen.SendeCan(0x797, 23, 0, 0xD9, 0x07, 5, 2, 3, 0);
+			Assert.True(Schnittstellen.Warte(() => F_HauptForm.fVersionInfo.InfoText.Contains("KW 23 / 2009")));
+			Schnittstellen.SendeCan(0x006, 0x10, 0x27, 59, 0, 0xF4, 0x01);
+			Assert.True(Schnittstellen.Warte(() => F_HauptForm.fVersionInfo.InfoText.Contains("10000 h 59 s 500 ms")));
 		}
 
 		[Fact]

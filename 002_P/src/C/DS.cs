@@ -38,7 +38,7 @@ namespace C
 			public void AddT_ProgrammEinstellungenRow(T_ProgrammEinstellungenRow row) { Rows.Add(row); }
 		}
 
-		public partial class T_ProgrammEinstellungenRow : DataRow
+		public class T_ProgrammEinstellungenRow : DataRow
 		{
 			internal T_ProgrammEinstellungenRow(DataRowBuilder rb) : base(rb) { }
 			public string S_AktSprache { get { return DSWert.Hole<string>(this, "S_AktSprache"); } set { this["S_AktSprache"] = value; } }
@@ -54,7 +54,7 @@ namespace C
 			public void AddT_OSD_DauerRow(T_OSD_DauerRow row) { Rows.Add(row); }
 		}
 
-		public partial class T_OSD_DauerRow : DataRow
+		public class T_OSD_DauerRow : DataRow
 		{
 			internal T_OSD_DauerRow(DataRowBuilder rb) : base(rb) { }
 			public string S_KonfigName { get { return DSWert.Hole<string>(this, "S_KonfigName"); } set { this["S_KonfigName"] = value; } }
@@ -106,7 +106,7 @@ namespace C
 			public void AddT_OSD_TitelRow(T_OSD_TitelRow row) { Rows.Add(row); }
 		}
 
-		public partial class T_OSD_TitelRow : DataRow
+		public class T_OSD_TitelRow : DataRow
 		{
 			internal T_OSD_TitelRow(DataRowBuilder rb) : base(rb) { }
 			public string S_KonfigName { get { return DSWert.Hole<string>(this, "S_KonfigName"); } set { this["S_KonfigName"] = value; } }
@@ -128,7 +128,7 @@ namespace C
 			public void AddT_TastaturSpeicherRow(T_TastaturSpeicherRow row) { Rows.Add(row); }
 		}
 
-		public partial class T_TastaturSpeicherRow : DataRow
+		public class T_TastaturSpeicherRow : DataRow
 		{
 			internal T_TastaturSpeicherRow(DataRowBuilder rb) : base(rb) { }
 			public string S_Titel { get { return DSWert.Hole<string>(this, "S_Titel"); } set { this["S_Titel"] = value; } }
@@ -142,7 +142,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_FestwortspeicherRow(builder); }
 		}
 
-		public partial class T_FestwortspeicherRow : DataRow
+		public class T_FestwortspeicherRow : DataRow
 		{
 			internal T_FestwortspeicherRow(DataRowBuilder rb) : base(rb) { }
 			public string S_Festwort { get { return DSWert.Hole<string>(this, "S_Festwort"); } set { this["S_Festwort"] = value; } }

@@ -118,17 +118,9 @@ namespace C
 			}
 		}
 
-		public partial class T_K5Row : DataRow
-		{
-			internal T_K5Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
-		}
+		public class T_K5Row : DataRow { internal T_K5Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K5RowChangeEvent : DSZeilenEreignis<T_K5Row>
-		{
-			public T_K5RowChangeEvent(T_K5Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K5RowChangeEvent : DSZeilenEreignis<T_K5Row> { public T_K5RowChangeEvent(T_K5Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_K1DataTable : DSTabelle<T_K1Row>
 		{
@@ -136,17 +128,14 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K1Row(builder); }
 		}
 
-		public partial class T_K1Row : DataRow
+		public class T_K1Row : DataRow
 		{
 			internal T_K1Row(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
 			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
 		}
 
-		public class T_K1RowChangeEvent : DSZeilenEreignis<T_K1Row>
-		{
-			public T_K1RowChangeEvent(T_K1Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K1RowChangeEvent : DSZeilenEreignis<T_K1Row> { public T_K1RowChangeEvent(T_K1Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_K6DataTable : DSTabelle<T_K6Row>
 		{
@@ -154,17 +143,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K6Row(builder); }
 		}
 
-		public partial class T_K6Row : DataRow
-		{
-			internal T_K6Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
-		}
+		public class T_K6Row : DataRow { internal T_K6Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K6RowChangeEvent : DSZeilenEreignis<T_K6Row>
-		{
-			public T_K6RowChangeEvent(T_K6Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K6RowChangeEvent : DSZeilenEreignis<T_K6Row> { public T_K6RowChangeEvent(T_K6Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_KürzelsystemDataTable : DSTabelle<T_KürzelsystemRow>
 		{
@@ -172,7 +153,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_KürzelsystemRow(builder); }
 		}
 
-		public partial class T_KürzelsystemRow : DataRow
+		public class T_KürzelsystemRow : DataRow
 		{
 			internal T_KürzelsystemRow(DataRowBuilder rb) : base(rb) { }
 			public string S_K12 { get { return DSWert.Hole<string>(this, "S_K12"); } set { this["S_K12"] = value; } }
@@ -189,10 +170,7 @@ namespace C
 			public bool IsS_PosUhrMöglichNull() { return IsNull("S_PosUhrMöglich"); }
 		}
 
-		public class T_KürzelsystemRowChangeEvent : DSZeilenEreignis<T_KürzelsystemRow>
-		{
-			public T_KürzelsystemRowChangeEvent(T_KürzelsystemRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_KürzelsystemRowChangeEvent : DSZeilenEreignis<T_KürzelsystemRow> { public T_KürzelsystemRowChangeEvent(T_KürzelsystemRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_MaterialDataTable : DSTabelle<T_MaterialRow>
 		{
@@ -200,17 +178,14 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_MaterialRow(builder); }
 		}
 
-		public partial class T_MaterialRow : DataRow
+		public class T_MaterialRow : DataRow
 		{
 			internal T_MaterialRow(DataRowBuilder rb) : base(rb) { }
 			public string S_Kurzbezeichnung { get { return DSWert.Hole<string>(this, "S_Kurzbezeichnung"); } set { this["S_Kurzbezeichnung"] = value; } }
 			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
 		}
 
-		public class T_MaterialRowChangeEvent : DSZeilenEreignis<T_MaterialRow>
-		{
-			public T_MaterialRowChangeEvent(T_MaterialRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_MaterialRowChangeEvent : DSZeilenEreignis<T_MaterialRow> { public T_MaterialRowChangeEvent(T_MaterialRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_DurchmesserDataTable : DSTabelle<T_DurchmesserRow>
 		{
@@ -218,7 +193,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_DurchmesserRow(builder); }
 		}
 
-		public partial class T_DurchmesserRow : DataRow
+		public class T_DurchmesserRow : DataRow
 		{
 			internal T_DurchmesserRow(DataRowBuilder rb) : base(rb) { }
 			public string S_Durchmesser { get { return DSWert.Hole<string>(this, "S_Durchmesser"); } set { this["S_Durchmesser"] = value; } }
@@ -230,17 +205,14 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchnungsRichtungRow(builder); }
 		}
 
-		public partial class T_UntersuchnungsRichtungRow : DataRow
+		public class T_UntersuchnungsRichtungRow : DataRow
 		{
 			internal T_UntersuchnungsRichtungRow(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
 			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
 		}
 
-		public class T_UntersuchnungsRichtungRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsRichtungRow>
-		{
-			public T_UntersuchnungsRichtungRowChangeEvent(T_UntersuchnungsRichtungRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_UntersuchnungsRichtungRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsRichtungRow> { public T_UntersuchnungsRichtungRowChangeEvent(T_UntersuchnungsRichtungRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_InnenSchutzM2DataTable : DSTabelle<T_InnenSchutzM2Row>
 		{
@@ -248,17 +220,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_InnenSchutzM2Row(builder); }
 		}
 
-		public partial class T_InnenSchutzM2Row : DataRow
-		{
-			internal T_InnenSchutzM2Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_InnenSchutzM2Row : DataRow { internal T_InnenSchutzM2Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_InnenSchutzM2RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM2Row>
-		{
-			public T_InnenSchutzM2RowChangeEvent(T_InnenSchutzM2Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_InnenSchutzM2RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM2Row> { public T_InnenSchutzM2RowChangeEvent(T_InnenSchutzM2Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_InnenSchutzM3DataTable : DSTabelle<T_InnenSchutzM3Row>
 		{
@@ -266,17 +230,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_InnenSchutzM3Row(builder); }
 		}
 
-		public partial class T_InnenSchutzM3Row : DataRow
-		{
-			internal T_InnenSchutzM3Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_InnenSchutzM3Row : DataRow { internal T_InnenSchutzM3Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_InnenSchutzM3RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM3Row>
-		{
-			public T_InnenSchutzM3RowChangeEvent(T_InnenSchutzM3Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_InnenSchutzM3RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM3Row> { public T_InnenSchutzM3RowChangeEvent(T_InnenSchutzM3Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_NumerischeZusätzeDataTable : DSTabelle<T_NumerischeZusätzeRow>
 		{
@@ -284,17 +240,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_NumerischeZusätzeRow(builder); }
 		}
 
-		public partial class T_NumerischeZusätzeRow : DataRow
-		{
-			internal T_NumerischeZusätzeRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_NumerischeZusätzeRow : DataRow { internal T_NumerischeZusätzeRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_NumerischeZusätzeRowChangeEvent : DSZeilenEreignis<T_NumerischeZusätzeRow>
-		{
-			public T_NumerischeZusätzeRowChangeEvent(T_NumerischeZusätzeRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_NumerischeZusätzeRowChangeEvent : DSZeilenEreignis<T_NumerischeZusätzeRow> { public T_NumerischeZusätzeRowChangeEvent(T_NumerischeZusätzeRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_ProfilArtDataTable : DSTabelle<T_ProfilArtRow>
 		{
@@ -302,17 +250,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ProfilArtRow(builder); }
 		}
 
-		public partial class T_ProfilArtRow : DataRow
-		{
-			internal T_ProfilArtRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_ProfilArtRow : DataRow { internal T_ProfilArtRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_ProfilArtRowChangeEvent : DSZeilenEreignis<T_ProfilArtRow>
-		{
-			public T_ProfilArtRowChangeEvent(T_ProfilArtRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_ProfilArtRowChangeEvent : DSZeilenEreignis<T_ProfilArtRow> { public T_ProfilArtRowChangeEvent(T_ProfilArtRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_UntersuchnungsArtDataTable : DSTabelle<T_UntersuchnungsArtRow>
 		{
@@ -320,17 +260,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchnungsArtRow(builder); }
 		}
 
-		public partial class T_UntersuchnungsArtRow : DataRow
-		{
-			internal T_UntersuchnungsArtRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_UntersuchnungsArtRow : DataRow { internal T_UntersuchnungsArtRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_UntersuchnungsArtRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsArtRow>
-		{
-			public T_UntersuchnungsArtRowChangeEvent(T_UntersuchnungsArtRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_UntersuchnungsArtRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsArtRow> { public T_UntersuchnungsArtRowChangeEvent(T_UntersuchnungsArtRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_ZustandsklassifizierungDataTable : DSTabelle<T_ZustandsklassifizierungRow>
 		{
@@ -338,16 +270,8 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZustandsklassifizierungRow(builder); }
 		}
 
-		public partial class T_ZustandsklassifizierungRow : DataRow
-		{
-			internal T_ZustandsklassifizierungRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_ZustandsklassifizierungRow : DataRow { internal T_ZustandsklassifizierungRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_ZustandsklassifizierungRowChangeEvent : DSZeilenEreignis<T_ZustandsklassifizierungRow>
-		{
-			public T_ZustandsklassifizierungRowChangeEvent(T_ZustandsklassifizierungRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_ZustandsklassifizierungRowChangeEvent : DSZeilenEreignis<T_ZustandsklassifizierungRow> { public T_ZustandsklassifizierungRowChangeEvent(T_ZustandsklassifizierungRow row, DataRowAction action) : base(row, action) { } }
 	}
 }

@@ -39,7 +39,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tNormRow(builder); }
 		}
 
-		public partial class tNormRow : DataRow
+		public class tNormRow : DataRow
 		{
 			internal tNormRow(DataRowBuilder rb) : base(rb) { }
 			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
@@ -53,7 +53,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tUntersuchungEigenschaftenRow(builder); }
 		}
 
-		public partial class tUntersuchungEigenschaftenRow : DataRow
+		public class tUntersuchungEigenschaftenRow : DataRow
 		{
 			internal tUntersuchungEigenschaftenRow(DataRowBuilder rb) : base(rb) { }
 			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
@@ -78,7 +78,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tUntersuchungEigenschaftenAuswahllisteRow(builder); }
 		}
 
-		public partial class tUntersuchungEigenschaftenAuswahllisteRow : DataRow
+		public class tUntersuchungEigenschaftenAuswahllisteRow : DataRow
 		{
 			internal tUntersuchungEigenschaftenAuswahllisteRow(DataRowBuilder rb) : base(rb) { }
 			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
@@ -95,7 +95,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tProjektEigenschaftenGruppenRow(builder); }
 		}
 
-		public partial class tProjektEigenschaftenGruppenRow : DataRow
+		public class tProjektEigenschaftenGruppenRow : DataRow
 		{
 			internal tProjektEigenschaftenGruppenRow(DataRowBuilder rb) : base(rb) { }
 			public int sGruppeNr { get { return DSWert.Hole<int>(this, "sGruppeNr"); } set { this["sGruppeNr"] = value; } }
@@ -108,10 +108,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tProjektEigenschaftenRow(builder); }
 		}
 
-		public partial class tProjektEigenschaftenRow : DataRow
+		public class tProjektEigenschaftenRow : DataRow
 		{
 			internal tProjektEigenschaftenRow(DataRowBuilder rb) : base(rb) { }
-			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
 			public int sGruppeNr { get { return DSWert.Hole<int>(this, "sGruppeNr"); } set { this["sGruppeNr"] = value; } }
 			public int sPEigenschaftNr { get { return DSWert.Hole<int>(this, "sPEigenschaftNr"); } set { this["sPEigenschaftNr"] = value; } }
 			public string sBezeichnungCode { get { return DSWert.Hole<string>(this, "sBezeichnungCode"); } set { this["sBezeichnungCode"] = value; } }
@@ -129,13 +128,11 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tProjektEigenschaftenAuswahllisteRow(builder); }
 		}
 
-		public partial class tProjektEigenschaftenAuswahllisteRow : DataRow
+		public class tProjektEigenschaftenAuswahllisteRow : DataRow
 		{
 			internal tProjektEigenschaftenAuswahllisteRow(DataRowBuilder rb) : base(rb) { }
-			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
 			public int sGruppeNr { get { return DSWert.Hole<int>(this, "sGruppeNr"); } set { this["sGruppeNr"] = value; } }
 			public int sPEigenschaftNr { get { return DSWert.Hole<int>(this, "sPEigenschaftNr"); } set { this["sPEigenschaftNr"] = value; } }
-			public int sPosNr { get { return DSWert.Hole<int>(this, "sPosNr"); } set { this["sPosNr"] = value; } }
 			public string sWertCode { get { return DSWert.Hole<string>(this, "sWertCode"); } set { this["sWertCode"] = value; } }
 			public string sWertText { get { return DSWert.Hole<string>(this, "sWertText"); } set { this["sWertText"] = value; } }
 		}

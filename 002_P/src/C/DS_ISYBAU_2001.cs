@@ -81,17 +81,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K1Row(builder); }
 		}
 
-		public partial class T_K1Row : DataRow
-		{
-			internal T_K1Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
-		}
+		public class T_K1Row : DataRow { internal T_K1Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K1RowChangeEvent : DSZeilenEreignis<T_K1Row>
-		{
-			public T_K1RowChangeEvent(T_K1Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K1RowChangeEvent : DSZeilenEreignis<T_K1Row> { public T_K1RowChangeEvent(T_K1Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_K2DataTable : DSTabelle<T_K2Row>
 		{
@@ -99,17 +91,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K2Row(builder); }
 		}
 
-		public partial class T_K2Row : DataRow
-		{
-			internal T_K2Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
-		}
+		public class T_K2Row : DataRow { internal T_K2Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K2RowChangeEvent : DSZeilenEreignis<T_K2Row>
-		{
-			public T_K2RowChangeEvent(T_K2Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K2RowChangeEvent : DSZeilenEreignis<T_K2Row> { public T_K2RowChangeEvent(T_K2Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_K3DataTable : DSTabelle<T_K3Row>
 		{
@@ -117,17 +101,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K3Row(builder); }
 		}
 
-		public partial class T_K3Row : DataRow
-		{
-			internal T_K3Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
-		}
+		public class T_K3Row : DataRow { internal T_K3Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K3RowChangeEvent : DSZeilenEreignis<T_K3Row>
-		{
-			public T_K3RowChangeEvent(T_K3Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K3RowChangeEvent : DSZeilenEreignis<T_K3Row> { public T_K3RowChangeEvent(T_K3Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_K5DataTable : DSTabelle<T_K5Row>
 		{
@@ -135,17 +111,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K5Row(builder); }
 		}
 
-		public partial class T_K5Row : DataRow
-		{
-			internal T_K5Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
-		}
+		public class T_K5Row : DataRow { internal T_K5Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K5RowChangeEvent : DSZeilenEreignis<T_K5Row>
-		{
-			public T_K5RowChangeEvent(T_K5Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K5RowChangeEvent : DSZeilenEreignis<T_K5Row> { public T_K5RowChangeEvent(T_K5Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_K6DataTable : DSTabelle<T_K6Row>
 		{
@@ -153,17 +121,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K6Row(builder); }
 		}
 
-		public partial class T_K6Row : DataRow
-		{
-			internal T_K6Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Text { get { return DSWert.Hole<string>(this, "S_Text"); } set { this["S_Text"] = value; } }
-		}
+		public class T_K6Row : DataRow { internal T_K6Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K6RowChangeEvent : DSZeilenEreignis<T_K6Row>
-		{
-			public T_K6RowChangeEvent(T_K6Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K6RowChangeEvent : DSZeilenEreignis<T_K6Row> { public T_K6RowChangeEvent(T_K6Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_K4DataTable : DSTabelle<T_K4Row>
 		{
@@ -171,18 +131,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K4Row(builder); }
 		}
 
-		public partial class T_K4Row : DataRow
-		{
-			internal T_K4Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_TextAuswahl { get { return DSWert.Hole<string>(this, "S_TextAuswahl"); } set { this["S_TextAuswahl"] = value; } }
-			public string S_TextOSD { get { return DSWert.Hole<string>(this, "S_TextOSD"); } set { this["S_TextOSD"] = value; } }
-		}
+		public class T_K4Row : DataRow { internal T_K4Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_K4RowChangeEvent : DSZeilenEreignis<T_K4Row>
-		{
-			public T_K4RowChangeEvent(T_K4Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_K4RowChangeEvent : DSZeilenEreignis<T_K4Row> { public T_K4RowChangeEvent(T_K4Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_KürzelsystemDataTable : DSTabelle<T_KürzelsystemRow>
 		{
@@ -190,27 +141,13 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_KürzelsystemRow(builder); }
 		}
 
-		public partial class T_KürzelsystemRow : DataRow
+		public class T_KürzelsystemRow : DataRow
 		{
 			internal T_KürzelsystemRow(DataRowBuilder rb) : base(rb) { }
-			public string S_K12 { get { return DSWert.Hole<string>(this, "S_K12"); } set { this["S_K12"] = value; } }
-			public string S_K3 { get { return DSWert.Hole<string>(this, "S_K3"); } set { this["S_K3"] = value; } }
-			public string S_K4 { get { return DSWert.Hole<string>(this, "S_K4"); } set { this["S_K4"] = value; } }
-			public string S_K6 { get { return DSWert.Hole<string>(this, "S_K6"); } set { this["S_K6"] = value; } }
-			public string S_Z2 { get { return DSWert.Hole<string>(this, "S_Z2"); } set { this["S_Z2"] = value; } }
-			public string S_Lantext { get { return DSWert.Hole<string>(this, "S_Lantext"); } set { this["S_Lantext"] = value; } }
-			public string S_LangtextZ2 { get { return DSWert.Hole<string>(this, "S_LangtextZ2"); } set { this["S_LangtextZ2"] = value; } }
-			public string S_KommentarNumZusatz { get { return DSWert.Hole<string>(this, "S_KommentarNumZusatz"); } set { this["S_KommentarNumZusatz"] = value; } }
-			public string S_KommentarTextZusatz { get { return DSWert.Hole<string>(this, "S_KommentarTextZusatz"); } set { this["S_KommentarTextZusatz"] = value; } }
-			public string S_TextZusatzNötig { get { return DSWert.Hole<string>(this, "S_TextZusatzNötig"); } set { this["S_TextZusatzNötig"] = value; } }
-			public string S_PosUhrMöglich { get { return DSWert.Hole<string>(this, "S_PosUhrMöglich"); } set { this["S_PosUhrMöglich"] = value; } }
 			public bool IsS_PosUhrMöglichNull() { return IsNull("S_PosUhrMöglich"); }
 		}
 
-		public class T_KürzelsystemRowChangeEvent : DSZeilenEreignis<T_KürzelsystemRow>
-		{
-			public T_KürzelsystemRowChangeEvent(T_KürzelsystemRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_KürzelsystemRowChangeEvent : DSZeilenEreignis<T_KürzelsystemRow> { public T_KürzelsystemRowChangeEvent(T_KürzelsystemRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_MaterialDataTable : DSTabelle<T_MaterialRow>
 		{
@@ -218,17 +155,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_MaterialRow(builder); }
 		}
 
-		public partial class T_MaterialRow : DataRow
-		{
-			internal T_MaterialRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kurzbezeichnung { get { return DSWert.Hole<string>(this, "S_Kurzbezeichnung"); } set { this["S_Kurzbezeichnung"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_MaterialRow : DataRow { internal T_MaterialRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_MaterialRowChangeEvent : DSZeilenEreignis<T_MaterialRow>
-		{
-			public T_MaterialRowChangeEvent(T_MaterialRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_MaterialRowChangeEvent : DSZeilenEreignis<T_MaterialRow> { public T_MaterialRowChangeEvent(T_MaterialRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_UntersuchnungsRichtungDataTable : DSTabelle<T_UntersuchnungsRichtungRow>
 		{
@@ -236,17 +165,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchnungsRichtungRow(builder); }
 		}
 
-		public partial class T_UntersuchnungsRichtungRow : DataRow
-		{
-			internal T_UntersuchnungsRichtungRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_UntersuchnungsRichtungRow : DataRow { internal T_UntersuchnungsRichtungRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_UntersuchnungsRichtungRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsRichtungRow>
-		{
-			public T_UntersuchnungsRichtungRowChangeEvent(T_UntersuchnungsRichtungRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_UntersuchnungsRichtungRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsRichtungRow> { public T_UntersuchnungsRichtungRowChangeEvent(T_UntersuchnungsRichtungRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_InnenSchutzM1DataTable : DSTabelle<T_InnenSchutzM1Row>
 		{
@@ -254,17 +175,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_InnenSchutzM1Row(builder); }
 		}
 
-		public partial class T_InnenSchutzM1Row : DataRow
-		{
-			internal T_InnenSchutzM1Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_InnenSchutzM1Row : DataRow { internal T_InnenSchutzM1Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_InnenSchutzM1RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM1Row>
-		{
-			public T_InnenSchutzM1RowChangeEvent(T_InnenSchutzM1Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_InnenSchutzM1RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM1Row> { public T_InnenSchutzM1RowChangeEvent(T_InnenSchutzM1Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_InnenSchutzM2DataTable : DSTabelle<T_InnenSchutzM2Row>
 		{
@@ -272,17 +185,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_InnenSchutzM2Row(builder); }
 		}
 
-		public partial class T_InnenSchutzM2Row : DataRow
-		{
-			internal T_InnenSchutzM2Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_InnenSchutzM2Row : DataRow { internal T_InnenSchutzM2Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_InnenSchutzM2RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM2Row>
-		{
-			public T_InnenSchutzM2RowChangeEvent(T_InnenSchutzM2Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_InnenSchutzM2RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM2Row> { public T_InnenSchutzM2RowChangeEvent(T_InnenSchutzM2Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_InnenSchutzM3DataTable : DSTabelle<T_InnenSchutzM3Row>
 		{
@@ -290,17 +195,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_InnenSchutzM3Row(builder); }
 		}
 
-		public partial class T_InnenSchutzM3Row : DataRow
-		{
-			internal T_InnenSchutzM3Row(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_InnenSchutzM3Row : DataRow { internal T_InnenSchutzM3Row(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_InnenSchutzM3RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM3Row>
-		{
-			public T_InnenSchutzM3RowChangeEvent(T_InnenSchutzM3Row row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_InnenSchutzM3RowChangeEvent : DSZeilenEreignis<T_InnenSchutzM3Row> { public T_InnenSchutzM3RowChangeEvent(T_InnenSchutzM3Row row, DataRowAction action) : base(row, action) { } }
 
 		public class T_ZustandsklassifizierungDataTable : DSTabelle<T_ZustandsklassifizierungRow>
 		{
@@ -308,17 +205,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZustandsklassifizierungRow(builder); }
 		}
 
-		public partial class T_ZustandsklassifizierungRow : DataRow
-		{
-			internal T_ZustandsklassifizierungRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_ZustandsklassifizierungRow : DataRow { internal T_ZustandsklassifizierungRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_ZustandsklassifizierungRowChangeEvent : DSZeilenEreignis<T_ZustandsklassifizierungRow>
-		{
-			public T_ZustandsklassifizierungRowChangeEvent(T_ZustandsklassifizierungRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_ZustandsklassifizierungRowChangeEvent : DSZeilenEreignis<T_ZustandsklassifizierungRow> { public T_ZustandsklassifizierungRowChangeEvent(T_ZustandsklassifizierungRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_NumerischeZusätzeDataTable : DSTabelle<T_NumerischeZusätzeRow>
 		{
@@ -326,17 +215,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_NumerischeZusätzeRow(builder); }
 		}
 
-		public partial class T_NumerischeZusätzeRow : DataRow
-		{
-			internal T_NumerischeZusätzeRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_NumerischeZusätzeRow : DataRow { internal T_NumerischeZusätzeRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_NumerischeZusätzeRowChangeEvent : DSZeilenEreignis<T_NumerischeZusätzeRow>
-		{
-			public T_NumerischeZusätzeRowChangeEvent(T_NumerischeZusätzeRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_NumerischeZusätzeRowChangeEvent : DSZeilenEreignis<T_NumerischeZusätzeRow> { public T_NumerischeZusätzeRowChangeEvent(T_NumerischeZusätzeRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_ProfilArtDataTable : DSTabelle<T_ProfilArtRow>
 		{
@@ -344,17 +225,9 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ProfilArtRow(builder); }
 		}
 
-		public partial class T_ProfilArtRow : DataRow
-		{
-			internal T_ProfilArtRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_ProfilArtRow : DataRow { internal T_ProfilArtRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_ProfilArtRowChangeEvent : DSZeilenEreignis<T_ProfilArtRow>
-		{
-			public T_ProfilArtRowChangeEvent(T_ProfilArtRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_ProfilArtRowChangeEvent : DSZeilenEreignis<T_ProfilArtRow> { public T_ProfilArtRowChangeEvent(T_ProfilArtRow row, DataRowAction action) : base(row, action) { } }
 
 		public class T_UntersuchnungsArtDataTable : DSTabelle<T_UntersuchnungsArtRow>
 		{
@@ -362,16 +235,8 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchnungsArtRow(builder); }
 		}
 
-		public partial class T_UntersuchnungsArtRow : DataRow
-		{
-			internal T_UntersuchnungsArtRow(DataRowBuilder rb) : base(rb) { }
-			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
-			public string S_Beschreibung { get { return DSWert.Hole<string>(this, "S_Beschreibung"); } set { this["S_Beschreibung"] = value; } }
-		}
+		public class T_UntersuchnungsArtRow : DataRow { internal T_UntersuchnungsArtRow(DataRowBuilder rb) : base(rb) { } }
 
-		public class T_UntersuchnungsArtRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsArtRow>
-		{
-			public T_UntersuchnungsArtRowChangeEvent(T_UntersuchnungsArtRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_UntersuchnungsArtRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsArtRow> { public T_UntersuchnungsArtRowChangeEvent(T_UntersuchnungsArtRow row, DataRowAction action) : base(row, action) { } }
 	}
 }

@@ -108,19 +108,14 @@ namespace C
 			}
 		}
 
-		public partial class T_ProjektEigenschaftenRow : DataRow
+		public class T_ProjektEigenschaftenRow : DataRow
 		{
 			internal T_ProjektEigenschaftenRow(DataRowBuilder rb) : base(rb) { }
-			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
 			public int S_GruppeNr { get { return DSWert.Hole<int>(this, "S_GruppeNr"); } set { this["S_GruppeNr"] = value; } }
 			public string S_EigenschaftText { get { return DSWert.Hole<string>(this, "S_EigenschaftText"); } set { this["S_EigenschaftText"] = value; } }
-			public int S_Zähler { get { return DSWert.Hole<int>(this, "S_Zähler"); } set { this["S_Zähler"] = value; } }
 		}
 
-		public class T_ProjektEigenschaftenRowChangeEvent : DSZeilenEreignis<T_ProjektEigenschaftenRow>
-		{
-			public T_ProjektEigenschaftenRowChangeEvent(T_ProjektEigenschaftenRow row, DataRowAction action) : base(row, action) { }
-		}
+		public class T_ProjektEigenschaftenRowChangeEvent : DSZeilenEreignis<T_ProjektEigenschaftenRow> { public T_ProjektEigenschaftenRowChangeEvent(T_ProjektEigenschaftenRow row, DataRowAction action) : base(row, action) { } }
 
 		public class tNormDataTable : DSTabelle<tNormRow>
 		{
@@ -128,7 +123,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tNormRow(builder); }
 		}
 
-		public partial class tNormRow : DataRow
+		public class tNormRow : DataRow
 		{
 			internal tNormRow(DataRowBuilder rb) : base(rb) { }
 			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
@@ -140,7 +135,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZustandskürzelRow(builder); }
 		}
 
-		public partial class T_ZustandskürzelRow : DataRow
+		public class T_ZustandskürzelRow : DataRow
 		{
 			internal T_ZustandskürzelRow(DataRowBuilder rb) : base(rb) { }
 			public string S_K12 { get { return DSWert.Hole<string>(this, "S_K12"); } set { this["S_K12"] = value; } }
@@ -157,7 +152,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZK1Row(builder); }
 		}
 
-		public partial class T_ZK1Row : DataRow
+		public class T_ZK1Row : DataRow
 		{
 			internal T_ZK1Row(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
@@ -170,7 +165,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZK2Row(builder); }
 		}
 
-		public partial class T_ZK2Row : DataRow
+		public class T_ZK2Row : DataRow
 		{
 			internal T_ZK2Row(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
@@ -183,7 +178,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZK3Row(builder); }
 		}
 
-		public partial class T_ZK3Row : DataRow
+		public class T_ZK3Row : DataRow
 		{
 			internal T_ZK3Row(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
@@ -196,7 +191,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZK4Row(builder); }
 		}
 
-		public partial class T_ZK4Row : DataRow
+		public class T_ZK4Row : DataRow
 		{
 			internal T_ZK4Row(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
@@ -209,7 +204,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZK5Row(builder); }
 		}
 
-		public partial class T_ZK5Row : DataRow
+		public class T_ZK5Row : DataRow
 		{
 			internal T_ZK5Row(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
@@ -222,7 +217,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZK6Row(builder); }
 		}
 
-		public partial class T_ZK6Row : DataRow
+		public class T_ZK6Row : DataRow
 		{
 			internal T_ZK6Row(DataRowBuilder rb) : base(rb) { }
 			public string S_Kürzel { get { return DSWert.Hole<string>(this, "S_Kürzel"); } set { this["S_Kürzel"] = value; } }
@@ -242,7 +237,7 @@ namespace C
 			}
 		}
 
-		public partial class T_SteuerkürzelGruppeRow : DataRow
+		public class T_SteuerkürzelGruppeRow : DataRow
 		{
 			internal T_SteuerkürzelGruppeRow(DataRowBuilder rb) : base(rb) { }
 			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
@@ -263,14 +258,13 @@ namespace C
 			}
 		}
 
-		public partial class T_SteuerkürzelRow : DataRow
+		public class T_SteuerkürzelRow : DataRow
 		{
 			internal T_SteuerkürzelRow(DataRowBuilder rb) : base(rb) { }
 			public string sNorm { get { return DSWert.Hole<string>(this, "sNorm"); } set { this["sNorm"] = value; } }
 			public int S_GruppeNr { get { return DSWert.Hole<int>(this, "S_GruppeNr"); } set { this["S_GruppeNr"] = value; } }
 			public string S_Steuerkürzel { get { return DSWert.Hole<string>(this, "S_Steuerkürzel"); } set { this["S_Steuerkürzel"] = value; } }
 			public string S_Langtext { get { return DSWert.Hole<string>(this, "S_Langtext"); } set { this["S_Langtext"] = value; } }
-			public string S_NumZusatzEinheit { get { return DSWert.Hole<string>(this, "S_NumZusatzEinheit"); } set { this["S_NumZusatzEinheit"] = value; } }
 			public string S_NumZusatzKommentar { get { return DSWert.Hole<string>(this, "S_NumZusatzKommentar"); } set { this["S_NumZusatzKommentar"] = value; } }
 			public bool IsS_NumZusatzEinheitNull() { return IsNull("S_NumZusatzEinheit"); }
 			public bool IsS_NumZusatzKommentarNull() { return IsNull("S_NumZusatzKommentar"); }
@@ -282,7 +276,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchungEigenschaftGruppeRow(builder); }
 		}
 
-		public partial class T_UntersuchungEigenschaftGruppeRow : DataRow
+		public class T_UntersuchungEigenschaftGruppeRow : DataRow
 		{
 			internal T_UntersuchungEigenschaftGruppeRow(DataRowBuilder rb) : base(rb) { }
 			public string S_Gruppe { get { return DSWert.Hole<string>(this, "S_Gruppe"); } set { this["S_Gruppe"] = value; } }
@@ -295,7 +289,7 @@ namespace C
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchungsRichtungRow(builder); }
 		}
 
-		public partial class T_UntersuchungsRichtungRow : DataRow
+		public class T_UntersuchungsRichtungRow : DataRow
 		{
 			internal T_UntersuchungsRichtungRow(DataRowBuilder rb) : base(rb) { }
 			public string S_Text_InFluss { get { return DSWert.Hole<string>(this, "S_Text_InFluss"); } set { this["S_Text_InFluss"] = value; } }

@@ -130,6 +130,7 @@ namespace P
                 DB.db.T_UntersuchungenATVM143_1999[U.DB.aktID].S_Profilart = "Kreisprofil";
                 DB.db.T_UntersuchungenATVM143_1999[U.DB.aktID].S_Profilhöhe = 150;
                 DB.db.T_UntersuchungenATVM143_1999[U.DB.aktID].S_MaterialKurzbezeichnung = "PVC";
+                DB.Save();
             }
 		}
 

@@ -66,7 +66,7 @@ namespace U
 			t_UntersuchungenISYBAU_2001Row.S_BezeichnungBis = "";
 			t_UntersuchungenISYBAU_2001Row.S_Bemerkung = "";
 			t_UntersuchungenISYBAU_2001Row.S_Profilart = 0;
-			t_UntersuchungenISYBAU_2001Row.S_Profilhöhe = 0.0;
+			t_UntersuchungenISYBAU_2001Row.S_Profilhöhe = 0;
 			t_UntersuchungenISYBAU_2001Row.S_MaterialKurzbezeichnung = "";
 			P.DB.db.T_UntersuchungenISYBAU_2001.AddT_UntersuchungenISYBAU_2001Row(t_UntersuchungenISYBAU_2001Row);
 			P.DB.Save();
@@ -99,7 +99,7 @@ namespace U
 			t_UntersuchungenISYBAU_2001Row.S_BezeichnungBis = "";
 			t_UntersuchungenISYBAU_2001Row.S_Bemerkung = "";
 			t_UntersuchungenISYBAU_2001Row.S_Profilart = 0;
-			t_UntersuchungenISYBAU_2001Row.S_Profilhöhe = 0.0;
+			t_UntersuchungenISYBAU_2001Row.S_Profilhöhe = 0;
 			t_UntersuchungenISYBAU_2001Row.S_MaterialKurzbezeichnung = "";
 			P.DB.db.T_UntersuchungenISYBAU_2001.AddT_UntersuchungenISYBAU_2001Row(t_UntersuchungenISYBAU_2001Row);
 			P.DB.Save();

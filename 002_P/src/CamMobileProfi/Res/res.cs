@@ -28,9 +28,9 @@ namespace CamMobileProfi.Res
         {
             string sprache = C.DB.db.T_ProgrammEinstellungen[0].S_AktSprache;
             DS ds = new DS();
-            if (File.Exists(Path.Combine(Application.StartupPath, "Sprachen.xml")))
+            if (File.Exists(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Sprachen.xml")))
             {
-                ds.ReadXml(Path.Combine(Application.StartupPath, "Sprachen.xml"));
+                ds.ReadXml(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Sprachen.xml"));
             }
             else if (File.Exists(Path.Combine(@"N:\PC1\CamMobile\Profi\CamMobile", "Sprachen.xml")))
             {

@@ -26,7 +26,7 @@ namespace CamMobileProfi.source
 			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tCMP_ResourceSprachenRow(builder); }
 		}
 
-		public partial class tCMP_ResourceSprachenRow : DataRow
+		public class tCMP_ResourceSprachenRow : DataRow
 		{
 			internal tCMP_ResourceSprachenRow(DataRowBuilder rb) : base(rb) { }
 			public string sSprache { get { return DSWert.Hole<string>(this, "sSprache"); } set { this["sSprache"] = value; } }

@@ -1,0 +1,110 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using CamMobileProfi.Res;
+using Xunit;
+using static P.Tests.UntersuchungTests;
+
+namespace P.Tests
+{
+	// J1 Start (Einstellungen, Sprachtexte, Kataloge, Dongle), J7 Bildschirmtastatur
+	public class StartTests
+	{
+		// Führt aktion aus; jede Meldung, die dabei aufgeht, wird wie mit OK geschlossen und gezählt.
+		static int Meldungen(Action aktion)
+		{
+			int n = 0;
+			using (var t = new Timer { Interval = 300 })
+			{
+				t.Tick += delegate
+				{
+					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { n++; f.Close(); }
+				};
+				t.Start();
+				aktion();
+			}
+			return n;
+		}
+
+		[Fact]
+		public void Start_LeererBenutzerordner_LegtStandardOsdUndDeutschAnOhneDongle()
+		{
+			TestStart.Ordner(false);
+			Assert.Equal(1, Meldungen(C.F_HauptForm.StartDaten));
+			Assert.Equal("Standard", C.DB.db.T_OSD_Dauer[C.DB.aktOSDDauerID].S_KonfigName);
+			Assert.Equal("de-DE", C.DB.AktSprache);
+			Assert.True(File.Exists(Path.Combine(C.DB.UserDir, "Config.xml")));
+			Assert.True(C.DB.ATVDateiVorhanden && C.DB.KKSDateiVorhanden);
+			Assert.Equal(0, C.DB.UserCode);
+			Assert.False(C.DB.KKSUserDateiVorhanden);
+		}
+
+		[Fact]
+		public void Start_VorhandeneEinstellungen_OhneMeldungAltePfeilpositionUmgestellt()
+		{
+			TestStart.Ordner(true);
+			C.DB.InitConfig();
+			C.DB.db.T_OSD_Dauer[0].S_UntersuchnungsRichtungPlusMinusX = 100;
+			C.DB.SaveConfig();
+			C.DB.db.Clear();
+			Assert.Equal(0, Meldungen(C.F_HauptForm.StartDaten));
+			Assert.Equal(-1, C.DB.db.T_OSD_Dauer[0].S_UntersuchnungsRichtungPlusMinusX);
+			Assert.Equal(50, C.DB.db.T_OSD_Dauer[0].S_UntersuchnungsRichtungPfeilX);
+			Assert.Equal("Standard", C.DB.db.T_OSD_Dauer[0].S_KonfigName);
+		}
+
+		[Fact]
+		public void Sprachtexte_NachInitResourceTexte_InEingestellterSprache()
+		{
+			TestStart.Init();
+			Assert.Equal("Abbruch", res.GetMeldung(resenum.BUTTONTEXT.Abbruch));
+			C.DB.db.T_ProgrammEinstellungen[0].S_AktSprache = "nb-NO";
+			res.InitResourceTexte();
+			Assert.Equal("Avbryt", res.GetMeldung(resenum.BUTTONTEXT.Abbruch));
+		}
+
+		[Fact]
+		public void Tastatur_OkMerktTextJeFeld_NachNeustartInDerListe()
+		{
+			TestStart.Init();
+			for (int i = 0; i < 2; i++)
+			{
+				using (var t = new C.TextTas())
+				{
+					Feld<Label>(t, "labelTitel").Text = "Ort";
+					Feld<TextBox>(t, "textBoxOut").Text = "Kassel";
+					Klick(t, "buttonTOK_Click");
+				}
+			}
+			Assert.Equal("Kassel", C.TextTas.AktText);
+			C.DB.db.Clear();
+			C.DB.InitConfig();
+			Assert.Equal(1, C.DB.db.T_TastaturSpeicher.Count);
+			Assert.Equal(1, C.DB.db.T_TastaturSpeicher[0].S_AnzahlGewählt);
+			using (var t = new C.TextTas())
+			{
+				Feld<Label>(t, "labelTitel").Text = "Ort";
+				Klick(t, "FormTastatur_Load");
+				Assert.Equal(new[] { "Kassel" }, Feld<ListBox>(t, "textBoxOutListe").Items.Cast<string>());
+				Feld<TextBox>(t, "textBoxOut").Text = "x";
+				Assert.Empty(Feld<ListBox>(t, "textBoxOutListe").Items);
+			}
+		}
+
+		[Fact]
+		public void Tastatur_ErsterGroßbuchstabeDannKlein_ShiftSchaltetUm()
+		{
+			TestStart.Init();
+			using (var t = new C.TextTas())
+			{
+				Klick(t, "FormTastatur_Load");
+				Klick(t, "buttonTK_Click");
+				Klick(t, "buttonTA_Click");
+				Klick(t, "buttonTShift_Click");
+				Klick(t, "buttonTZ_Click");
+				Assert.Equal("KaZ", Feld<TextBox>(t, "textBoxOut").Text);
+			}
+		}
+	}
+}
