@@ -61,11 +61,27 @@ namespace P.Tests
 			kopf.S_OrtDerUntersuchung = "Jever";
 			U.DB.NeueAnlegenISYBAU_2001("H");
 			P.DB.db.T_UntersuchungenISYBAU_2001[0].S_Bezeichnung = "S1001";
-			F.DB.NeuSteuerkürzel_ISYBAU_2001(1, "BABA", 2.5, "Riss längs");
+			IsyFeststellung(1, 2.5, "BABA", "Riss längs", 1);
 			Foto(1, 1);
 			U.DB.NeueAnlegenISYBAU_2001("LH");
 			P.DB.db.T_UntersuchungenISYBAU_2001[1].S_Bezeichnung = "L2002";
-			F.DB.NeuSteuerkürzel_ISYBAU_2001(0, "BCAA", "Abzweig");
+			IsyFeststellung(2, 4.0, "BCAA", "Abzweig", 0);
+		}
+
+		// Feststellung wie F.DB.NeuSteuerkürzel_ISYBAU_2001 sie schreibt (dort aus Meter, Video und Kürzelwahl)
+		static void IsyFeststellung(int untersuchungNr, double meter, string kürzel, string text, int fotoNr)
+		{
+			var f = P.DB.db.T_FeststellungenISYBAU_2001.NewT_FeststellungenISYBAU_2001Row();
+			f.S_UntersuchungNr = untersuchungNr;
+			f.S_FeststellungNr = 1;
+			f.S_Stationierung = meter;
+			f.S_TrackNummer = 1;
+			f.S_FrameNummer = (int)(meter * 250);
+			f.S_SteuerZustandsKürzel = kürzel;
+			f.S_Langtext = text;
+			f.S_FotoZeigen = fotoNr > 0;
+			if (fotoNr > 0) f.S_FotoNummer = fotoNr;
+			P.DB.db.T_FeststellungenISYBAU_2001.AddT_FeststellungenISYBAU_2001Row(f);
 		}
 
 		[Fact]

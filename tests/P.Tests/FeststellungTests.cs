@@ -66,7 +66,39 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void Kksp_SteuerkürzelAusKatalog_OkSchreibtZeile()
+		public void Atv_Steuerkürzel_ZahlInVorlageUndFestwort_OkSchreibtZeilen()
+		{
+			using (Starten("ATVM143-1999"))
+			{
+				C.DB.db.T_Festwortspeicher.Rows.Add("Wasserstand 5 cm");   // Festwort aus den Einstellungen
+				using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+				{
+					f.Show();
+					Wähle(f, "listBoxGruppePanelZustand", "Querschnitt");
+					Wähle(f, "listBoxSteuerkürzel", "QVN  Nennweitenveränderung");
+					Feld<TextBox>(f, "textBoxNumZusatz").Text = "250";
+					Klick(f, "buttonOK_Click");
+				}
+				using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+				{
+					f.Show();
+					Wähle(f, "listBoxGruppePanelZustand", "Festwortspeicher");
+					Wähle(f, "listBoxSteuerkürzel", "Wasserstand 5 cm");
+					Klick(f, "buttonOK_Click");
+				}
+				V.Combo.RecordStop();
+			}
+			var zeilen = P.DB.db.T_FeststellungenATVM143_1999;
+			Assert.Equal("QVN", zeilen[0].S_SteuerZustandsKürzel);
+			Assert.Equal(250, zeilen[0].S_NumZusatz);
+			Assert.Equal("Nennweitenveränderung auf 250mm", zeilen[0].S_Langtext);
+			Assert.Equal("II", zeilen[1].S_SteuerZustandsKürzel);
+			Assert.Equal("Wasserstand 5 cm", zeilen[1].S_Langtext);
+			Assert.Equal(2, zeilen[1].S_FeststellungNr);
+		}
+
+		[Fact]
+		public void Kksp_SteuerkürzelAusKatalog_UndRissmodus_SchreibenZeilen()
 		{
 			using (Starten("KKSP-2005"))
 			using (var f = new F.F_FeststellungAnlegenKKSP())
@@ -76,13 +108,27 @@ namespace P.Tests
 				Wähle(f, "listBoxSteuerkürzel", "AS   Anschluss");
 				Feld<TextBox>(f, "textBoxNumZusatz").Text = "150";
 				Klick(f, "buttonOK_Click");
+				V.Combo.RecordStop();
+			}
+			using (var f = new F.F_FeststellungAnlegenKKSP(3))
+			{
+				f.Show();
+				Assert.Equal("R Riss", Feld<ListBox>(f, "listBoxZS1").SelectedItem);
+				Wähle(f, "listBoxZS2", "L längs");
+				Wähle(f, "listBoxZS3", "- keine Angabe");
+				Wähle(f, "listBoxZS4", "S im Scheitel");
+				Klick(f, "buttonFotoOK_Click");
+				Assert.Equal(DialogResult.OK, f.DialogResult);
 			}
 			V.Combo.RecordStop();
 			P.DB.Init();
-			var zeile = P.DB.db.T_FeststellungenKKSP_2005[0];
-			Assert.Equal("AS", zeile.S_SteuerZustandsKürzel);
-			Assert.Equal(150, zeile.S_NumZusatz);
-			Assert.Equal(1, zeile.S_FeststellungNr);
+			var zeilen = P.DB.db.T_FeststellungenKKSP_2005;
+			Assert.Equal("AS", zeilen[0].S_SteuerZustandsKürzel);
+			Assert.Equal(150, zeilen[0].S_NumZusatz);
+			Assert.Equal("RL-S   ", zeilen[1].S_SteuerZustandsKürzel);
+			Assert.Equal(3, zeilen[1].S_NumZusatz);
+			Assert.Equal(1, zeilen[1].S_FotoNummer);
+			Assert.Equal("Riss längs (3), im Scheitel", zeilen[1].S_Langtext);
 		}
 	}
 }

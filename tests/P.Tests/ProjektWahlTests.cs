@@ -92,12 +92,13 @@ namespace P.Tests
 			TestStart.Init();
 			for (int i = 1; i <= 2; i++)
 			{
-				var f = new F_ProjektWahl();
-				f.Show();
+				var f = Öffnen();
 				Handler(f, "bNeuObtalin_Click");
+				Handler(f, "F_ProjektWahl_Closed");   // beim Schließen des Dialogs
 				Assert.True(Directory.Exists(Path.Combine(C.DB.ProjekteDir, "ObtaLin" + i)));
 			}
 			Assert.Equal("ObtaLin2", P.DB.aktProjektName);
+			P.DB.Init();   // gespeichert
 			Assert.Equal("Gemeinde Musterstadt", P.DB.db.T_ProjektATVM143_1999[0].S_Auftraggeber);
 			Assert.Equal("CamFlex", P.DB.db.T_UntersuchungenATVM143_1999[U.DB.aktID].S_Kamerasystem);
 		}
@@ -121,7 +122,8 @@ namespace P.Tests
 			TestStart.Init();
 			P.DB.NeueAnlegen("Kanal", "KKSP-2005", "de-DE");
 			P.DB.NeueAnlegen("Nord", "ATVM143-1999", "de-DE");
-			var f = Öffnen();
+			var f = new F_ProjektWahl();
+			f.Show();   // Bindungen arbeiten erst mit Fenster
 			var liste = Feld<ListBox>(f, "listBoxProjektWahl");
 			liste.SelectedItem = "Kanal";
 			var felder = Feld<TextBox[]>(f, "ListeTextBox").Where(t => t != null && !t.IsDisposed).ToList();

@@ -38,6 +38,7 @@ namespace P.Tests
 			Assert.True(C.DB.ATVDateiVorhanden && C.DB.KKSDateiVorhanden);
 			Assert.Equal(0, C.DB.UserCode);
 			Assert.False(C.DB.KKSUserDateiVorhanden);
+			Assert.IsAssignableFrom<System.Drawing.Image>(C.DB.Emgr.GetObject("Stift.Image"));
 		}
 
 		[Fact]
@@ -105,6 +106,29 @@ namespace P.Tests
 				Klick(t, "buttonTZ_Click");
 				Assert.Equal("KaZ", Feld<TextBox>(t, "textBoxOut").Text);
 			}
+		}
+
+		[Fact]
+		public void Statusschleife_CountdownWirdAufnahme_TotmannPausiert()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Status", "ATVM143-1999", "de-DE");
+			P.DB.db.T_Projekt[0].S_DauerTexteinblendung = 0;
+			P.DB.db.T_Projekt[0].S_DauerTotMannSec = 2;
+			using (var h = new C.F_HauptForm())
+			{
+				C.CAN.ResetTodMann();
+				C.F_HauptForm.NeuerStatus = C.F_HauptForm.Status.VideoRecordCountDown;
+				Klick(h, "timerStatus_Tick");
+				Klick(h, "timerStatus_Tick");
+				Assert.Equal(C.F_HauptForm.Status.VideoRecord, C.F_HauptForm.AktStatus);
+				Assert.Equal("DauerNeu", typeof(C.OSD).GetField("GewünschterOSDStatus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null).ToString());
+				C.CAN.AktLetzteActivität = DateTime.Now.AddSeconds(-3);
+				Klick(h, "timerStatus_Tick");
+				Klick(h, "timerStatus_Tick");
+				Assert.Equal(C.F_HauptForm.Status.Pause, C.F_HauptForm.AktStatus);
+			}
+			C.F_HauptForm.NeuerStatus = C.F_HauptForm.AktStatus = C.F_HauptForm.Status.Live;
 		}
 	}
 }

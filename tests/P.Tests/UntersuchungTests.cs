@@ -40,14 +40,8 @@ namespace P.Tests
 				Feld<TextBox>(f, "tbProfilhöhe").Text = "300";
 				Feld<TextBox>(f, "tbMaterialKurzbezeichnung").Text = "STZ";
 				Feld<TextBox>(f, "tbUntersuchungsrichtung").Text = "O";
-System.IO.File.AppendAllText("/tmp/uf/dbg.txt", "vor:"+Feld<TextBox>(f,"tbHaltungBezeichnung").Text+"|"+P.DB.db.T_UntersuchungenATVM143_1999[1].S_HaltungBezeichnung+"\n");
-foreach (var fi in f.GetType().GetFields(BindingFlags.NonPublic|BindingFlags.Instance)) { var tbx = fi.GetValue(f) as TextBox; if (tbx==null || tbx.DataBindings.Count==0) continue; try { tbx.DataBindings[0].WriteValue(); } catch (Exception ex) { System.IO.File.AppendAllText("/tmp/uf/dbg.txt", fi.Name+": "+ex.GetType().Name+" "+ex.Message+"\n"); } }
-foreach (var fi in f.GetType().GetFields(BindingFlags.NonPublic|BindingFlags.Instance)) { var cx = fi.GetValue(f) as Control; if (cx==null) continue; string nm=fi.Name; cx.Validating += (o,e)=> { if (e.Cancel) System.IO.File.AppendAllText("/tmp/uf/dbg.txt", "CANCEL "+nm+"\n"); }; }
-System.IO.File.AppendAllText("/tmp/uf/dbg.txt", "valid="+f.ValidateChildren()+"\n");
-foreach (var tb2 in new[]{"tbDatumDerUntersuchung","tbUntersuchteLänge","tbGesamteLänge","tbProfilbreite"}) System.IO.File.AppendAllText("/tmp/uf/dbg.txt", tb2+"=["+Feld<TextBox>(f,tb2).Text+"]\n");
-System.IO.File.AppendAllText("/tmp/uf/dbg.txt", "nach:"+Feld<TextBox>(f,"tbHaltungBezeichnung").Text+"|"+P.DB.db.T_UntersuchungenATVM143_1999[1].S_HaltungBezeichnung+"\n");
+				Assert.True(f.ValidateChildren());   // Fokus verlässt die Felder
 				Klick(f, "buttonOK_Click");
-foreach (string n in new[]{"tbHaltungBezeichnung","tbHaltungVon","tbHaltungBis","tbProfilart","tbProfilhöhe","tbMaterialKurzbezeichnung","tbUntersuchungsrichtung"}) System.IO.File.AppendAllText("/tmp/uf/dbg.txt", n+"="+Feld<TextBox>(f,n).Text+"|"+P.DB.db.T_UntersuchungenATVM143_1999[1][n.Substring(2)=="Profilhöhe"?"S_Profilhöhe":"S_"+n.Substring(2)]+"\n");
 				Assert.True(f.IsDisposed);
 			}
 			Assert.Equal(1, U.DB.aktID);

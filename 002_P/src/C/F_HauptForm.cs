@@ -107,20 +107,22 @@ namespace C
 		{
 			Text = "Kanalinspektion";
 			BackColor = Color.Thistle;
-			ClientSize = new Size(800, 560);
-			StartPosition = FormStartPosition.CenterScreen;
+			ClientSize = new Size(310, 740);
+			// rechts neben dem Monitorfenster (oben links, immer im Vordergrund)
+			StartPosition = FormStartPosition.Manual;
+			Location = new Point(Math.Max(0, Screen.PrimaryScreen.WorkingArea.Right - Width), Screen.PrimaryScreen.WorkingArea.Top);
 			Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, FontStyle.Bold);
 
 			labelProjekt = NeuesLabel(10);
-			labelUntersuchung = NeuesLabel(50);
-			labelStatus = NeuesLabel(90);
+			labelUntersuchung = NeuesLabel(55);
+			labelStatus = NeuesLabel(100);
 
-			bProjekte = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Projekte), 0, 0, new EventHandler(bProjekte_Click));
-			bUntersuchung = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Untersuchung), 1, 0, new EventHandler(bUntersuchung_Click));
-			bFeststellung = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.NeueFeststellung), 0, 1, new EventHandler(bFeststellung_Click));
-			bLive = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Live), 1, 1, new EventHandler(bLive_Click));
-			bInfo = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Info), 0, 2, new EventHandler(bInfo_Click));
-			bBeenden = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Beenden), 1, 2, new EventHandler(bBeenden_Click));
+			bProjekte = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Projekte), 0, new EventHandler(bProjekte_Click));
+			bUntersuchung = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Untersuchung), 1, new EventHandler(bUntersuchung_Click));
+			bFeststellung = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.NeueFeststellung), 2, new EventHandler(bFeststellung_Click));
+			bLive = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Live), 3, new EventHandler(bLive_Click));
+			bInfo = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Info), 4, new EventHandler(bInfo_Click));
+			bBeenden = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Beenden), 5, new EventHandler(bBeenden_Click));
 
 			timerStatus = new System.Windows.Forms.Timer();
 			timerStatus.Interval = 100;
@@ -133,8 +135,9 @@ namespace C
 		private Label NeuesLabel(int y)
 		{
 			Label l = new Label();
-			l.Location = new Point(20, y);
-			l.Size = new Size(760, 34);
+			l.Location = new Point(10, y);
+			l.Size = new Size(290, 40);
+			l.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, FontStyle.Bold);
 			l.BorderStyle = BorderStyle.Fixed3D;
 			l.BackColor = Color.White;
 			l.TextAlign = ContentAlignment.MiddleLeft;
@@ -142,7 +145,7 @@ namespace C
 			return l;
 		}
 
-		private Shape3DButton NeuerKnopf(string text, int spalte, int zeile, EventHandler klick)
+		private Shape3DButton NeuerKnopf(string text, int zeile, EventHandler klick)
 		{
 			Shape3DButton b = new Shape3DButton();
 			b.Shape = ShapeKinds.RoundRectangle;
@@ -152,8 +155,8 @@ namespace C
 			b.HighlightColor = Color.Silver;
 			b.PressedColor = Color.Silver;
 			b.Text3D = new Text3D(true, true, Color.DarkGray, Color.White);
-			b.Location = new Point(40 + spalte * 370, 150 + zeile * 130);
-			b.Size = new Size(350, 110);
+			b.Location = new Point(10, 150 + zeile * 98);
+			b.Size = new Size(290, 88);
 			b.Text = text;
 			b.TabStop = false;
 			b.Click += klick;

@@ -11,7 +11,7 @@ namespace C
 	/// </summary>
 	public class PopUp : System.Windows.Forms.Form
 	{
-		private const int ZeilenJeSpalte = 8;
+		private const int ZeilenJeSpalte = 7;
 		private const int KnopfBreite = 300;
 		private const int KnopfHöhe = 56;
 		private string auswahl;

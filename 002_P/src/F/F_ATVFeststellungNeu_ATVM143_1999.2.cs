@@ -409,7 +409,7 @@ namespace F
                     try
                     {
                         Convert.ToDouble(textBoxNumZusatz.Text);
-                        textBoxTextZusatz.Text = string.Format(TextFormatStr, Convert.ToDouble(textBoxNumZusatz.Text));
+                        textBoxTextZusatzSK.Text = string.Format(TextFormatStr, Convert.ToDouble(textBoxNumZusatz.Text));
                     }
                     catch
                     {
@@ -477,7 +477,7 @@ namespace F
                     try
                     {
                         Convert.ToDouble(textBoxNumZusatz.Text);
-                        textBoxTextZusatz.Text = string.Format(TextFormatStr, Convert.ToDouble(textBoxNumZusatz.Text));
+                        textBoxTextZusatzSK.Text = string.Format(TextFormatStr, Convert.ToDouble(textBoxNumZusatz.Text));
                     }
                     catch
                     {

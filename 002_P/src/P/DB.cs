@@ -101,6 +101,9 @@ namespace P
 			projekt.S_Austauschformat = austauschformat;
 			projekt.S_Sprache = sprache;
 			projekt.S_NachtraeglichEinblenden = false;
+			// Texteinblendung 3 s, Autopause aus (0): die Auswahlfelder des Projektfensters zeigen gültige Zahlen
+			projekt.S_DauerTexteinblendung = 3;
+			projekt.S_DauerTotMannSec = 0;
 			db.T_Projekt.AddT_ProjektRow(projekt);
 
 			switch (austauschformat)

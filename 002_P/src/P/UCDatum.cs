@@ -28,6 +28,7 @@ namespace P
 				dtpWert.Value = wert;
 			}
 			dtpWert.ValueChanged += new EventHandler(dtpWert_ValueChanged);
+			dtpWert.Leave += new EventHandler(dtpWert_ValueChanged);   // Haken entfernt: Mono meldet dafür kein ValueChanged
 			this.Controls.Add(dtpWert);
 		}
 

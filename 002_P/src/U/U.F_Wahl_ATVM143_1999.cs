@@ -92,16 +92,16 @@ namespace U
 			this.tbStraßennameStandortbezeichnung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_StraßennameStandortbezeichnungColumn.ColumnName);
 			this.tbArtDesKanals.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ArtDesKanalsColumn.ColumnName);
 			this.tbProfilart.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilartColumn.ColumnName);
-			this.tbProfilhöhe.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilhöheColumn.ColumnName, true, DataSourceUpdateMode.OnValidation, "");
-			this.tbProfilbreite.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilbreiteColumn.ColumnName, true, DataSourceUpdateMode.OnValidation, "");
+			this.tbProfilhöhe.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilhöheColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
+			this.tbProfilbreite.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilbreiteColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
 			this.tbMaterialKurzbezeichnung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_MaterialKurzbezeichnungColumn.ColumnName);
 			this.tbInnenschutzMerkmal1.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_InnenschutzMerkmal1Column.ColumnName);
 			this.tbInnenschutzMerkmal2.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_InnenschutzMerkmal2Column.ColumnName);
 			this.tbInnenschutzMerkmal3.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_InnenschutzMerkmal3Column.ColumnName);
 			this.tbBaujahr.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_BaujahrColumn.ColumnName);
 			this.tbBemerkung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_BemerkungColumn.ColumnName);
-			this.tbUntersuchteLänge.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_UntersuchteLängeColumn.ColumnName, true, DataSourceUpdateMode.OnValidation, "");
-			this.tbGesamteLänge.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_GesamteLängeColumn.ColumnName, true, DataSourceUpdateMode.OnValidation, "");
+			this.tbUntersuchteLänge.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_UntersuchteLängeColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
+			this.tbGesamteLänge.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_GesamteLängeColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
 		}
 
 		private void ClearBindings()
