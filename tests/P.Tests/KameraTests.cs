@@ -30,6 +30,7 @@ namespace P.Tests
 			RS232.COM2Open();
 			new Thread(CAN.MangeCAN) { IsBackground = true }.Start();
 			AppDomain.CurrentDomain.DomainUnload += delegate { foreach (Process p in Socat) if (!p.HasExited) p.Kill(); };
+			AppDomain.CurrentDomain.ProcessExit += delegate { foreach (Process p in Socat) if (!p.HasExited) p.Kill(); };
 		}
 
 		private static SerialPort Paar(string Name)
@@ -37,7 +38,8 @@ namespace P.Tests
 			string Port = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Name);
 			File.Delete(Port);
 			File.Delete(Port + ".gegen");
-			Socat.Add(Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Port + ".gegen") { UseShellExecute = false }));
+			Socat.Add(Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Port + ".gegen")
+				{ UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true, RedirectStandardError = true }));
 			Assert.True(Warte(() => File.Exists(Port) && File.Exists(Port + ".gegen")));
 			SerialPort Gegen = new SerialPort(null);
 			Gegen.Cnfg.PortName = Port + ".gegen";
@@ -47,8 +49,9 @@ namespace P.Tests
 
 		public static bool Warte(Func<bool> Bedingung)
 		{
-			for (int i = 0; i < 150 && !Bedingung(); i++) Thread.Sleep(20);
-			return Bedingung();
+			for (int i = 0; i < 150; i++, Thread.Sleep(20))
+				if (Bedingung()) return true;
+			return false;
 		}
 
 		/// <summary>A CAN frame as the board sends it: [length][10][id low][id high][dlc][data].</summary>
@@ -144,8 +147,8 @@ namespace P.Tests
 				C.DS.T_OSD_DauerRow Dauer = C.DB.db.T_OSD_Dauer[C.DB.aktOSDDauerID];
 				List<Tuple<int, int, int, string>> Befehle = Schnittstellen.OsdBefehle();
 				Assert.Equal(Tuple.Create(101, 0, 0, ""), Befehle[0]);
-				Assert.Contains(Tuple.Create(84, Dauer.S_StationierungX, Dauer.S_StationierungY, 2.56.ToString("#0.0m ").PadLeft(7)), Befehle);
-				Assert.Contains(Befehle, b => b.Item1 == 84 && b.Item2 == Dauer.S_DatumX && b.Item4 == string.Format(" {0:d} ", DateTime.Today));
+				Assert.Contains(Tuple.Create(84, Dauer.S_StationierungX / 4 * 4, Dauer.S_StationierungY / 4 * 4, 2.56.ToString("#0.0m ").PadLeft(7)), Befehle);
+				Assert.Contains(Befehle, b => b.Item1 == 84 && b.Item2 == Dauer.S_DatumX / 4 * 4 && b.Item4 == string.Format(" {0:d} ", DateTime.Today));
 			}
 		}
 

@@ -95,6 +95,12 @@ namespace C
 			res.InitResourceTexte();
 			DB.InitKürzel();
 			DB.Emgr = new ResourceManager(typeof(F_HauptForm));
+			// das zuletzt mit OK gewählte Projekt wieder öffnen
+			P.DB.aktProjektName = P.DB.AktProjektNameGespeichert;
+			if (P.DB.aktProjektName != "")
+			{
+				P.DB.Init();
+			}
 		}
 
 		public F_HauptForm()
