@@ -129,6 +129,8 @@ namespace P.Tests
 				f.sUID = uid;
 				f.sFID = Guid.NewGuid();
 				f.sStationierung = 11.5m + i;
+				f.sTrackNr = 1;
+				f.sFrameNr = 2875 + 250 * i;
 				f.sInspektionsCode = "BAB";
 				f.sCharakterisierung1 = "A";
 				f.sText = "Riss " + i;
@@ -158,7 +160,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Isybau2001_WinCanV8_ProjektnameAusDemPfad()
+		public void J8_Isybau2001_WinCanV8()
 		{
 			IsybauProjekt();
 			Assert.True(Export("WinCan V8"));
@@ -225,6 +227,7 @@ namespace P.Tests
 			Assert.True(Export("Isybau 2006 Leitung"));
 			string x = Lesen("Isybau2006.xml");
 			Assert.Contains("<Filmname>U2.mpg</Filmname>", x);
+			Assert.Contains("<Station>13.5</Station>", x);
 			Assert.Contains("<InspektionsKode>BAB</InspektionsKode>", x);
 		}
 
@@ -238,6 +241,17 @@ namespace P.Tests
 			Assert.StartsWith("*RIOO|Leitungsbezeichnung2", s[3]);
 			Assert.StartsWith("*WAAR|13.50 |1| |  |", s[4]);
 			Assert.Contains("|BAB|A    |", s[4]);
+		}
+
+		[Fact]
+		public void J8_Kksp2005_Fotos()
+		{
+			Projekt("Kanal", "KKSP-2005");
+			U.DB.NeueAnlegenKKSP_2005();
+			Feststellung(P.DB.db.T_FeststellungenKKSP_2005, 1, 3.0, "BAB", "Riss", 2);
+			Foto(1, 2);
+			Assert.True(Export("KKSP-2005"));
+			Assert.True(Kopiert("U1F2.jpg"));
 		}
 
 		// Formate ohne Export im Code: der Dialog sagt es, geschrieben wird nichts

@@ -9,6 +9,7 @@ namespace C
 		private Thread threadCAN;
 		private Thread threadCombo;
 		private System.Windows.Forms.Timer timerStromausfall;
+		private bool stromausfall = false;
 
 		/// <summary>
 		/// Startet die Geräte beim Laden des Hauptfensters: Kamera/OSD an COM1, Stromausfallschutz an COM2,
@@ -39,15 +40,32 @@ namespace C
 
 		/// <summary>
 		/// Stromausfall ('A' an COM2): laufende Aufnahme abschließen (Track und Projekt werden gespeichert)
-		/// und das Programm beenden, solange die Notstromversorgung reicht
+		/// und das Programm beenden, solange die Notstromversorgung reicht: erst offene Dialoge schließen,
+		/// im nächsten Takt (wenn deren Schleife beendet ist) das Hauptfenster
 		/// </summary>
 		private void timerStromausfall_Tick(object sender, EventArgs e)
 		{
-			if (RS232.CheckPowerOK() == false)
+			if (stromausfall == false && RS232.CheckPowerOK() == false)
 			{
-				timerStromausfall.Stop();
+				stromausfall = true;
 				V.Combo.RecordStop();
-				Close();
+			}
+			if (stromausfall)
+			{
+				bool dialogOffen = false;
+				foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+				{
+					if (f.Modal)
+					{
+						f.Close();
+						dialogOffen = true;
+					}
+				}
+				if (dialogOffen == false)
+				{
+					timerStromausfall.Stop();
+					Close();
+				}
 			}
 		}
 	}

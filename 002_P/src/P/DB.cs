@@ -112,7 +112,16 @@ namespace P
 					db.T_ProjektATVM143_1999.AddT_ProjektATVM143_1999Row(db.T_ProjektATVM143_1999.NewT_ProjektATVM143_1999Row());
 					break;
 				case "ISYBAU-2001":
-					db.T_ProjektISYBAU_2001.AddT_ProjektISYBAU_2001Row(db.T_ProjektISYBAU_2001.NewT_ProjektISYBAU_2001Row());
+					DS.T_ProjektISYBAU_2001Row isybau = db.T_ProjektISYBAU_2001.NewT_ProjektISYBAU_2001Row();
+					// die Kopffelder werden von den ISYBAU-Exporten ohne Prüfung gelesen: leer statt DBNull
+					foreach (System.Data.DataColumn spalte in db.T_ProjektISYBAU_2001.Columns)
+					{
+						if (spalte.DataType == typeof(string))
+						{
+							isybau[spalte] = "";
+						}
+					}
+					db.T_ProjektISYBAU_2001.AddT_ProjektISYBAU_2001Row(isybau);
 					break;
 				case "KKSP-2005":
 					NeueAnlegenKKSP_2005(C.DB.db_KKSP_2005);

@@ -15,7 +15,6 @@ namespace P
         {
             if (DB.AktAustauschFormat == Res.res.GetMeldung(Res.resenum.LABELTEXT.Bildspeicher))
             {
-                C.F_HauptForm.ZielLaufwerk = "d:\\"; 
                 if (System.IO.Directory.Exists("d:\\") & System.IO.Directory.Exists("e:\\"))
                 {                                            
                     C.F_HauptForm.ZielLaufwerk = C.PopUp.Show("d:\\;e:\\");

@@ -78,7 +78,7 @@ namespace CamMobileProfi._2_Untersuchung
 		/// <summary> Neuer Schacht mit der Tiefe in m (Zifferntastatur). </summary>
 		private void bNeuerSchacht_Click(object sender, EventArgs e)
 		{
-			string tiefe = C.NumTas.TASMitKomma("0", 2, 2);
+			string tiefe = C.NumTas.TASMitKomma("", 2, 2);
 			if (tiefe == "") return;
 			U.DB.NeuerSchacht(Convert.ToDouble(tiefe));
 			P.DB.Save();
@@ -90,9 +90,9 @@ namespace CamMobileProfi._2_Untersuchung
 		private void bNeuerZulauf_Click(object sender, EventArgs e)
 		{
 			if (AktSchachtNr < 0) return;
-			string höhe = C.NumTas.TASMitKomma("0", 2, 2);
+			string höhe = C.NumTas.TASMitKomma("", 2, 2);
 			if (höhe == "") return;
-			string uhrzeit = C.NumTas.TASMitKomma("12", 2, 0);
+			string uhrzeit = C.NumTas.TASMitKomma("", 2, 0);
 			if (uhrzeit == "") return;
 			P.DS.T_SchachtZulaufRow zulauf = U.DB.NeuerSchachtZulauf(AktSchachtNr);
 			zulauf.S_Höhe = Convert.ToDouble(höhe);
