@@ -5,7 +5,6 @@ using NineRays.Windows.Forms.Magnetic;
 using C;
 using F;
 using CamMobileProfi.Res;
-using Font = System.Drawing.Font;
 
 
 using System.Timers;
