@@ -42,20 +42,22 @@ namespace P.Tests
 		public void Atv_ZustandMitKlasseUndUhrlage_OkSchreibtZeileUndSpeichert()
 		{
 			using (Starten("ATVM143-1999"))
-			using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
 			{
-				f.Show();
-				Wähle(f, "listBoxZS1", "R Riss");
-				Wähle(f, "listBoxZS2", "L längs");
-				Wähle(f, "listBoxZS3", "- keine Angabe");
-				Wähle(f, "listBoxZS4", "S Scheitel");
-				Feld<ComboBox>(f, "comboBoxSchadensklasse").SelectedIndex = 1;
-				Feld<ComboBox>(f, "comboBoxZustandskürzelS6").SelectedItem = "A=Anfang 1";
-				Uhr(f, 3, 5);
-				Klick(f, "buttonOK_Click");
-				Assert.True(f.IsDisposed);
+				using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+				{
+					f.Show();
+					Wähle(f, "listBoxZS1", "R Riss");
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S Scheitel");
+					Feld<ComboBox>(f, "comboBoxSchadensklasse").SelectedIndex = 1;
+					Feld<ComboBox>(f, "comboBoxZustandskürzelS6").SelectedItem = "A=Anfang 1";
+					Uhr(f, 3, 5);
+					Klick(f, "buttonOK_Click");
+					Assert.True(f.IsDisposed);
+				}
+				V.Combo.RecordStop();
 			}
-			V.Combo.RecordStop();
 			P.DB.Init();
 			var zeile = P.DB.db.T_FeststellungenATVM143_1999[0];
 			Assert.Equal("RL-S1A1", zeile.S_SteuerZustandsKürzel);
@@ -101,26 +103,28 @@ namespace P.Tests
 		public void Kksp_SteuerkürzelAusKatalog_UndRissmodus_SchreibenZeilen()
 		{
 			using (Starten("KKSP-2005"))
-			using (var f = new F.F_FeststellungAnlegenKKSP())
 			{
-				f.Show();
-				Feld<ListBox>(f, "listBoxGruppePanelZustand").SelectedItem = "Anschlüsse";
-				Wähle(f, "listBoxSteuerkürzel", "AS   Anschluss");
-				Feld<TextBox>(f, "textBoxNumZusatz").Text = "150";
-				Klick(f, "buttonOK_Click");
+				using (var f = new F.F_FeststellungAnlegenKKSP())
+				{
+					f.Show();
+					Wähle(f, "listBoxGruppePanelZustand", "Anschlüsse");
+					Wähle(f, "listBoxSteuerkürzel", "AS   Anschluss");
+					Feld<TextBox>(f, "textBoxNumZusatz").Text = "150";
+					Klick(f, "buttonOK_Click");
+				}
+				V.Combo.RecordStop();
+				using (var f = new F.F_FeststellungAnlegenKKSP(3))
+				{
+					f.Show();
+					Assert.Equal("R Riss", Feld<ListBox>(f, "listBoxZS1").SelectedItem);
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S im Scheitel");
+					Klick(f, "buttonFotoOK_Click");
+					Assert.Equal(DialogResult.OK, f.DialogResult);
+				}
 				V.Combo.RecordStop();
 			}
-			using (var f = new F.F_FeststellungAnlegenKKSP(3))
-			{
-				f.Show();
-				Assert.Equal("R Riss", Feld<ListBox>(f, "listBoxZS1").SelectedItem);
-				Wähle(f, "listBoxZS2", "L längs");
-				Wähle(f, "listBoxZS3", "- keine Angabe");
-				Wähle(f, "listBoxZS4", "S im Scheitel");
-				Klick(f, "buttonFotoOK_Click");
-				Assert.Equal(DialogResult.OK, f.DialogResult);
-			}
-			V.Combo.RecordStop();
 			P.DB.Init();
 			var zeilen = P.DB.db.T_FeststellungenKKSP_2005;
 			Assert.Equal("AS", zeilen[0].S_SteuerZustandsKürzel);

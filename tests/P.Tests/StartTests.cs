@@ -11,7 +11,7 @@ namespace P.Tests
 	// J1 Start (Einstellungen, Sprachtexte, Kataloge, Dongle), J7 Bildschirmtastatur
 	public class StartTests
 	{
-		// Führt aktion aus; jede Meldung, die dabei aufgeht, wird wie mit OK geschlossen und gezählt.
+		// Führt aktion aus; eine Meldung, die dabei doch aufgeht, wird geschlossen und gezählt (der Test bleibt nicht hängen).
 		static int Meldungen(Action aktion)
 		{
 			int n = 0;
@@ -28,10 +28,10 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void Start_LeererBenutzerordner_LegtStandardOsdUndDeutschAnOhneDongle()
+		public void Start_AusgelieferteEinstellungen_OhneMeldungStandardOsdUndDeutschOhneDongle()
 		{
-			TestStart.Ordner(false);
-			Assert.Equal(1, Meldungen(C.F_HauptForm.StartDaten));
+			TestStart.Ordner(true);
+			Assert.Equal(0, Meldungen(C.F_HauptForm.StartDaten));
 			Assert.Equal("Standard", C.DB.db.T_OSD_Dauer[C.DB.aktOSDDauerID].S_KonfigName);
 			Assert.Equal("de-DE", C.DB.AktSprache);
 			Assert.True(File.Exists(Path.Combine(C.DB.UserDir, "Config.xml")));

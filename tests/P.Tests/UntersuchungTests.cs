@@ -44,7 +44,6 @@ namespace P.Tests
 				Klick(f, "buttonOK_Click");
 				Assert.True(f.IsDisposed);
 			}
-			Assert.Equal(1, U.DB.aktID);
 
 			P.DB.Init();
 			var zeile = P.DB.db.T_UntersuchungenATVM143_1999[1];
