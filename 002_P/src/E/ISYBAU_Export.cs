@@ -18,6 +18,14 @@ namespace E
 		public ISYBAU_Export( )
 		{
 		}
+
+		// DB steht hier für das aktuelle Projekt (P.DB) und die aktuelle Untersuchung (U.DB.aktID), nicht für E.DB
+		private class DB
+		{
+			public static P.DS db { get { return P.DB.db; } }
+			public static string AktProjektPfad { get { return P.DB.AktProjektPfad; } }
+			public static int aktID { get { return U.DB.aktID; } set { U.DB.aktID = value; } }
+		}
 		#region DS basiert
 
 		public static void ExportDS(int ProjektID)
@@ -35,11 +43,11 @@ namespace E
 			{
 				if(DVDExport)
 				{
-					NeuerPfad += String.Format("U{0}bisU{1}",P.DB.db.T_UntersuchungenISYBAU_2001[0].S_UntersuchungNr,P.DB.db.T_UntersuchungenISYBAU_2001[P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count-1].S_UntersuchungNr)+"ZF.XML";
+					NeuerPfad += String.Format("U{0}bisU{1}",DB.db.T_UntersuchungenISYBAU_2001[0].S_UntersuchungNr,DB.db.T_UntersuchungenISYBAU_2001[DB.db.T_UntersuchungenISYBAU_2001.Rows.Count-1].S_UntersuchungNr)+"ZF.XML";
 				}
 				else
 				{
-					NeuerPfad += String.Format("V{0:0000}bisV{1:0000}",NeueVideoNr,NeueVideoNr+P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count -1) +"ZF.XML";
+					NeuerPfad += String.Format("V{0:0000}bisV{1:0000}",NeueVideoNr,NeueVideoNr+DB.db.T_UntersuchungenISYBAU_2001.Rows.Count -1) +"ZF.XML";
 				}
 			}
 			else
@@ -70,21 +78,21 @@ namespace E
 			
 			textWriter.WriteComment("RecordA");				
 			textWriter.WriteElementString("Versionsnummer","0601");
-			textWriter.WriteElementString("Liegenschaftsbezeichnung",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung					);
-			textWriter.WriteElementString("Liegenschaftsnummer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer					);
-			textWriter.WriteElementString("Aktenzeichen",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen					);			
-			textWriter.WriteElementString("Zustaendigkeitsbereich",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich					);			
+			textWriter.WriteElementString("Liegenschaftsbezeichnung",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung					);
+			textWriter.WriteElementString("Liegenschaftsnummer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer					);
+			textWriter.WriteElementString("Aktenzeichen",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen					);			
+			textWriter.WriteElementString("Zustaendigkeitsbereich",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich					);			
 			textWriter.WriteElementString("Erstellungsdatum",System.DateTime.Now.ToString("yyyy-MM-dd"));			
 			
 			
 			textWriter.WriteComment("RecordB");				
-			textWriter.WriteElementString("BezeichnungNutzer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers					);			
-			textWriter.WriteElementString("Liegenschaftskennnummer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer					);			
-			textWriter.WriteElementString("Bearbeitung",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung					);			
-			textWriter.WriteElementString("TAM",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz					);			
-			textWriter.WriteElementString("Dienststelle",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle					);			
-			textWriter.WriteElementString("Bauamtsnummer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung					);			
-			textWriter.WriteElementString("Text",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText					);			
+			textWriter.WriteElementString("BezeichnungNutzer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers					);			
+			textWriter.WriteElementString("Liegenschaftskennnummer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer					);			
+			textWriter.WriteElementString("Bearbeitung",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung					);			
+			textWriter.WriteElementString("TAM",DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz					);			
+			textWriter.WriteElementString("Dienststelle",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle					);			
+			textWriter.WriteElementString("Bauamtsnummer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung					);			
+			textWriter.WriteElementString("Text",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText					);			
 			
 			textWriter.WriteStartElement("Untersuchung");														
 			textWriter.WriteComment("beliebig oft");
@@ -92,36 +100,36 @@ namespace E
 
 			textWriter.WriteElementString("Systemname","Renveno CamMobile Profi");			
 			textWriter.WriteElementString("Version",Application.ProductVersion);			
-			textWriter.WriteElementString("Inspektionsort",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung					);			
+			textWriter.WriteElementString("Inspektionsort",DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung					);			
 			
 			DateTime StrL = Convert.ToDateTime("01.01.1900");
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung > StrL)
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung > StrL)
 				{
-					StrL = P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung;
+					StrL = DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung;
 				}
 			}				
 			textWriter.WriteElementString("Inspektionsdatum",StrL.ToString("yyyy-MM-dd"));
 			
-			textWriter.WriteElementString("Inspektionsfirma",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung					);															
+			textWriter.WriteElementString("Inspektionsfirma",DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung					);															
 
 			textWriter.WriteComment("beliebig oft");						
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
 				textWriter.WriteStartElement("InspizierteAbwassertechnischeAnlage");																									
-				textWriter.WriteElementString("Name",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
+				textWriter.WriteElementString("Name",DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
 				
-				textWriter.WriteElementString("Urichtung",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung					);	
+				textWriter.WriteElementString("Urichtung",DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung					);	
 				textWriter.WriteEndElement();													
 
 			}
 			textWriter.WriteComment("beliebig oft");			
 
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
 				System.Windows.Forms.Application.DoEvents();
 				textWriter.WriteStartElement("Film");	
@@ -129,18 +137,18 @@ namespace E
 				{
 					if(FortlaufendeNr)
 					{
-						textWriter.WriteAttributeString("", "Filmname", "","U"+P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+".mpg");
+						textWriter.WriteAttributeString("", "Filmname", "","U"+DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+".mpg");
 					}
 					else
 					{									
-						textWriter.WriteAttributeString("", "Filmname", "",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung+".mpg");
+						textWriter.WriteAttributeString("", "Filmname", "",DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung+".mpg");
 					}
 					
 					textWriter.WriteAttributeString("", "Datentraeger", "",DatenträgerName);
 				}
 				else
 				{
-					textWriter.WriteAttributeString("", "Filmname", "","U" +P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+ ".mpg");
+					textWriter.WriteAttributeString("", "Filmname", "","U" +DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+ ".mpg");
 					textWriter.WriteAttributeString("", "Datentraeger", "",DatenträgerName);
 				}
 				
@@ -148,11 +156,11 @@ namespace E
 				textWriter.WriteElementString("fps","25");
 				textWriter.WriteElementString("Start","0");
 				int Zähler = 0;
-				for(int j = 0;j<P.DB.db.T_Video.Rows.Count;j++)
+				for(int j = 0;j<DB.db.T_Video.Rows.Count;j++)
 				{
-					if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr == P.DB.db.T_Video[j].S_UntersuchungNr)
+					if(DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr == DB.db.T_Video[j].S_UntersuchungNr)
 					{
-						Zähler += P.DB.db.T_Video[j].S_LängeFrames;
+						Zähler += DB.db.T_Video[j].S_LängeFrames;
 					}
 				}
 				textWriter.WriteElementString("Ende",Convert.ToInt32(Zähler).ToString());	
@@ -160,27 +168,27 @@ namespace E
 				
 				textWriter.WriteStartElement("Offset");
 				textWriter.WriteComment("beliebig oft");						
-				for(int j = 0; j<P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
+				for(int j = 0; j<DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
 				{
-					if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
+					if(DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
 					{
-						textWriter.WriteElementString("TcFrameNr",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
-						textWriter.WriteElementString("MPEGFrameNr",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
+						textWriter.WriteElementString("TcFrameNr",DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
+						textWriter.WriteElementString("MPEGFrameNr",DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
 					}
 				}
 				textWriter.WriteEndElement();	
 
-				textWriter.WriteElementString("Datendatei","ISYBAU."+P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp.ToUpper()	);															
+				textWriter.WriteElementString("Datendatei","ISYBAU."+DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp.ToUpper()	);															
 				textWriter.WriteStartElement("AbwassertechnischeAnlage");		
 				textWriter.WriteComment("beliebig oft");												
-				textWriter.WriteElementString("Name",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
+				textWriter.WriteElementString("Name",DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
 
 
 				
-				textWriter.WriteElementString("Urichtung",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung);	
+				textWriter.WriteElementString("Urichtung",DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung);	
 				textWriter.WriteEndElement();													
 				textWriter.WriteEndElement();													
 			}
@@ -209,21 +217,21 @@ namespace E
 			
 			textWriter.WriteComment("RecordA");				
 			textWriter.WriteElementString("Versionsnummer","0601");
-			textWriter.WriteElementString("Liegenschaftsbezeichnung",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung					);
-			textWriter.WriteElementString("Liegenschaftsnummer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer					);
-			textWriter.WriteElementString("Aktenzeichen",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen					);			
-			textWriter.WriteElementString("Zustaendigkeitsbereich",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich					);			
+			textWriter.WriteElementString("Liegenschaftsbezeichnung",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung					);
+			textWriter.WriteElementString("Liegenschaftsnummer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer					);
+			textWriter.WriteElementString("Aktenzeichen",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen					);			
+			textWriter.WriteElementString("Zustaendigkeitsbereich",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich					);			
 			textWriter.WriteElementString("Erstellungsdatum",System.DateTime.Now.ToString("yyyy-MM-dd"));			
 			
 			
 			textWriter.WriteComment("RecordB");				
-			textWriter.WriteElementString("BezeichnungNutzer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers					);			
-			textWriter.WriteElementString("Liegenschaftskennnummer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer					);			
-			textWriter.WriteElementString("Bearbeitung",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung					);			
-			textWriter.WriteElementString("TAM",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz					);			
-			textWriter.WriteElementString("Dienststelle",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle					);			
-			textWriter.WriteElementString("Bauamtsnummer",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung					);			
-			textWriter.WriteElementString("Text",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText					);			
+			textWriter.WriteElementString("BezeichnungNutzer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers					);			
+			textWriter.WriteElementString("Liegenschaftskennnummer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer					);			
+			textWriter.WriteElementString("Bearbeitung",DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung					);			
+			textWriter.WriteElementString("TAM",DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz					);			
+			textWriter.WriteElementString("Dienststelle",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle					);			
+			textWriter.WriteElementString("Bauamtsnummer",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung					);			
+			textWriter.WriteElementString("Text",DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText					);			
 			
 			textWriter.WriteStartElement("Untersuchung");														
 			textWriter.WriteComment("beliebig oft");
@@ -231,39 +239,39 @@ namespace E
 
 			textWriter.WriteElementString("Systemname","Renveno CamMobile");			
 			textWriter.WriteElementString("Version","1.0");			
-			textWriter.WriteElementString("Inspektionsort",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung					);			
+			textWriter.WriteElementString("Inspektionsort",DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung					);			
 			
 			DateTime StrL = Convert.ToDateTime("01.01.1900");
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung > StrL)
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung > StrL)
 				{
-					StrL = P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung;
+					StrL = DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung;
 				}
 			}				
 			textWriter.WriteElementString("Inspektionsdatum",StrL.ToString("yyyy-MM-dd"));
 			
-			textWriter.WriteElementString("Inspektionsfirma",P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung					);															
+			textWriter.WriteElementString("Inspektionsfirma",DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung					);															
 
 			textWriter.WriteComment("beliebig oft");						
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
 				textWriter.WriteStartElement("InspizierteAbwassertechnischeAnlage");																									
-				textWriter.WriteElementString("Name",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
+				textWriter.WriteElementString("Name",DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
 				
-				textWriter.WriteElementString("Urichtung",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung					);	
+				textWriter.WriteElementString("Urichtung",DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung					);	
 				textWriter.WriteEndElement();													
 
 			}
 			textWriter.WriteComment("beliebig oft");			
 
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
 				textWriter.WriteStartElement("Film");	
-				textWriter.WriteElementString("Filmname","U"+P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+ ".mpg");									
+				textWriter.WriteElementString("Filmname","U"+DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+ ".mpg");									
 				textWriter.WriteElementString("Datentraeger",DatenträgerName);
 
 
@@ -271,34 +279,34 @@ namespace E
 				textWriter.WriteElementString("fps","25");
 				textWriter.WriteElementString("Start","0");
 				int Zähler = 0;
-				for(int j = 0;j<P.DB.db.T_Video.Rows.Count;j++)
+				for(int j = 0;j<DB.db.T_Video.Rows.Count;j++)
 				{
-					Zähler += P.DB.db.T_Video[j].S_LängeFrames;
+					Zähler += DB.db.T_Video[j].S_LängeFrames;
 				}
 				textWriter.WriteElementString("Ende",Convert.ToInt32(Zähler).ToString());	
 				textWriter.WriteEndElement();	
 				
 				textWriter.WriteStartElement("Offset");
 				textWriter.WriteComment("beliebig oft");						
-				for(int j = 0; j<P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
+				for(int j = 0; j<DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
 				{
-					if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
+					if(DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
 					{
-						textWriter.WriteElementString("TcFrameNr",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
-						textWriter.WriteElementString("MPEGFrameNr",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
+						textWriter.WriteElementString("TcFrameNr",DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
+						textWriter.WriteElementString("MPEGFrameNr",DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer.ToString());	
 					}
 				}
 				textWriter.WriteEndElement();	
 
-				textWriter.WriteElementString("Datendatei","ISYBAU."+P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp.ToUpper()	);															
+				textWriter.WriteElementString("Datendatei","ISYBAU."+DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp.ToUpper()	);															
 				textWriter.WriteStartElement("AbwassertechnischeAnlage");		
 				textWriter.WriteComment("beliebig oft");												
-				textWriter.WriteElementString("Name",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
+				textWriter.WriteElementString("Name",DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung 					);	
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H") textWriter.WriteElementString("Typ","1");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH") textWriter.WriteElementString("Typ","2");
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "S") textWriter.WriteElementString("Typ","3");
 
-				textWriter.WriteElementString("Urichtung",P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung);	
+				textWriter.WriteElementString("Urichtung",DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung);	
 				textWriter.WriteEndElement();													
 				textWriter.WriteEndElement();													
 			}
@@ -313,14 +321,14 @@ namespace E
 		#region DB basiert
 		public static void ExportFotos(string ZielPfad,int ProjektID,int UntersuchungID)
 		{
-			for(int i = 0; i< P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i< DB.db.T_FeststellungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_FeststellungenISYBAU_2001[i].S_UntersuchungNr == P.DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr)
+				if(DB.db.T_FeststellungenISYBAU_2001[i].S_UntersuchungNr == DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr)
 				{
-					if(!P.DB.db.T_FeststellungenISYBAU_2001[i].IsS_FotoNummerNull())
+					if(!DB.db.T_FeststellungenISYBAU_2001[i].IsS_FotoNummerNull())
 					{
-						string Pfad = P.DB.AktProjektPfad +"\\Untersuchung" + P.DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr.ToString()+"\\U"+P.DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[i].S_FotoNummer.ToString()+".jpg";
-						string PfadZiel = ZielPfad +"U"+P.DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[i].S_FotoNummer.ToString()+".jpg";
+						string Pfad = DB.AktProjektPfad +"\\Untersuchung" + DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr.ToString()+"\\U"+DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[i].S_FotoNummer.ToString()+".jpg";
+						string PfadZiel = ZielPfad +"U"+DB.db.T_UntersuchungenISYBAU_2001[UntersuchungID].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[i].S_FotoNummer.ToString()+".jpg";
 						try
 						{
 							File.Copy(Pfad,PfadZiel,true);
@@ -340,9 +348,9 @@ namespace E
 			DateTime StrL;
 			string Z;
 			int Zähler = 0;
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
 				{
 					Zähler++;
 				}
@@ -351,11 +359,11 @@ namespace E
 			string NeuerPfad = ZielPfad+"\\";
 			if(DVDExport)
 			{
-				NeuerPfad += String.Format("U{0}bisU{1}",P.DB.db.T_UntersuchungenISYBAU_2001[0].S_UntersuchungNr,P.DB.db.T_UntersuchungenISYBAU_2001[P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count-1].S_UntersuchungNr)+".H";
+				NeuerPfad += String.Format("U{0}bisU{1}",DB.db.T_UntersuchungenISYBAU_2001[0].S_UntersuchungNr,DB.db.T_UntersuchungenISYBAU_2001[DB.db.T_UntersuchungenISYBAU_2001.Rows.Count-1].S_UntersuchungNr)+".H";
 			}
 			else 
 			{
-				NeuerPfad += String.Format("V{0:0000}bisV{1:0000}",VideoNrStart,VideoNrStart+P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count -1) +".H";
+				NeuerPfad += String.Format("V{0:0000}bisV{1:0000}",VideoNrStart,VideoNrStart+DB.db.T_UntersuchungenISYBAU_2001.Rows.Count -1) +".H";
 			}
 			
 			StreamWriter sw = null;
@@ -371,114 +379,114 @@ namespace E
 			}
 			Z="";
 			Z += "H ";
-			Z += strFormat(4, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
+			Z += strFormat(4, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
 			Z += " ";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
 			Z += strFormat(10, ""); // Kostenstelle
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
 			Z += System.DateTime.Now.ToString("dd.MM.yyyy");			
 			sw.WriteLine(Z);
 			Z="";
 			Z += "H ";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
-			Z += strFormat(5, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
-			Z += strFormat(13, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
+			Z += strFormat(5, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
+			Z += strFormat(13, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
 			sw.WriteLine(Z);
 			
 			int ZähleProtokolle = 0;
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{				
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
 				{
 					ZähleProtokolle++;
 					System.Windows.Forms.Application.DoEvents();
 					Z="";
 					Z += "HI";
 					Z += " 1";
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
-						Z += strFormat(30, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
+						Z += strFormat(30, DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
 					else
 						Z += strFormat(30, "");					
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
-						Z += strFormat(36, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
+						Z += strFormat(36, DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
 					else
 						Z += strFormat(36,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "HI";
 					Z += " 2";
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
 					Z += "     "; //Belegungsziffer					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
-						Z += strFormat(30, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
+						Z += strFormat(30, DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
 					else
 						Z += strFormat(30,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "HI";
 					Z += " 3";
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "    "; // Baujahr
-					Z += intFormat(2, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
-					Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
-						Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
+					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
+					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
+						Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
 					else
 						Z += strFormat(4, "");
-					Z += strFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
+					Z += strFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
 					else
 						Z += strFormat(3,"");
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
 					else
 						Z += strFormat(3, "");					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
-						Z += strFormat(1, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
+						Z += strFormat(1, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
 					else
 						Z += strFormat(1, "");
 					Z += " "; 
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
 					Z += " "; 
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
 					Z += " "; 
 					Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_UntersuchteLängeNull())
-						Z += doubleFormat(6,2, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchteLänge);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_UntersuchteLängeNull())
+						Z += doubleFormat(6,2, DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchteLänge);
 					else
 						Z += strFormat(6, "");
 						
 					Z += " ";
-					Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
+					Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
 					Z += "   "; // Datenkarte;
 					Z += " "; // Hersteller
 					Z += " "; // Modell
 					Z += " "; // Firmwareversion
 					sw.WriteLine(Z);
-					for(int j = 0; j < P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
+					for(int j = 0; j < DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
 					{
-						if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
+						if(DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
 						{
 							Z="";
 							Z += "HI";
 							Z += " 4";
-							Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-							Z +=strFormatRechtsbündig(6,P.DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung.ToString("#0.0")+"0");
+							Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+							Z +=strFormatRechtsbündig(6,DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung.ToString("#0.0")+"0");
 							Z += " "; 
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
 
 							StrL = Convert.ToDateTime("00:00:00");
-							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
+							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
 							Z += "   ";
 							Z +="00";
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
@@ -486,22 +494,22 @@ namespace E
 							Z +=StrL.ToString("ss");
 							Z +=String.Format("{0:00}",Convert.ToDouble("0."+StrL.ToString("fffffff"))*25);
 							
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
 								Z += strFormat(5, Speichermedium);					
 							else
 								Z += strFormat(5, "");					
 
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
 							{
-								if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer > 99) 
+								if(DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer > 99) 
 								{
 									if(DVDExport)
 									{
-										Z += strFormat(12, "U"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
+										Z += strFormat(12, "U"+DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
 									}
 									else
 									{
-										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+""+String.Format("{0:000}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");			
+										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+""+String.Format("{0:000}",DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");			
 
 									}
 								}
@@ -509,11 +517,11 @@ namespace E
 								{
 									if(DVDExport)
 									{
-										Z += strFormat(12, "U"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
+										Z += strFormat(12, "U"+DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
 									}
 									else
 									{
-										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+"F"+String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");
+										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+"F"+String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");
 
 									}
 								}
@@ -521,18 +529,18 @@ namespace E
 							else
 								Z += strFormat(12,"");					
 								
-							if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
+							if(DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
 							{
 								int Länge = 0;
 								string Alt = Z;
 								int Zeile = 0;
-								for(int k = 0 ; k < P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=23)
+								for(int k = 0 ; k < DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=23)
 								{
 									if(Zeile >= 1)
 									{
 										Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
 										StrL = Convert.ToDateTime("00:00:00");
-										StrL = StrL.AddMilliseconds(System.Convert.ToDouble((P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer+Zeile)*40));												
+										StrL = StrL.AddMilliseconds(System.Convert.ToDouble((DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer+Zeile)*40));												
 										Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
 										String Z1;
 										Z1 =	"00";
@@ -543,55 +551,55 @@ namespace E
 									}
 
 									Z = Alt;
-									Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+									Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
 
-									Länge = P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
+									Länge = DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
 									if(Länge > 23) Länge = 23;
-									Z += strFormat(23, P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
+									Z += strFormat(23, DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
 									sw.WriteLine(Z);
 									Zeile++;
 								}
 							}
 							else	
 							{
-								Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
-									Z += doubleFormat(7, 2, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
+								Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
+									Z += doubleFormat(7, 2, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
 								else
 									Z += strFormat(7,"");					
 								Z += " ";
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
-									Z += doubleFormat(6, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
+									Z += doubleFormat(6, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
 								else
 									Z += strFormat(6,"");					
 								Z += " ";
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
-									Z += doubleFormat(4, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
+									Z += doubleFormat(4, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
 								else
 									Z += strFormat(4,"");											
 								Z += " ";
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
-									Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
+									Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
 								else
 									Z += strFormat(2, "");
 
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
 								{
-									if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
+									if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
 									{
-										if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
+										if(DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
 										{
 											Z+= "00";
 										}
 										else
 										{
-											Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+											Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 										}
 									}
 									else
 									{	
-										Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
-										Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 									}
 								}
 								else
@@ -630,9 +638,9 @@ namespace E
 			DateTime StrL;
 			string Z;
 			int Zähler = 0;
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
 				{
 					Zähler++;
 				}
@@ -641,112 +649,112 @@ namespace E
 			StreamWriter sw = new StreamWriter(ZielPfad+"ISYBAU.H",false,System.Text.Encoding.GetEncoding("ISO-8859-1"));
 			Z="";
 			Z += "H ";
-			Z += strFormat(4, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
+			Z += strFormat(4, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
 			Z += " ";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
 			Z += strFormat(10, ""); // Kostenstelle
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
 			Z += System.DateTime.Now.ToString("dd.MM.yyyy");			
 			sw.WriteLine(Z);
 			Z="";
 			Z += "H ";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
-			Z += strFormat(5, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
-			Z += strFormat(13, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
+			Z += strFormat(5, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
+			Z += strFormat(13, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
 			sw.WriteLine(Z);
 			
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{				
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "H")
 				{
-					U.DB.aktID = i;
+					DB.aktID = i;
 					Z="";
 					Z += "HI";
 					Z += " 1";
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
-						Z += strFormat(30, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
+						Z += strFormat(30, DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
 					else
 						Z += strFormat(30, "");					
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
-						Z += strFormat(36, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
+						Z += strFormat(36, DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
 					else
 						Z += strFormat(36,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "HI";
 					Z += " 2";
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
 					Z += "     "; //Belegungsziffer					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
-						Z += strFormat(30, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
+						Z += strFormat(30, DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
 					else
 						Z += strFormat(30,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "HI";
 					Z += " 3";
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "    "; // Baujahr
-					Z += intFormat(2, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
-					Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
-						Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
+					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
+					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
+						Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
 					else
 						Z += strFormat(4, "");
-					Z += strFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
+					Z += strFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
 					else
 						Z += strFormat(3,"");
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
 					else
 						Z += strFormat(3, "");					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
-						Z += strFormat(1, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
+						Z += strFormat(1, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
 					else
 						Z += strFormat(1, "");
 					Z += " "; 
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
 					Z += " "; 
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
 					Z += " "; 
 					Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_UntersuchteLängeNull())
-						Z += doubleFormat(6,2, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchteLänge);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_UntersuchteLängeNull())
+						Z += doubleFormat(6,2, DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchteLänge);
 					else
 						Z += strFormat(6, "");
 						
 					Z += " ";
-					Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
+					Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
 					Z += "   "; // Datenkarte;
 					Z += " "; // Hersteller
 					Z += " "; // Modell
 					Z += " "; // Firmwareversion
 					sw.WriteLine(Z);
-					for(int j = 0; j < P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
+					for(int j = 0; j < DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
 					{
-						if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
+						if(DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
 						{
 							Z="";
 							Z += "HI";
 							Z += " 4";
-							Z += strFormat(10, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-							Z += doubleFormat(6,2, P.DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung);
+							Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+							Z += doubleFormat(6,2, DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung);
 							Z += " "; 
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
 
 							StrL = Convert.ToDateTime("00:00:00");
-							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
+							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
 							Z += "   ";
 							Z +="00";
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
@@ -754,62 +762,62 @@ namespace E
 							Z +=StrL.ToString("ss");
 							Z +=String.Format("{0:00}",Convert.ToDouble("0."+StrL.ToString("fffffff"))*25);
 						
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
 								Z += strFormat(5, "Datei");					
 							else
 								Z += strFormat(5, "");					
 
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
-								Z += strFormat(12, "U"+P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");					
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+								Z += strFormat(12, "U"+DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");					
 							else
 								Z += strFormat(12,"");					
 								
-							if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
+							if(DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
 							{
 								int Länge = 0;
 								string Alt = Z;
-								for(int k = 0 ; k < P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=23)
+								for(int k = 0 ; k < DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=23)
 								{
 									Z = Alt;
-									Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
-									Länge = P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
+									Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+									Länge = DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
 									if(Länge > 23) Länge = 23;
-									Z += strFormat(23, P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
+									Z += strFormat(23, DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
 									sw.WriteLine(Z);
 								}
 							}
 							else	
 							{
-								Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
-									Z += doubleFormat(7, 2, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
+								Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
+									Z += doubleFormat(7, 2, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
 								else
 									Z += strFormat(7,"");					
 								Z += " ";
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
-									Z += doubleFormat(6, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
+									Z += doubleFormat(6, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
 								else
 									Z += strFormat(6,"");					
 								Z += " ";
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
-									Z += doubleFormat(4, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
+									Z += doubleFormat(4, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
 								else
 									Z += strFormat(4,"");											
 								Z += " ";
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
-									Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
+									Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
 								else
 									Z += strFormat(2, "");
 
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
 								{
-									if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
+									if(DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
 									{
 										Z+= "00";
 									}
 									else
 									{
-										Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 									}
 								}
 								else
@@ -832,9 +840,9 @@ namespace E
 			DateTime StrL;
 			string Z;
 			int Zähler = 0;
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
 				{
 					Zähler++;
 				}
@@ -845,11 +853,11 @@ namespace E
 			string NeuerPfad = ZielPfad+"\\";
 			if(DVDExport)
 			{
-				NeuerPfad += String.Format("U{0}bisU{1}",P.DB.db.T_UntersuchungenISYBAU_2001[0].S_UntersuchungNr,P.DB.db.T_UntersuchungenISYBAU_2001[P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count-1].S_UntersuchungNr)+".LH";
+				NeuerPfad += String.Format("U{0}bisU{1}",DB.db.T_UntersuchungenISYBAU_2001[0].S_UntersuchungNr,DB.db.T_UntersuchungenISYBAU_2001[DB.db.T_UntersuchungenISYBAU_2001.Rows.Count-1].S_UntersuchungNr)+".LH";
 			}
 			else 
 			{
-				NeuerPfad += String.Format("V{0:0000}bisV{1:0000}",VideoNrStart,VideoNrStart+P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count -1) +".LH";
+				NeuerPfad += String.Format("V{0:0000}bisV{1:0000}",VideoNrStart,VideoNrStart+DB.db.T_UntersuchungenISYBAU_2001.Rows.Count -1) +".LH";
 			}
 			
 			StreamWriter sw = null ;
@@ -866,86 +874,86 @@ namespace E
 			}
 			Z = "";
 			Z += "LH";
-			Z += strFormat(4, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
+			Z += strFormat(4, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
 			Z += " ";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
 			Z += strFormat(10, ""); // Kostenstelle
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
 			Z += System.DateTime.Now.ToString("dd.MM.yyyy");			
 			sw.WriteLine(Z);
 			Z="";
 			Z += "LH";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
-			Z += strFormat(5, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
-			Z += strFormat(13, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
+			Z += strFormat(5, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
+			Z += strFormat(13, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
 			sw.WriteLine(Z);
 			int ZähleProtokolle = 0;
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
 				{
 					ZähleProtokolle++;
 					System.Windows.Forms.Application.DoEvents();
 					Z="";
 					Z += "LI";
 					Z += " 1";
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
-						Z += strFormat(30, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
+						Z += strFormat(30, DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
 					else
 						Z += strFormat(30, "");					
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
-						Z += strFormat(36, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
+						Z += strFormat(36, DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
 					else
 						Z += strFormat(36,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "LI";
 					Z += " 2";
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
 					Z += "    "; //Belegungsziffer					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
-						Z += strFormat(30, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
+						Z += strFormat(30, DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
 					else
 						Z += strFormat(30,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "LI";
 					Z += " 3";
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "  "; // Baujahr
-					Z += intFormat(2, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
-					Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
+					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
+					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
 					Z += " ";
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
-						Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
+						Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
 					else
 						Z += strFormat(4, "");
-					Z += strFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
+					Z += strFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
 					else
 						Z += strFormat(3,"");
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
 					else
 						Z += strFormat(3, "");					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
-						Z += strFormat(1, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
+						Z += strFormat(1, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
 					else
 						Z += strFormat(1, "");
 					Z += " ";
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
-					Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
+					Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
 					Z += "  "; // Datenkarte
 				     
 					Z += " "; // Hersteller
@@ -953,19 +961,19 @@ namespace E
 					sw.WriteLine(Z);
 					Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
 
-					for(int j = 0; j < P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
+					for(int j = 0; j < DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
 					{
-						if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
+						if(DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
 						{
 							Z="";
 							Z += "LI";
 							Z += " 4";
-							Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-							Z +=strFormatRechtsbündig(6,P.DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung.ToString("#0.0")+"0");
+							Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+							Z +=strFormatRechtsbündig(6,DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung.ToString("#0.0")+"0");
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
 
 							StrL = Convert.ToDateTime("00:00:00");
-							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
+							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
 							Z += "   ";
 							Z +="00";
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
@@ -973,22 +981,22 @@ namespace E
 							Z +=StrL.ToString("ss");
 							Z +=String.Format("{0:00}",Convert.ToDouble("0."+StrL.ToString("fffffff"))*25);
 							
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
 								Z += strFormat(5, Speichermedium);					
 							else
 								Z += strFormat(5, "");					
 
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
 							{
-								if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer > 99) 
+								if(DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer > 99) 
 								{
 									if(DVDExport)
 									{
-										Z += strFormat(12, "U"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
+										Z += strFormat(12, "U"+DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
 									}
 									else
 									{
-										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+""+String.Format("{0:000}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");			
+										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+""+String.Format("{0:000}",DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");			
 
 									}
 								}
@@ -996,11 +1004,11 @@ namespace E
 								{
 									if(DVDExport)
 									{
-										Z += strFormat(12, "U"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
+										Z += strFormat(12, "U"+DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");			
 									}
 									else
 									{
-										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+"F"+String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");
+										Z += strFormat(12, "V" +String.Format("{0:0000}",i+VideoNrStart)+"F"+String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer)+".jpg");
 
 									}
 								}
@@ -1008,18 +1016,18 @@ namespace E
 							else
 								Z += strFormat(12,"");					
 								
-							if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
+							if(DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
 							{
 								int Länge = 0;
 								string Alt = Z;
 								int Zeile = 0;
-								for(int k = 0 ; k < P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=20)
+								for(int k = 0 ; k < DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=20)
 								{
 									if(Zeile >= 1)
 									{
 										Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
 										StrL = Convert.ToDateTime("00:00:00");
-										StrL = StrL.AddMilliseconds(Convert.ToDouble((P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer+Zeile)*40));												
+										StrL = StrL.AddMilliseconds(Convert.ToDouble((DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer+Zeile)*40));												
 										Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
 										String Z1;
 										Z1 =	"00";
@@ -1030,52 +1038,52 @@ namespace E
 									}
 
 									Z = Alt;
-									Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
-									Länge = P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
+									Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+									Länge = DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
 
 									if(Länge > 20) Länge = 20;
-									Z += strFormat(20, P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
+									Z += strFormat(20, DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
 									sw.WriteLine(Z);
 									Zeile++;
 								}
 							}
 							else	
 							{
-								Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
-									Z += doubleFormat(7, 2, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
+								Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
+									Z += doubleFormat(7, 2, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
 								else
 									Z += strFormat(7,"");					
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
-									Z += doubleFormat(6, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
+									Z += doubleFormat(6, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
 								else
 									Z += strFormat(6,"");					
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
-									Z += doubleFormat(4, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
+									Z += doubleFormat(4, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
 								else
 									Z += strFormat(4,"");											
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
-									Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
+									Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
 								else
 									Z += strFormat(2, "");
 
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
 								{
-									if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
+									if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
 									{
-										if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
+										if(DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
 										{
 											Z+= "00";
 										}
 										else
 										{
-											Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+											Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 										}
 									}
 									else
 									{
-										Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
-										Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 									}
 								}
 								else
@@ -1096,9 +1104,9 @@ namespace E
 			DateTime StrL;
 			string Z;
 			int Zähler = 0;
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
 				{
 					Zähler++;
 				}
@@ -1107,84 +1115,84 @@ namespace E
 			StreamWriter sw = new StreamWriter(ZielPfad+"ISYBAU.LH",false,System.Text.Encoding.GetEncoding("ISO-8859-1"));
 			Z = "";
 			Z += "LH";
-			Z += strFormat(4, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
+			Z += strFormat(4, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Versionsnummer);
 			Z += " ";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsbezeichnung);
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftsnummer);			
 			Z += strFormat(10, ""); // Kostenstelle
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Aktenzeichen);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Zuständigkeitsbereich);			
 			Z += System.DateTime.Now.ToString("dd.MM.yyyy");			
 			sw.WriteLine(Z);
 			Z="";
 			Z += "LH";
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
-			Z += strFormat(15, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
-			Z += strFormat(10, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
-			Z += strFormat(5, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
-			Z += strFormat(13, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BezeichnungDesNutzers);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Liegenschaftskennummer);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_Bearbeitung);			
+			Z += strFormat(15, DB.db.T_ProjektISYBAU_2001[ProjektID].S_TechnischeAufsichtsbehördeMittelinstanz);			
+			Z += strFormat(10, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BearbeitendeDienststelle);			
+			Z += strFormat(5, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BauamtsnummerMitLandeskennung);			
+			Z += strFormat(13, DB.db.T_ProjektISYBAU_2001[ProjektID].S_BeliebigerText);			
 			sw.WriteLine(Z);
-			for(int i = 0; i < P.DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
+			for(int i = 0; i < DB.db.T_UntersuchungenISYBAU_2001.Rows.Count;i++)
 			{
-				if(P.DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
+				if(DB.db.T_UntersuchungenISYBAU_2001[i].S_AustauschformatTyp == "LH")
 				{
-					U.DB.aktID = i;
+					DB.aktID = i;
 					Z="";
 					Z += "LI";
 					Z += " 1";
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
-						Z += strFormat(30, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_DatumDerUntersuchung.ToString("dd.MM.yyyy");
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_OrtDerUntersuchungNull())
+						Z += strFormat(30, DB.db.T_ProjektISYBAU_2001[ProjektID].S_OrtDerUntersuchung);					
 					else
 						Z += strFormat(30, "");					
-					if(!P.DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
-						Z += strFormat(36, P.DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
+					if(!DB.db.T_ProjektISYBAU_2001[ProjektID].IsS_FirmaTvBesatzungNull())
+						Z += strFormat(36, DB.db.T_ProjektISYBAU_2001[ProjektID].S_FirmaTvBesatzung);
 					else
 						Z += strFormat(36,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "LI";
 					Z += " 2";
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
 					Z += "    "; //Belegungsziffer					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
-						Z += strFormat(30, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_StraßennameStandortbezeichnungNull())
+						Z += strFormat(30, DB.db.T_UntersuchungenISYBAU_2001[i].S_StraßennameStandortbezeichnung);
 					else
 						Z += strFormat(30,"");
 					sw.WriteLine(Z);
 					Z="";
 					Z += "LI";
 					Z += " 3";
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "  "; // Baujahr
-					Z += intFormat(2, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
-					Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
+					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
+					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
 					Z += " ";
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
-						Z += intFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_ProfilbreiteNull())
+						Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilbreite);
 					else
 						Z += strFormat(4, "");
-					Z += strFormat(4, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
+					Z += strFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_MaterialKurzbezeichnung);
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal1Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal1);
 					else
 						Z += strFormat(3,"");
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
-						Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal2Null())
+						Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal2);					
 					else
 						Z += strFormat(3, "");					
-					if(!P.DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
-						Z += strFormat(1, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
+					if(!DB.db.T_UntersuchungenISYBAU_2001[i].IsS_InnenschutzMerkmal3Null())
+						Z += strFormat(1, DB.db.T_UntersuchungenISYBAU_2001[i].S_InnenschutzMerkmal3);					
 					else
 						Z += strFormat(1, "");
 					Z += " ";
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
-					Z += P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
-					Z += strFormat(3, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsart.ToString();					
+					Z += DB.db.T_UntersuchungenISYBAU_2001[i].S_Untersuchungsrichtung;					
+					Z += strFormat(3, DB.db.T_UntersuchungenISYBAU_2001[i].S_NummerDerVideokassette);
 					Z += "  "; // Datenkarte
 				     
 					Z += " "; // Hersteller
@@ -1192,19 +1200,19 @@ namespace E
 					sw.WriteLine(Z);
 					Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
 
-					for(int j = 0; j < P.DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
+					for(int j = 0; j < DB.db.T_FeststellungenISYBAU_2001.Rows.Count;j++)
 					{
-						if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
+						if(DB.db.T_FeststellungenISYBAU_2001[j].S_UntersuchungNr == DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr)
 						{
 							Z="";
 							Z += "LI";
 							Z += " 4";
-							Z += strFormat(14, P.DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-							Z += doubleFormat(6,2, P.DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung);
+							Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
+							Z += doubleFormat(6,2, DB.db.T_FeststellungenISYBAU_2001[j].S_Stationierung);
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
 
 							StrL = Convert.ToDateTime("00:00:00");
-							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(P.DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
+							StrL = StrL.AddMilliseconds(System.Convert.ToDouble(DB.db.T_FeststellungenISYBAU_2001[j].S_FrameNummer*40));
 							Z += "   ";
 							Z +="00";
 							Thread.CurrentThread.CurrentCulture =System.Globalization.CultureInfo.CreateSpecificCulture("en-US");
@@ -1212,59 +1220,59 @@ namespace E
 							Z +=StrL.ToString("ss");
 							Z +=String.Format("{0:00}",Convert.ToDouble("0."+StrL.ToString("fffffff"))*25);
 						
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
 								Z += strFormat(5, "Datei");					
 							else
 								Z += strFormat(5, "");					
 
-							if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
-								Z += strFormat(12, "U"+P.DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+"F"+P.DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");					
+							if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_FotoNummerNull())
+								Z += strFormat(12, "U"+DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr.ToString()+"F"+DB.db.T_FeststellungenISYBAU_2001[j].S_FotoNummer.ToString()+".jpg");					
 							else
 								Z += strFormat(12,"");					
 								
-							if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
+							if(DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel == "II")
 							{
 								int Länge = 0;
 								string Alt = Z;
-								for(int k = 0 ; k < P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=20)
+								for(int k = 0 ; k < DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length; k+=20)
 								{
 									Z = Alt;
-									Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
-									Länge = P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
+									Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+									Länge = DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Length -k ;
 									if(Länge > 20) Länge = 20;
-									Z += strFormat(20, P.DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
+									Z += strFormat(20, DB.db.T_FeststellungenISYBAU_2001[j].S_Langtext.Substring(k,Länge));
 									sw.WriteLine(Z);
 								}
 							}
 							else	
 							{
-								Z += strFormat(7, P.DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
-									Z += doubleFormat(7, 2, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
+								Z += strFormat(7, DB.db.T_FeststellungenISYBAU_2001[j].S_SteuerZustandsKürzel);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz1Null())
+									Z += doubleFormat(7, 2, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz1);	
 								else
 									Z += strFormat(7,"");					
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
-									Z += doubleFormat(6, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_NumZusatz2Null())
+									Z += doubleFormat(6, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_NumZusatz2);
 								else
 									Z += strFormat(6,"");					
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
-									Z += doubleFormat(4, 1, P.DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_TextZusatzMaxRissbreiteNull())
+									Z += doubleFormat(4, 1, DB.db.T_FeststellungenISYBAU_2001[j].S_TextZusatzMaxRissbreite);
 								else
 									Z += strFormat(4,"");											
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
-									Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull())
+									Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon);
 								else
 									Z += strFormat(2, "");
 
-								if(!P.DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
+								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
 								{
-									if(P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
+									if(DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
 									{
 										Z+= "00";
 									}
 									else
 									{
-										Z += String.Format("{0:00}",P.DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
+										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 									}
 								}
 								else
