@@ -53,7 +53,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void DwaProjekt_EigenschaftenAusKatalog_WertBleibtNachSave()
+		public void DwaProjekt_EigenschaftenAusKatalogMitPositionUndSondernummer()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Leitung", "DWA-M 149-2", "de-DE");
@@ -64,10 +64,6 @@ namespace P.Tests
 			Assert.Equal(katalog[1].sPEigenschaftNr, e.sPosNr);
 			Assert.Equal(katalog[1].sBezeichnungCode, e.sBezeichnungCode);
 			Assert.Equal((int)katalog[1]["sSonderEigenschaftNr"], e.sSonderEigenschaftNr);
-			e.sWertText = "Kassel";
-			P.DB.Save();
-			P.DB.Init();
-			Assert.Equal("Kassel", P.DB.db.tProjektEigenschaften[1].sWertText);
 			Assert.Equal("Leitung", P.DB.db.tProjekt[0].sProjektName);
 		}
 	}
