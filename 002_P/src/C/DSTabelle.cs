@@ -32,10 +32,11 @@ namespace C
 		public DataRowAction Action { get { return eventAction; } }
 	}
 
+	// auch von P.DS, P.DSWinCanV8 und E.DS benutzt
 	internal static class DSWert
 	{
 		// liest einen Spaltenwert typisiert; DBNull gibt wie bei typisierten DataSets eine StrongTypingException
-		internal static TWert Hole<TWert>(DataRow row, string spalte)
+		internal static TWert Hole<TWert>(DataRow row, DataColumn spalte)
 		{
 			try
 			{
@@ -43,8 +44,13 @@ namespace C
 			}
 			catch (InvalidCastException e)
 			{
-				throw new StrongTypingException("Der Wert für Spalte '" + spalte + "' in Tabelle '" + row.Table.TableName + "' ist DBNull.", e);
+				throw new StrongTypingException("Der Wert für Spalte '" + spalte.ColumnName + "' in Tabelle '" + row.Table.TableName + "' ist DBNull.", e);
 			}
+		}
+
+		internal static TWert Hole<TWert>(DataRow row, string spalte)
+		{
+			return Hole<TWert>(row, row.Table.Columns[spalte]);
 		}
 	}
 }

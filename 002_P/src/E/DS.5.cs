@@ -119,13 +119,6 @@ namespace E
             this.Relations.Add(new DataRelation("RelationT_UntersuchungenEN13508_2003T_FeststellungenEN13508_2003", new DataColumn[] { this.tableT_UntersuchungenEN13508_2003.S_UntersuchungNrColumn }, new DataColumn[] { this.tableT_FeststellungenEN13508_2003.S_UntersuchungNrColumn }, false));
         }
 
-        // liest einen Spaltenwert; DBNull ergibt wie im generierten Code eine StrongTypingException
-        internal static T Wert<T>(DataRow row, DataColumn column)
-        {
-            try { return (T)row[column]; }
-            catch (InvalidCastException e) { throw new StrongTypingException("Der Wert kann nicht ermittelt werden, da er DBNull ist.", e); }
-        }
-
         public class T_ProjektDataTable : DataTable
         {
             private DataColumn columnS_Austauschformat;
@@ -156,9 +149,9 @@ namespace E
             private T_ProjektDataTable tableT_Projekt;
 
             internal T_ProjektRow(DataRowBuilder rb) : base(rb) { this.tableT_Projekt = (T_ProjektDataTable)this.Table; }
-            public string S_Austauschformat { get { return Wert<string>(this, this.tableT_Projekt.S_AustauschformatColumn); } set { this[this.tableT_Projekt.S_AustauschformatColumn] = value; } }
-            public string S_Sprache { get { return Wert<string>(this, this.tableT_Projekt.S_SpracheColumn); } set { this[this.tableT_Projekt.S_SpracheColumn] = value; } }
-            public bool S_NachtraeglichEinblenden { get { return Wert<bool>(this, this.tableT_Projekt.S_NachtraeglichEinblendenColumn); } set { this[this.tableT_Projekt.S_NachtraeglichEinblendenColumn] = value; } }
+            public string S_Austauschformat { get { return C.DSWert.Hole<string>(this, this.tableT_Projekt.S_AustauschformatColumn); } set { this[this.tableT_Projekt.S_AustauschformatColumn] = value; } }
+            public string S_Sprache { get { return C.DSWert.Hole<string>(this, this.tableT_Projekt.S_SpracheColumn); } set { this[this.tableT_Projekt.S_SpracheColumn] = value; } }
+            public bool S_NachtraeglichEinblenden { get { return C.DSWert.Hole<bool>(this, this.tableT_Projekt.S_NachtraeglichEinblendenColumn); } set { this[this.tableT_Projekt.S_NachtraeglichEinblendenColumn] = value; } }
         }
 
         public class tProjektDataTable : DataTable
@@ -239,25 +232,25 @@ namespace E
             private tProjektDataTable tabletProjekt;
 
             internal tProjektRow(DataRowBuilder rb) : base(rb) { this.tabletProjekt = (tProjektDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletProjekt.sPIDColumn); } set { this[this.tabletProjekt.sPIDColumn] = value; } }
-            public string sProjektName { get { return Wert<string>(this, this.tabletProjekt.sProjektNameColumn); } set { this[this.tabletProjekt.sProjektNameColumn] = value; } }
-            public string sProjektGruppe { get { return Wert<string>(this, this.tabletProjekt.sProjektGruppeColumn); } set { this[this.tabletProjekt.sProjektGruppeColumn] = value; } }
-            public int sArt { get { return Wert<int>(this, this.tabletProjekt.sArtColumn); } set { this[this.tabletProjekt.sArtColumn] = value; } }
-            public int sStatusNr { get { return Wert<int>(this, this.tabletProjekt.sStatusNrColumn); } set { this[this.tabletProjekt.sStatusNrColumn] = value; } }
-            public DateTime sAddDateTime { get { return Wert<DateTime>(this, this.tabletProjekt.sAddDateTimeColumn); } set { this[this.tabletProjekt.sAddDateTimeColumn] = value; } }
-            public string sPlan { get { return Wert<string>(this, this.tabletProjekt.sPlanColumn); } set { this[this.tabletProjekt.sPlanColumn] = value; } }
-            public string sPlanPfad { get { return Wert<string>(this, this.tabletProjekt.sPlanPfadColumn); } set { this[this.tabletProjekt.sPlanPfadColumn] = value; } }
-            public double sPlanDrehWinkel { get { return Wert<double>(this, this.tabletProjekt.sPlanDrehWinkelColumn); } set { this[this.tabletProjekt.sPlanDrehWinkelColumn] = value; } }
-            public double sPlanLaengeMaßstab { get { return Wert<double>(this, this.tabletProjekt.sPlanLaengeMaßstabColumn); } set { this[this.tabletProjekt.sPlanLaengeMaßstabColumn] = value; } }
-            public double sPlanMeterLinks { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterLinksColumn); } set { this[this.tabletProjekt.sPlanMeterLinksColumn] = value; } }
-            public double sPlanMeterOben { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterObenColumn); } set { this[this.tabletProjekt.sPlanMeterObenColumn] = value; } }
-            public double sPlanMeterRechts { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterRechtsColumn); } set { this[this.tabletProjekt.sPlanMeterRechtsColumn] = value; } }
-            public double sPlanMeterUnten { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterUntenColumn); } set { this[this.tabletProjekt.sPlanMeterUntenColumn] = value; } }
-            public double sPlanNullpunktX { get { return Wert<double>(this, this.tabletProjekt.sPlanNullpunktXColumn); } set { this[this.tabletProjekt.sPlanNullpunktXColumn] = value; } }
-            public double sPlanNullpunktY { get { return Wert<double>(this, this.tabletProjekt.sPlanNullpunktYColumn); } set { this[this.tabletProjekt.sPlanNullpunktYColumn] = value; } }
-            public double sPlanZweiterPunktX { get { return Wert<double>(this, this.tabletProjekt.sPlanZweiterPunktXColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktXColumn] = value; } }
-            public double sPlanZweiterPunktY { get { return Wert<double>(this, this.tabletProjekt.sPlanZweiterPunktYColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktYColumn] = value; } }
-            public double sPlanTiefe { get { return Wert<double>(this, this.tabletProjekt.sPlanTiefeColumn); } set { this[this.tabletProjekt.sPlanTiefeColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletProjekt.sPIDColumn); } set { this[this.tabletProjekt.sPIDColumn] = value; } }
+            public string sProjektName { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sProjektNameColumn); } set { this[this.tabletProjekt.sProjektNameColumn] = value; } }
+            public string sProjektGruppe { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sProjektGruppeColumn); } set { this[this.tabletProjekt.sProjektGruppeColumn] = value; } }
+            public int sArt { get { return C.DSWert.Hole<int>(this, this.tabletProjekt.sArtColumn); } set { this[this.tabletProjekt.sArtColumn] = value; } }
+            public int sStatusNr { get { return C.DSWert.Hole<int>(this, this.tabletProjekt.sStatusNrColumn); } set { this[this.tabletProjekt.sStatusNrColumn] = value; } }
+            public DateTime sAddDateTime { get { return C.DSWert.Hole<DateTime>(this, this.tabletProjekt.sAddDateTimeColumn); } set { this[this.tabletProjekt.sAddDateTimeColumn] = value; } }
+            public string sPlan { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sPlanColumn); } set { this[this.tabletProjekt.sPlanColumn] = value; } }
+            public string sPlanPfad { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sPlanPfadColumn); } set { this[this.tabletProjekt.sPlanPfadColumn] = value; } }
+            public double sPlanDrehWinkel { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanDrehWinkelColumn); } set { this[this.tabletProjekt.sPlanDrehWinkelColumn] = value; } }
+            public double sPlanLaengeMaßstab { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanLaengeMaßstabColumn); } set { this[this.tabletProjekt.sPlanLaengeMaßstabColumn] = value; } }
+            public double sPlanMeterLinks { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterLinksColumn); } set { this[this.tabletProjekt.sPlanMeterLinksColumn] = value; } }
+            public double sPlanMeterOben { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterObenColumn); } set { this[this.tabletProjekt.sPlanMeterObenColumn] = value; } }
+            public double sPlanMeterRechts { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterRechtsColumn); } set { this[this.tabletProjekt.sPlanMeterRechtsColumn] = value; } }
+            public double sPlanMeterUnten { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterUntenColumn); } set { this[this.tabletProjekt.sPlanMeterUntenColumn] = value; } }
+            public double sPlanNullpunktX { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanNullpunktXColumn); } set { this[this.tabletProjekt.sPlanNullpunktXColumn] = value; } }
+            public double sPlanNullpunktY { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanNullpunktYColumn); } set { this[this.tabletProjekt.sPlanNullpunktYColumn] = value; } }
+            public double sPlanZweiterPunktX { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanZweiterPunktXColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktXColumn] = value; } }
+            public double sPlanZweiterPunktY { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanZweiterPunktYColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktYColumn] = value; } }
+            public double sPlanTiefe { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanTiefeColumn); } set { this[this.tabletProjekt.sPlanTiefeColumn] = value; } }
         }
 
         public class tProjektEigenschaftenDataTable : DataTable
@@ -311,16 +304,16 @@ namespace E
             private tProjektEigenschaftenDataTable tabletProjektEigenschaften;
 
             internal tProjektEigenschaftenRow(DataRowBuilder rb) : base(rb) { this.tabletProjektEigenschaften = (tProjektEigenschaftenDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletProjektEigenschaften.sPIDColumn); } set { this[this.tabletProjektEigenschaften.sPIDColumn] = value; } }
-            public int sGruppeNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sGruppeNrColumn); } set { this[this.tabletProjektEigenschaften.sGruppeNrColumn] = value; } }
-            public int sPosNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sPosNrColumn); } set { this[this.tabletProjektEigenschaften.sPosNrColumn] = value; } }
-            public int sTypNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sTypNrColumn); } set { this[this.tabletProjektEigenschaften.sTypNrColumn] = value; } }
-            public string sBezeichnungCode { get { return Wert<string>(this, this.tabletProjektEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungCodeColumn] = value; } }
-            public string sBezeichnungText { get { return Wert<string>(this, this.tabletProjektEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungTextColumn] = value; } }
-            public bool sPflicht { get { return Wert<bool>(this, this.tabletProjektEigenschaften.sPflichtColumn); } set { this[this.tabletProjektEigenschaften.sPflichtColumn] = value; } }
-            public int sSonderEigenschaftNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn] = value; } }
-            public string sWertCode { get { return Wert<string>(this, this.tabletProjektEigenschaften.sWertCodeColumn); } set { this[this.tabletProjektEigenschaften.sWertCodeColumn] = value; } }
-            public string sWertText { get { return Wert<string>(this, this.tabletProjektEigenschaften.sWertTextColumn); } set { this[this.tabletProjektEigenschaften.sWertTextColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletProjektEigenschaften.sPIDColumn); } set { this[this.tabletProjektEigenschaften.sPIDColumn] = value; } }
+            public int sGruppeNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sGruppeNrColumn); } set { this[this.tabletProjektEigenschaften.sGruppeNrColumn] = value; } }
+            public int sPosNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sPosNrColumn); } set { this[this.tabletProjektEigenschaften.sPosNrColumn] = value; } }
+            public int sTypNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sTypNrColumn); } set { this[this.tabletProjektEigenschaften.sTypNrColumn] = value; } }
+            public string sBezeichnungCode { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungCodeColumn] = value; } }
+            public string sBezeichnungText { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungTextColumn] = value; } }
+            public bool sPflicht { get { return C.DSWert.Hole<bool>(this, this.tabletProjektEigenschaften.sPflichtColumn); } set { this[this.tabletProjektEigenschaften.sPflichtColumn] = value; } }
+            public int sSonderEigenschaftNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn] = value; } }
+            public string sWertCode { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sWertCodeColumn); } set { this[this.tabletProjektEigenschaften.sWertCodeColumn] = value; } }
+            public string sWertText { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sWertTextColumn); } set { this[this.tabletProjektEigenschaften.sWertTextColumn] = value; } }
         }
 
         public class tUntersuchungDataTable : DataTable
@@ -392,22 +385,22 @@ namespace E
             private tUntersuchungDataTable tabletUntersuchung;
 
             internal tUntersuchungRow(DataRowBuilder rb) : base(rb) { this.tabletUntersuchung = (tUntersuchungDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletUntersuchung.sPIDColumn); } set { this[this.tabletUntersuchung.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletUntersuchung.sUIDColumn); } set { this[this.tabletUntersuchung.sUIDColumn] = value; } }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tabletUntersuchung.S_UntersuchungNrColumn); } set { this[this.tabletUntersuchung.S_UntersuchungNrColumn] = value; } }
-            public string sName { get { return Wert<string>(this, this.tabletUntersuchung.sNameColumn); } set { this[this.tabletUntersuchung.sNameColumn] = value; } }
-            public int sStatus { get { return Wert<int>(this, this.tabletUntersuchung.sStatusColumn); } set { this[this.tabletUntersuchung.sStatusColumn] = value; } }
-            public string sNorm { get { return Wert<string>(this, this.tabletUntersuchung.sNormColumn); } set { this[this.tabletUntersuchung.sNormColumn] = value; } }
-            public string sNormGruppe { get { return Wert<string>(this, this.tabletUntersuchung.sNormGruppeColumn); } set { this[this.tabletUntersuchung.sNormGruppeColumn] = value; } }
-            public string sNormUntergruppe { get { return Wert<string>(this, this.tabletUntersuchung.sNormUntergruppeColumn); } set { this[this.tabletUntersuchung.sNormUntergruppeColumn] = value; } }
-            public DateTime sAddDateTime { get { return Wert<DateTime>(this, this.tabletUntersuchung.sAddDateTimeColumn); } set { this[this.tabletUntersuchung.sAddDateTimeColumn] = value; } }
-            public bool sHGDrucken { get { return Wert<bool>(this, this.tabletUntersuchung.sHGDruckenColumn); } set { this[this.tabletUntersuchung.sHGDruckenColumn] = value; } }
-            public int sHGMaßstab { get { return Wert<int>(this, this.tabletUntersuchung.sHGMaßstabColumn); } set { this[this.tabletUntersuchung.sHGMaßstabColumn] = value; } }
-            public double StartpunktX { get { return Wert<double>(this, this.tabletUntersuchung.StartpunktXColumn); } set { this[this.tabletUntersuchung.StartpunktXColumn] = value; } }
-            public double StartpunktY { get { return Wert<double>(this, this.tabletUntersuchung.StartpunktYColumn); } set { this[this.tabletUntersuchung.StartpunktYColumn] = value; } }
-            public double StartpunktZ { get { return Wert<double>(this, this.tabletUntersuchung.StartpunktZColumn); } set { this[this.tabletUntersuchung.StartpunktZColumn] = value; } }
-            public double WinkelStart { get { return Wert<double>(this, this.tabletUntersuchung.WinkelStartColumn); } set { this[this.tabletUntersuchung.WinkelStartColumn] = value; } }
-            public double WinkelEnde { get { return Wert<double>(this, this.tabletUntersuchung.WinkelEndeColumn); } set { this[this.tabletUntersuchung.WinkelEndeColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchung.sPIDColumn); } set { this[this.tabletUntersuchung.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchung.sUIDColumn); } set { this[this.tabletUntersuchung.sUIDColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchung.S_UntersuchungNrColumn); } set { this[this.tabletUntersuchung.S_UntersuchungNrColumn] = value; } }
+            public string sName { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNameColumn); } set { this[this.tabletUntersuchung.sNameColumn] = value; } }
+            public int sStatus { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchung.sStatusColumn); } set { this[this.tabletUntersuchung.sStatusColumn] = value; } }
+            public string sNorm { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNormColumn); } set { this[this.tabletUntersuchung.sNormColumn] = value; } }
+            public string sNormGruppe { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNormGruppeColumn); } set { this[this.tabletUntersuchung.sNormGruppeColumn] = value; } }
+            public string sNormUntergruppe { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNormUntergruppeColumn); } set { this[this.tabletUntersuchung.sNormUntergruppeColumn] = value; } }
+            public DateTime sAddDateTime { get { return C.DSWert.Hole<DateTime>(this, this.tabletUntersuchung.sAddDateTimeColumn); } set { this[this.tabletUntersuchung.sAddDateTimeColumn] = value; } }
+            public bool sHGDrucken { get { return C.DSWert.Hole<bool>(this, this.tabletUntersuchung.sHGDruckenColumn); } set { this[this.tabletUntersuchung.sHGDruckenColumn] = value; } }
+            public int sHGMaßstab { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchung.sHGMaßstabColumn); } set { this[this.tabletUntersuchung.sHGMaßstabColumn] = value; } }
+            public double StartpunktX { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.StartpunktXColumn); } set { this[this.tabletUntersuchung.StartpunktXColumn] = value; } }
+            public double StartpunktY { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.StartpunktYColumn); } set { this[this.tabletUntersuchung.StartpunktYColumn] = value; } }
+            public double StartpunktZ { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.StartpunktZColumn); } set { this[this.tabletUntersuchung.StartpunktZColumn] = value; } }
+            public double WinkelStart { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.WinkelStartColumn); } set { this[this.tabletUntersuchung.WinkelStartColumn] = value; } }
+            public double WinkelEnde { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.WinkelEndeColumn); } set { this[this.tabletUntersuchung.WinkelEndeColumn] = value; } }
         }
 
         public class tUntersuchungEigenschaftenDataTable : DataTable
@@ -464,17 +457,17 @@ namespace E
             private tUntersuchungEigenschaftenDataTable tabletUntersuchungEigenschaften;
 
             internal tUntersuchungEigenschaftenRow(DataRowBuilder rb) : base(rb) { this.tabletUntersuchungEigenschaften = (tUntersuchungEigenschaftenDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletUntersuchungEigenschaften.sPIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletUntersuchungEigenschaften.sUIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sUIDColumn] = value; } }
-            public int sGruppeNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sGruppeNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sGruppeNrColumn] = value; } }
-            public int sUEigenschaftNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn] = value; } }
-            public int sTypNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sTypNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sTypNrColumn] = value; } }
-            public string sBezeichnungCode { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn] = value; } }
-            public string sBezeichnungText { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn] = value; } }
-            public bool sPflicht { get { return Wert<bool>(this, this.tabletUntersuchungEigenschaften.sPflichtColumn); } set { this[this.tabletUntersuchungEigenschaften.sPflichtColumn] = value; } }
-            public int sSonderEigenschaftNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn] = value; } }
-            public string sWertCode { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sWertCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertCodeColumn] = value; } }
-            public string sWertText { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sWertTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertTextColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchungEigenschaften.sPIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchungEigenschaften.sUIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sUIDColumn] = value; } }
+            public int sGruppeNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sGruppeNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sGruppeNrColumn] = value; } }
+            public int sUEigenschaftNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn] = value; } }
+            public int sTypNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sTypNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sTypNrColumn] = value; } }
+            public string sBezeichnungCode { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn] = value; } }
+            public string sBezeichnungText { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn] = value; } }
+            public bool sPflicht { get { return C.DSWert.Hole<bool>(this, this.tabletUntersuchungEigenschaften.sPflichtColumn); } set { this[this.tabletUntersuchungEigenschaften.sPflichtColumn] = value; } }
+            public int sSonderEigenschaftNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn] = value; } }
+            public string sWertCode { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sWertCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertCodeColumn] = value; } }
+            public string sWertText { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sWertTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertTextColumn] = value; } }
         }
 
         public class T_PosVideoDataTable : DataTable
@@ -507,9 +500,9 @@ namespace E
             private T_PosVideoDataTable tableT_PosVideo;
 
             internal T_PosVideoRow(DataRowBuilder rb) : base(rb) { this.tableT_PosVideo = (T_PosVideoDataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_PosVideo.S_UntersuchungNrColumn); } set { this[this.tableT_PosVideo.S_UntersuchungNrColumn] = value; } }
-            public int S_VideoFrameNr { get { return Wert<int>(this, this.tableT_PosVideo.S_VideoFrameNrColumn); } set { this[this.tableT_PosVideo.S_VideoFrameNrColumn] = value; } }
-            public double S_Stationierung { get { return Wert<double>(this, this.tableT_PosVideo.S_StationierungColumn); } set { this[this.tableT_PosVideo.S_StationierungColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_PosVideo.S_UntersuchungNrColumn); } set { this[this.tableT_PosVideo.S_UntersuchungNrColumn] = value; } }
+            public int S_VideoFrameNr { get { return C.DSWert.Hole<int>(this, this.tableT_PosVideo.S_VideoFrameNrColumn); } set { this[this.tableT_PosVideo.S_VideoFrameNrColumn] = value; } }
+            public double S_Stationierung { get { return C.DSWert.Hole<double>(this, this.tableT_PosVideo.S_StationierungColumn); } set { this[this.tableT_PosVideo.S_StationierungColumn] = value; } }
         }
 
         public class T_ProjektATVM143_1999DataTable : DataTable
@@ -548,11 +541,11 @@ namespace E
             private T_ProjektATVM143_1999DataTable tableT_ProjektATVM143_1999;
 
             internal T_ProjektATVM143_1999Row(DataRowBuilder rb) : base(rb) { this.tableT_ProjektATVM143_1999 = (T_ProjektATVM143_1999DataTable)this.Table; }
-            public string S_Auftraggeber { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn] = value; } }
-            public string S_Auftragnehmer { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn] = value; } }
-            public string S_UntersuchungsAnlass { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn); } set { this[this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn] = value; } }
-            public string S_OrtDerUntersuchung { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn] = value; } }
-            public string S_FirmaTvBesatzung { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn] = value; } }
+            public string S_Auftraggeber { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn] = value; } }
+            public string S_Auftragnehmer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn] = value; } }
+            public string S_UntersuchungsAnlass { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn); } set { this[this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn] = value; } }
+            public string S_OrtDerUntersuchung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn] = value; } }
+            public string S_FirmaTvBesatzung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn] = value; } }
         }
 
         public class T_ProjektISYBAU_2001DataTable : DataTable
@@ -618,20 +611,20 @@ namespace E
             private T_ProjektISYBAU_2001DataTable tableT_ProjektISYBAU_2001;
 
             internal T_ProjektISYBAU_2001Row(DataRowBuilder rb) : base(rb) { this.tableT_ProjektISYBAU_2001 = (T_ProjektISYBAU_2001DataTable)this.Table; }
-            public string S_Versionsnummer { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn] = value; } }
-            public string S_Aktenzeichen { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn] = value; } }
-            public string S_Zuständigkeitsbereich { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn] = value; } }
-            public string S_BauamtsnummerMitLandeskennung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn] = value; } }
-            public string S_BearbeitendeDienststelle { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn] = value; } }
-            public string S_OrtDerUntersuchung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn] = value; } }
-            public string S_FirmaTvBesatzung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn] = value; } }
-            public string S_Liegenschaftsbezeichnung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn] = value; } }
-            public string S_Liegenschaftsnummer { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn] = value; } }
-            public string S_BezeichnungDesNutzers { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn] = value; } }
-            public string S_Liegenschaftskennummer { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn] = value; } }
-            public string S_Bearbeitung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn] = value; } }
-            public string S_TechnischeAufsichtsbehördeMittelinstanz { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn] = value; } }
-            public string S_BeliebigerText { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn] = value; } }
+            public string S_Versionsnummer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn] = value; } }
+            public string S_Aktenzeichen { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn] = value; } }
+            public string S_Zuständigkeitsbereich { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn] = value; } }
+            public string S_BauamtsnummerMitLandeskennung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn] = value; } }
+            public string S_BearbeitendeDienststelle { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn] = value; } }
+            public string S_OrtDerUntersuchung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn] = value; } }
+            public string S_FirmaTvBesatzung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn] = value; } }
+            public string S_Liegenschaftsbezeichnung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn] = value; } }
+            public string S_Liegenschaftsnummer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn] = value; } }
+            public string S_BezeichnungDesNutzers { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn] = value; } }
+            public string S_Liegenschaftskennummer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn] = value; } }
+            public string S_Bearbeitung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn] = value; } }
+            public string S_TechnischeAufsichtsbehördeMittelinstanz { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn] = value; } }
+            public string S_BeliebigerText { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn] = value; } }
         }
 
         public class T_FeststellungenISYBAU_2001DataTable : DataTable
@@ -712,25 +705,25 @@ namespace E
             private T_FeststellungenISYBAU_2001DataTable tableT_FeststellungenISYBAU_2001;
 
             internal T_FeststellungenISYBAU_2001Row(DataRowBuilder rb) : base(rb) { this.tableT_FeststellungenISYBAU_2001 = (T_FeststellungenISYBAU_2001DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn] = value; } }
-            public int S_FeststellungNr { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn] = value; } }
-            public double S_Stationierung { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn] = value; } }
-            public string S_SteuerZustandsKürzel { get { return Wert<string>(this, this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn] = value; } }
-            public int S_FrameNummer { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn] = value; } }
-            public double S_NumZusatz1 { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column] = value; } }
-            public double S_NumZusatz2 { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column] = value; } }
-            public double S_TextZusatzMaxRissbreite { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn] = value; } }
-            public int S_PositionsangabeVon { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn] = value; } }
-            public int S_PositionsangabeNach { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn] = value; } }
-            public string S_Langtext { get { return Wert<string>(this, this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn] = value; } }
-            public int S_FotoNummer { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn] = value; } }
-            public bool S_FotoZeigen { get { return Wert<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn] = value; } }
-            public string S_KnotenpunktId { get { return Wert<string>(this, this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn] = value; } }
-            public bool S_IsMaster { get { return Wert<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn] = value; } }
-            public double S_KnickWinkel { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn] = value; } }
-            public double S_Gefälle { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn] = value; } }
-            public int S_Bereich { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_BereichColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_BereichColumn] = value; } }
-            public int S_Id3D { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn] = value; } }
+            public int S_FeststellungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn] = value; } }
+            public double S_Stationierung { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn] = value; } }
+            public string S_SteuerZustandsKürzel { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn] = value; } }
+            public int S_FrameNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn] = value; } }
+            public double S_NumZusatz1 { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column] = value; } }
+            public double S_NumZusatz2 { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column] = value; } }
+            public double S_TextZusatzMaxRissbreite { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn] = value; } }
+            public int S_PositionsangabeVon { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn] = value; } }
+            public int S_PositionsangabeNach { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn] = value; } }
+            public string S_Langtext { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn] = value; } }
+            public int S_FotoNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn] = value; } }
+            public bool S_FotoZeigen { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn] = value; } }
+            public string S_KnotenpunktId { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn] = value; } }
+            public bool S_IsMaster { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn] = value; } }
+            public double S_KnickWinkel { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn] = value; } }
+            public double S_Gefälle { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn] = value; } }
+            public int S_Bereich { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_BereichColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_BereichColumn] = value; } }
+            public int S_Id3D { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn] = value; } }
         }
 
         public class T_UntersuchungenATVM143_1999DataTable : DataTable
@@ -826,30 +819,30 @@ namespace E
             private T_UntersuchungenATVM143_1999DataTable tableT_UntersuchungenATVM143_1999;
 
             internal T_UntersuchungenATVM143_1999Row(DataRowBuilder rb) : base(rb) { this.tableT_UntersuchungenATVM143_1999 = (T_UntersuchungenATVM143_1999DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_UntersuchungenATVM143_1999.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_UntersuchungNrColumn] = value; } }
-            public string S_PlanUnterlagen { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_PlanUnterlagenColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_PlanUnterlagenColumn] = value; } }
-            public DateTime S_DatumDerUntersuchung { get { return Wert<DateTime>(this, this.tableT_UntersuchungenATVM143_1999.S_DatumDerUntersuchungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_DatumDerUntersuchungColumn] = value; } }
-            public string S_Wetter { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_WetterColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_WetterColumn] = value; } }
-            public string S_Kamerasystem { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_KamerasystemColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_KamerasystemColumn] = value; } }
-            public string S_Untersuchungsrichtung { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_UntersuchungsrichtungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_UntersuchungsrichtungColumn] = value; } }
-            public string S_HaltungBezeichnung { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_HaltungBezeichnungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_HaltungBezeichnungColumn] = value; } }
-            public string S_HaltungVon { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_HaltungVonColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_HaltungVonColumn] = value; } }
-            public string S_HaltungBis { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_HaltungBisColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_HaltungBisColumn] = value; } }
-            public string S_StraßennameStandortbezeichnung { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_StraßennameStandortbezeichnungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_StraßennameStandortbezeichnungColumn] = value; } }
-            public string S_ArtDesKanals { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_ArtDesKanalsColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ArtDesKanalsColumn] = value; } }
-            public string S_Profilart { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_ProfilartColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ProfilartColumn] = value; } }
-            public int S_Profilhöhe { get { return Wert<int>(this, this.tableT_UntersuchungenATVM143_1999.S_ProfilhöheColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ProfilhöheColumn] = value; } }
-            public int S_Profilbreite { get { return Wert<int>(this, this.tableT_UntersuchungenATVM143_1999.S_ProfilbreiteColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ProfilbreiteColumn] = value; } }
-            public string S_NummerDerVideokassette { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_NummerDerVideokassetteColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_NummerDerVideokassetteColumn] = value; } }
-            public string S_MaterialKurzbezeichnung { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_MaterialKurzbezeichnungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_MaterialKurzbezeichnungColumn] = value; } }
-            public string S_InnenschutzMerkmal1 { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal1Column); } set { this[this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal1Column] = value; } }
-            public string S_InnenschutzMerkmal2 { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal2Column); } set { this[this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal2Column] = value; } }
-            public string S_InnenschutzMerkmal3 { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal3Column); } set { this[this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal3Column] = value; } }
-            public string S_Baujahr { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_BaujahrColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_BaujahrColumn] = value; } }
-            public string S_Bemerkung { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_BemerkungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_BemerkungColumn] = value; } }
-            public double S_UntersuchteLänge { get { return Wert<double>(this, this.tableT_UntersuchungenATVM143_1999.S_UntersuchteLängeColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_UntersuchteLängeColumn] = value; } }
-            public double S_GesamteLänge { get { return Wert<double>(this, this.tableT_UntersuchungenATVM143_1999.S_GesamteLängeColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_GesamteLängeColumn] = value; } }
-            public string S_FilmDateiName { get { return Wert<string>(this, this.tableT_UntersuchungenATVM143_1999.S_FilmDateiNameColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_FilmDateiNameColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenATVM143_1999.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_UntersuchungNrColumn] = value; } }
+            public string S_PlanUnterlagen { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_PlanUnterlagenColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_PlanUnterlagenColumn] = value; } }
+            public DateTime S_DatumDerUntersuchung { get { return C.DSWert.Hole<DateTime>(this, this.tableT_UntersuchungenATVM143_1999.S_DatumDerUntersuchungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_DatumDerUntersuchungColumn] = value; } }
+            public string S_Wetter { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_WetterColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_WetterColumn] = value; } }
+            public string S_Kamerasystem { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_KamerasystemColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_KamerasystemColumn] = value; } }
+            public string S_Untersuchungsrichtung { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_UntersuchungsrichtungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_UntersuchungsrichtungColumn] = value; } }
+            public string S_HaltungBezeichnung { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_HaltungBezeichnungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_HaltungBezeichnungColumn] = value; } }
+            public string S_HaltungVon { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_HaltungVonColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_HaltungVonColumn] = value; } }
+            public string S_HaltungBis { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_HaltungBisColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_HaltungBisColumn] = value; } }
+            public string S_StraßennameStandortbezeichnung { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_StraßennameStandortbezeichnungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_StraßennameStandortbezeichnungColumn] = value; } }
+            public string S_ArtDesKanals { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_ArtDesKanalsColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ArtDesKanalsColumn] = value; } }
+            public string S_Profilart { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_ProfilartColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ProfilartColumn] = value; } }
+            public int S_Profilhöhe { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenATVM143_1999.S_ProfilhöheColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ProfilhöheColumn] = value; } }
+            public int S_Profilbreite { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenATVM143_1999.S_ProfilbreiteColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_ProfilbreiteColumn] = value; } }
+            public string S_NummerDerVideokassette { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_NummerDerVideokassetteColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_NummerDerVideokassetteColumn] = value; } }
+            public string S_MaterialKurzbezeichnung { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_MaterialKurzbezeichnungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_MaterialKurzbezeichnungColumn] = value; } }
+            public string S_InnenschutzMerkmal1 { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal1Column); } set { this[this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal1Column] = value; } }
+            public string S_InnenschutzMerkmal2 { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal2Column); } set { this[this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal2Column] = value; } }
+            public string S_InnenschutzMerkmal3 { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal3Column); } set { this[this.tableT_UntersuchungenATVM143_1999.S_InnenschutzMerkmal3Column] = value; } }
+            public string S_Baujahr { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_BaujahrColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_BaujahrColumn] = value; } }
+            public string S_Bemerkung { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_BemerkungColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_BemerkungColumn] = value; } }
+            public double S_UntersuchteLänge { get { return C.DSWert.Hole<double>(this, this.tableT_UntersuchungenATVM143_1999.S_UntersuchteLängeColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_UntersuchteLängeColumn] = value; } }
+            public double S_GesamteLänge { get { return C.DSWert.Hole<double>(this, this.tableT_UntersuchungenATVM143_1999.S_GesamteLängeColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_GesamteLängeColumn] = value; } }
+            public string S_FilmDateiName { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenATVM143_1999.S_FilmDateiNameColumn); } set { this[this.tableT_UntersuchungenATVM143_1999.S_FilmDateiNameColumn] = value; } }
         }
 
         public class T_FeststellungenATVM143_1999DataTable : DataTable
@@ -924,23 +917,23 @@ namespace E
             private T_FeststellungenATVM143_1999DataTable tableT_FeststellungenATVM143_1999;
 
             internal T_FeststellungenATVM143_1999Row(DataRowBuilder rb) : base(rb) { this.tableT_FeststellungenATVM143_1999 = (T_FeststellungenATVM143_1999DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_UntersuchungNrColumn] = value; } }
-            public int S_FeststellungNr { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FeststellungNrColumn] = value; } }
-            public double S_Stationierung { get { return Wert<double>(this, this.tableT_FeststellungenATVM143_1999.S_StationierungColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_StationierungColumn] = value; } }
-            public string S_SteuerZustandsKürzel { get { return Wert<string>(this, this.tableT_FeststellungenATVM143_1999.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_SteuerZustandsKürzelColumn] = value; } }
-            public int S_FrameNummer { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FrameNummerColumn] = value; } }
-            public double S_NumZusatz { get { return Wert<double>(this, this.tableT_FeststellungenATVM143_1999.S_NumZusatzColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_NumZusatzColumn] = value; } }
-            public int S_PositionsangabeVon { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_PositionsangabeVonColumn] = value; } }
-            public int S_PositionsangabeNach { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_PositionsangabeNachColumn] = value; } }
-            public string S_Langtext { get { return Wert<string>(this, this.tableT_FeststellungenATVM143_1999.S_LangtextColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_LangtextColumn] = value; } }
-            public int S_FotoNummer { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FotoNummerColumn] = value; } }
-            public bool S_FotoZeigen { get { return Wert<bool>(this, this.tableT_FeststellungenATVM143_1999.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FotoZeigenColumn] = value; } }
-            public string S_KnotenpunktId { get { return Wert<string>(this, this.tableT_FeststellungenATVM143_1999.S_KnotenpunktIdColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_KnotenpunktIdColumn] = value; } }
-            public bool S_IsMaster { get { return Wert<bool>(this, this.tableT_FeststellungenATVM143_1999.S_IsMasterColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_IsMasterColumn] = value; } }
-            public double S_KnickWinkel { get { return Wert<double>(this, this.tableT_FeststellungenATVM143_1999.S_KnickWinkelColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_KnickWinkelColumn] = value; } }
-            public double S_Gefälle { get { return Wert<double>(this, this.tableT_FeststellungenATVM143_1999.S_GefälleColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_GefälleColumn] = value; } }
-            public int S_Bereich { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_BereichColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_BereichColumn] = value; } }
-            public int S_Id3D { get { return Wert<int>(this, this.tableT_FeststellungenATVM143_1999.S_Id3DColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_Id3DColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_UntersuchungNrColumn] = value; } }
+            public int S_FeststellungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FeststellungNrColumn] = value; } }
+            public double S_Stationierung { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenATVM143_1999.S_StationierungColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_StationierungColumn] = value; } }
+            public string S_SteuerZustandsKürzel { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenATVM143_1999.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_SteuerZustandsKürzelColumn] = value; } }
+            public int S_FrameNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FrameNummerColumn] = value; } }
+            public double S_NumZusatz { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenATVM143_1999.S_NumZusatzColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_NumZusatzColumn] = value; } }
+            public int S_PositionsangabeVon { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_PositionsangabeVonColumn] = value; } }
+            public int S_PositionsangabeNach { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_PositionsangabeNachColumn] = value; } }
+            public string S_Langtext { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenATVM143_1999.S_LangtextColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_LangtextColumn] = value; } }
+            public int S_FotoNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FotoNummerColumn] = value; } }
+            public bool S_FotoZeigen { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenATVM143_1999.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_FotoZeigenColumn] = value; } }
+            public string S_KnotenpunktId { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenATVM143_1999.S_KnotenpunktIdColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_KnotenpunktIdColumn] = value; } }
+            public bool S_IsMaster { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenATVM143_1999.S_IsMasterColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_IsMasterColumn] = value; } }
+            public double S_KnickWinkel { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenATVM143_1999.S_KnickWinkelColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_KnickWinkelColumn] = value; } }
+            public double S_Gefälle { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenATVM143_1999.S_GefälleColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_GefälleColumn] = value; } }
+            public int S_Bereich { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_BereichColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_BereichColumn] = value; } }
+            public int S_Id3D { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenATVM143_1999.S_Id3DColumn); } set { this[this.tableT_FeststellungenATVM143_1999.S_Id3DColumn] = value; } }
         }
 
         public class T_FeststellungenKKSP_2005DataTable : DataTable
@@ -997,17 +990,17 @@ namespace E
             private T_FeststellungenKKSP_2005DataTable tableT_FeststellungenKKSP_2005;
 
             internal T_FeststellungenKKSP_2005Row(DataRowBuilder rb) : base(rb) { this.tableT_FeststellungenKKSP_2005 = (T_FeststellungenKKSP_2005DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn] = value; } }
-            public int S_FeststellungNr { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn] = value; } }
-            public double S_Stationierung { get { return Wert<double>(this, this.tableT_FeststellungenKKSP_2005.S_StationierungColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_StationierungColumn] = value; } }
-            public string S_SteuerZustandsKürzel { get { return Wert<string>(this, this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn] = value; } }
-            public int S_FrameNummer { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn] = value; } }
-            public double S_NumZusatz { get { return Wert<double>(this, this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn] = value; } }
-            public int S_PositionsangabeVon { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn] = value; } }
-            public int S_PositionsangabeNach { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn] = value; } }
-            public string S_Langtext { get { return Wert<string>(this, this.tableT_FeststellungenKKSP_2005.S_LangtextColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_LangtextColumn] = value; } }
-            public int S_FotoNummer { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn] = value; } }
-            public bool S_FotoZeigen { get { return Wert<bool>(this, this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn] = value; } }
+            public int S_FeststellungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn] = value; } }
+            public double S_Stationierung { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenKKSP_2005.S_StationierungColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_StationierungColumn] = value; } }
+            public string S_SteuerZustandsKürzel { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn] = value; } }
+            public int S_FrameNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn] = value; } }
+            public double S_NumZusatz { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn] = value; } }
+            public int S_PositionsangabeVon { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn] = value; } }
+            public int S_PositionsangabeNach { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn] = value; } }
+            public string S_Langtext { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenKKSP_2005.S_LangtextColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_LangtextColumn] = value; } }
+            public int S_FotoNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn] = value; } }
+            public bool S_FotoZeigen { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn] = value; } }
         }
 
         public partial class tFeststellungDataTable : DataTable
@@ -1228,51 +1221,51 @@ namespace E
 
         public partial class T_UntersuchungenKKSP_2005Row
         {
-            public string S_BisPunkt { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_BisPunktColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_BisPunktColumn] = value; } }
-            public int S_UntersuchungRichtung { get { return Wert<int>(this, this.tableT_UntersuchungenKKSP_2005.S_UntersuchungRichtungColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_UntersuchungRichtungColumn] = value; } }
-            public string S_Feld1Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld1LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld1LabelColumn] = value; } }
-            public string S_Feld1Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld1TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld1TextColumn] = value; } }
-            public string S_Feld2Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld2LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld2LabelColumn] = value; } }
-            public string S_Feld2Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld2TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld2TextColumn] = value; } }
-            public string S_Feld3Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld3LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld3LabelColumn] = value; } }
-            public string S_Feld3Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld3TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld3TextColumn] = value; } }
-            public string S_Feld4Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld4LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld4LabelColumn] = value; } }
-            public string S_Feld4Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld4TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld4TextColumn] = value; } }
-            public string S_Feld5Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld5LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld5LabelColumn] = value; } }
-            public string S_Feld5Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld5TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld5TextColumn] = value; } }
-            public string S_Feld6Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld6LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld6LabelColumn] = value; } }
-            public string S_Feld6Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld6TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld6TextColumn] = value; } }
-            public string S_Feld7Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld7LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld7LabelColumn] = value; } }
-            public string S_Feld7Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld7TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld7TextColumn] = value; } }
-            public string S_Feld8Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld8LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld8LabelColumn] = value; } }
-            public string S_Feld8Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld8TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld8TextColumn] = value; } }
-            public string S_Feld9Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld9LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld9LabelColumn] = value; } }
-            public string S_Feld9Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld9TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld9TextColumn] = value; } }
-            public string S_Feld10Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld10LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld10LabelColumn] = value; } }
-            public string S_Feld10Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld10TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld10TextColumn] = value; } }
-            public string S_Feld11Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld11LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld11LabelColumn] = value; } }
-            public string S_Feld11Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld11TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld11TextColumn] = value; } }
-            public string S_Feld12Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld12LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld12LabelColumn] = value; } }
-            public string S_Feld12Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld12TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld12TextColumn] = value; } }
-            public string S_Feld13Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld13LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld13LabelColumn] = value; } }
-            public string S_Feld13Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld13TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld13TextColumn] = value; } }
-            public string S_Feld14Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld14LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld14LabelColumn] = value; } }
-            public string S_Feld14Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld14TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld14TextColumn] = value; } }
-            public string S_Feld15Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld15LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld15LabelColumn] = value; } }
-            public string S_Feld15Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld15TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld15TextColumn] = value; } }
-            public string S_Feld16Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld16LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld16LabelColumn] = value; } }
-            public string S_Feld16Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld16TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld16TextColumn] = value; } }
-            public string S_Feld17Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn] = value; } }
-            public string S_Feld17Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn] = value; } }
-            public string S_Feld18Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn] = value; } }
-            public string S_Feld18Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn] = value; } }
-            public string S_Feld19Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn] = value; } }
-            public string S_Feld19Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn] = value; } }
-            public string S_Feld20Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn] = value; } }
-            public string S_Feld20Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn] = value; } }
-            public string S_FilmDateiName { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_FilmDateiNameColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_FilmDateiNameColumn] = value; } }
-            public double S_UntersuchteLänge { get { return Wert<double>(this, this.tableT_UntersuchungenKKSP_2005.S_UntersuchteLängeColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_UntersuchteLängeColumn] = value; } }
-            public double S_GesamteLänge { get { return Wert<double>(this, this.tableT_UntersuchungenKKSP_2005.S_GesamteLängeColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_GesamteLängeColumn] = value; } }
+            public string S_BisPunkt { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_BisPunktColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_BisPunktColumn] = value; } }
+            public int S_UntersuchungRichtung { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenKKSP_2005.S_UntersuchungRichtungColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_UntersuchungRichtungColumn] = value; } }
+            public string S_Feld1Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld1LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld1LabelColumn] = value; } }
+            public string S_Feld1Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld1TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld1TextColumn] = value; } }
+            public string S_Feld2Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld2LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld2LabelColumn] = value; } }
+            public string S_Feld2Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld2TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld2TextColumn] = value; } }
+            public string S_Feld3Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld3LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld3LabelColumn] = value; } }
+            public string S_Feld3Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld3TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld3TextColumn] = value; } }
+            public string S_Feld4Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld4LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld4LabelColumn] = value; } }
+            public string S_Feld4Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld4TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld4TextColumn] = value; } }
+            public string S_Feld5Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld5LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld5LabelColumn] = value; } }
+            public string S_Feld5Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld5TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld5TextColumn] = value; } }
+            public string S_Feld6Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld6LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld6LabelColumn] = value; } }
+            public string S_Feld6Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld6TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld6TextColumn] = value; } }
+            public string S_Feld7Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld7LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld7LabelColumn] = value; } }
+            public string S_Feld7Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld7TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld7TextColumn] = value; } }
+            public string S_Feld8Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld8LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld8LabelColumn] = value; } }
+            public string S_Feld8Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld8TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld8TextColumn] = value; } }
+            public string S_Feld9Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld9LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld9LabelColumn] = value; } }
+            public string S_Feld9Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld9TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld9TextColumn] = value; } }
+            public string S_Feld10Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld10LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld10LabelColumn] = value; } }
+            public string S_Feld10Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld10TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld10TextColumn] = value; } }
+            public string S_Feld11Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld11LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld11LabelColumn] = value; } }
+            public string S_Feld11Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld11TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld11TextColumn] = value; } }
+            public string S_Feld12Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld12LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld12LabelColumn] = value; } }
+            public string S_Feld12Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld12TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld12TextColumn] = value; } }
+            public string S_Feld13Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld13LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld13LabelColumn] = value; } }
+            public string S_Feld13Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld13TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld13TextColumn] = value; } }
+            public string S_Feld14Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld14LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld14LabelColumn] = value; } }
+            public string S_Feld14Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld14TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld14TextColumn] = value; } }
+            public string S_Feld15Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld15LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld15LabelColumn] = value; } }
+            public string S_Feld15Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld15TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld15TextColumn] = value; } }
+            public string S_Feld16Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld16LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld16LabelColumn] = value; } }
+            public string S_Feld16Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld16TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld16TextColumn] = value; } }
+            public string S_Feld17Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn] = value; } }
+            public string S_Feld17Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn] = value; } }
+            public string S_Feld18Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn] = value; } }
+            public string S_Feld18Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn] = value; } }
+            public string S_Feld19Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn] = value; } }
+            public string S_Feld19Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn] = value; } }
+            public string S_Feld20Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn] = value; } }
+            public string S_Feld20Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn] = value; } }
+            public string S_FilmDateiName { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_FilmDateiNameColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_FilmDateiNameColumn] = value; } }
+            public double S_UntersuchteLänge { get { return C.DSWert.Hole<double>(this, this.tableT_UntersuchungenKKSP_2005.S_UntersuchteLängeColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_UntersuchteLängeColumn] = value; } }
+            public double S_GesamteLänge { get { return C.DSWert.Hole<double>(this, this.tableT_UntersuchungenKKSP_2005.S_GesamteLängeColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_GesamteLängeColumn] = value; } }
         }
 
         public class T_ProjektRowChangeEvent : EventArgs

@@ -152,13 +152,6 @@ namespace P
             this.Relations.Add(this.relationT_UntersuchungenEN13508_2003T_FeststellungenEN13508_2003);
         }
 
-        // liest einen Spaltenwert; DBNull ergibt wie im generierten Code eine StrongTypingException
-        internal static T Wert<T>(DataRow row, DataColumn column)
-        {
-            try { return (T)row[column]; }
-            catch (InvalidCastException e) { throw new StrongTypingException("Der Wert kann nicht ermittelt werden, da er DBNull ist.", e); }
-        }
-
         public delegate void T_ProjektRowChangeEventHandler(object sender, T_ProjektRowChangeEvent e);
 
         public delegate void T_ProjektATVM143_1999RowChangeEventHandler(object sender, T_ProjektATVM143_1999RowChangeEvent e);
@@ -269,11 +262,11 @@ namespace P
             private T_ProjektDataTable tableT_Projekt;
 
             internal T_ProjektRow(DataRowBuilder rb) : base(rb) { this.tableT_Projekt = (T_ProjektDataTable)this.Table; }
-            public string S_Austauschformat { get { return Wert<string>(this, this.tableT_Projekt.S_AustauschformatColumn); } set { this[this.tableT_Projekt.S_AustauschformatColumn] = value; } }
-            public string S_Sprache { get { return Wert<string>(this, this.tableT_Projekt.S_SpracheColumn); } set { this[this.tableT_Projekt.S_SpracheColumn] = value; } }
-            public bool S_NachtraeglichEinblenden { get { return Wert<bool>(this, this.tableT_Projekt.S_NachtraeglichEinblendenColumn); } set { this[this.tableT_Projekt.S_NachtraeglichEinblendenColumn] = value; } }
-            public int S_DauerTexteinblendung { get { return Wert<int>(this, this.tableT_Projekt.S_DauerTexteinblendungColumn); } set { this[this.tableT_Projekt.S_DauerTexteinblendungColumn] = value; } }
-            public int S_DauerTotMannSec { get { return Wert<int>(this, this.tableT_Projekt.S_DauerTotMannSecColumn); } set { this[this.tableT_Projekt.S_DauerTotMannSecColumn] = value; } }
+            public string S_Austauschformat { get { return C.DSWert.Hole<string>(this, this.tableT_Projekt.S_AustauschformatColumn); } set { this[this.tableT_Projekt.S_AustauschformatColumn] = value; } }
+            public string S_Sprache { get { return C.DSWert.Hole<string>(this, this.tableT_Projekt.S_SpracheColumn); } set { this[this.tableT_Projekt.S_SpracheColumn] = value; } }
+            public bool S_NachtraeglichEinblenden { get { return C.DSWert.Hole<bool>(this, this.tableT_Projekt.S_NachtraeglichEinblendenColumn); } set { this[this.tableT_Projekt.S_NachtraeglichEinblendenColumn] = value; } }
+            public int S_DauerTexteinblendung { get { return C.DSWert.Hole<int>(this, this.tableT_Projekt.S_DauerTexteinblendungColumn); } set { this[this.tableT_Projekt.S_DauerTexteinblendungColumn] = value; } }
+            public int S_DauerTotMannSec { get { return C.DSWert.Hole<int>(this, this.tableT_Projekt.S_DauerTotMannSecColumn); } set { this[this.tableT_Projekt.S_DauerTotMannSecColumn] = value; } }
             public bool IsS_NachtraeglichEinblendenNull() { return this.IsNull(this.tableT_Projekt.S_NachtraeglichEinblendenColumn); }
         }
 
@@ -349,11 +342,11 @@ namespace P
             private T_ProjektATVM143_1999DataTable tableT_ProjektATVM143_1999;
 
             internal T_ProjektATVM143_1999Row(DataRowBuilder rb) : base(rb) { this.tableT_ProjektATVM143_1999 = (T_ProjektATVM143_1999DataTable)this.Table; }
-            public string S_Auftraggeber { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn] = value; } }
-            public string S_Auftragnehmer { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn] = value; } }
-            public string S_UntersuchungsAnlass { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn); } set { this[this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn] = value; } }
-            public string S_OrtDerUntersuchung { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn] = value; } }
-            public string S_FirmaTvBesatzung { get { return Wert<string>(this, this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn] = value; } }
+            public string S_Auftraggeber { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn] = value; } }
+            public string S_Auftragnehmer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn); } set { this[this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn] = value; } }
+            public string S_UntersuchungsAnlass { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn); } set { this[this.tableT_ProjektATVM143_1999.S_UntersuchungsAnlassColumn] = value; } }
+            public string S_OrtDerUntersuchung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_OrtDerUntersuchungColumn] = value; } }
+            public string S_FirmaTvBesatzung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektATVM143_1999.S_FirmaTvBesatzungColumn] = value; } }
             public bool IsS_AuftraggeberNull() { return this.IsNull(this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn); }
             public void SetS_AuftraggeberNull() { this[this.tableT_ProjektATVM143_1999.S_AuftraggeberColumn] = Convert.DBNull; }
             public bool IsS_AuftragnehmerNull() { return this.IsNull(this.tableT_ProjektATVM143_1999.S_AuftragnehmerColumn); }
@@ -470,20 +463,20 @@ namespace P
             private T_ProjektISYBAU_2001DataTable tableT_ProjektISYBAU_2001;
 
             internal T_ProjektISYBAU_2001Row(DataRowBuilder rb) : base(rb) { this.tableT_ProjektISYBAU_2001 = (T_ProjektISYBAU_2001DataTable)this.Table; }
-            public string S_Versionsnummer { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn] = value; } }
-            public string S_Aktenzeichen { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn] = value; } }
-            public string S_Zuständigkeitsbereich { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn] = value; } }
-            public string S_BauamtsnummerMitLandeskennung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn] = value; } }
-            public string S_BearbeitendeDienststelle { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn] = value; } }
-            public string S_OrtDerUntersuchung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn] = value; } }
-            public string S_FirmaTvBesatzung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn] = value; } }
-            public string S_Liegenschaftsbezeichnung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn] = value; } }
-            public string S_Liegenschaftsnummer { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn] = value; } }
-            public string S_BezeichnungDesNutzers { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn] = value; } }
-            public string S_Liegenschaftskennummer { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn] = value; } }
-            public string S_Bearbeitung { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn] = value; } }
-            public string S_TechnischeAufsichtsbehördeMittelinstanz { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn] = value; } }
-            public string S_BeliebigerText { get { return Wert<string>(this, this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn] = value; } }
+            public string S_Versionsnummer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn] = value; } }
+            public string S_Aktenzeichen { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn] = value; } }
+            public string S_Zuständigkeitsbereich { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn] = value; } }
+            public string S_BauamtsnummerMitLandeskennung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BauamtsnummerMitLandeskennungColumn] = value; } }
+            public string S_BearbeitendeDienststelle { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitendeDienststelleColumn] = value; } }
+            public string S_OrtDerUntersuchung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_OrtDerUntersuchungColumn] = value; } }
+            public string S_FirmaTvBesatzung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_FirmaTvBesatzungColumn] = value; } }
+            public string S_Liegenschaftsbezeichnung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsbezeichnungColumn] = value; } }
+            public string S_Liegenschaftsnummer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftsnummerColumn] = value; } }
+            public string S_BezeichnungDesNutzers { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BezeichnungDesNutzersColumn] = value; } }
+            public string S_Liegenschaftskennummer { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_LiegenschaftskennummerColumn] = value; } }
+            public string S_Bearbeitung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BearbeitungColumn] = value; } }
+            public string S_TechnischeAufsichtsbehördeMittelinstanz { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_TechnischeAufsichtsbehördeMittelinstanzColumn] = value; } }
+            public string S_BeliebigerText { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn); } set { this[this.tableT_ProjektISYBAU_2001.S_BeliebigerTextColumn] = value; } }
             public bool IsS_VersionsnummerNull() { return this.IsNull(this.tableT_ProjektISYBAU_2001.S_VersionsnummerColumn); }
             public bool IsS_AktenzeichenNull() { return this.IsNull(this.tableT_ProjektISYBAU_2001.S_AktenzeichenColumn); }
             public bool IsS_ZuständigkeitsbereichNull() { return this.IsNull(this.tableT_ProjektISYBAU_2001.S_ZuständigkeitsbereichColumn); }
@@ -632,26 +625,26 @@ namespace P
             private T_ProjektKKSP_2005DataTable tableT_ProjektKKSP_2005;
 
             internal T_ProjektKKSP_2005Row(DataRowBuilder rb) : base(rb) { this.tableT_ProjektKKSP_2005 = (T_ProjektKKSP_2005DataTable)this.Table; }
-            public string S_Feld1Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld1LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld1LabelColumn] = value; } }
-            public string S_Feld1Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld1TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld1TextColumn] = value; } }
-            public string S_Feld2Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld2LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld2LabelColumn] = value; } }
-            public string S_Feld2Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld2TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld2TextColumn] = value; } }
-            public string S_Feld3Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld3LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld3LabelColumn] = value; } }
-            public string S_Feld3Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld3TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld3TextColumn] = value; } }
-            public string S_Feld4Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld4LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld4LabelColumn] = value; } }
-            public string S_Feld4Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld4TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld4TextColumn] = value; } }
-            public string S_Feld5Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld5LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld5LabelColumn] = value; } }
-            public string S_Feld5Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld5TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld5TextColumn] = value; } }
-            public string S_Feld6Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld6LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld6LabelColumn] = value; } }
-            public string S_Feld6Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld6TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld6TextColumn] = value; } }
-            public string S_Feld7Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld7LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld7LabelColumn] = value; } }
-            public string S_Feld7Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld7TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld7TextColumn] = value; } }
-            public string S_Feld8Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld8LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld8LabelColumn] = value; } }
-            public string S_Feld8Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld8TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld8TextColumn] = value; } }
-            public string S_Feld9Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld9LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld9LabelColumn] = value; } }
-            public string S_Feld9Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld9TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld9TextColumn] = value; } }
-            public string S_Feld10Label { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld10LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld10LabelColumn] = value; } }
-            public string S_Feld10Text { get { return Wert<string>(this, this.tableT_ProjektKKSP_2005.S_Feld10TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld10TextColumn] = value; } }
+            public string S_Feld1Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld1LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld1LabelColumn] = value; } }
+            public string S_Feld1Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld1TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld1TextColumn] = value; } }
+            public string S_Feld2Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld2LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld2LabelColumn] = value; } }
+            public string S_Feld2Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld2TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld2TextColumn] = value; } }
+            public string S_Feld3Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld3LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld3LabelColumn] = value; } }
+            public string S_Feld3Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld3TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld3TextColumn] = value; } }
+            public string S_Feld4Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld4LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld4LabelColumn] = value; } }
+            public string S_Feld4Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld4TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld4TextColumn] = value; } }
+            public string S_Feld5Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld5LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld5LabelColumn] = value; } }
+            public string S_Feld5Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld5TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld5TextColumn] = value; } }
+            public string S_Feld6Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld6LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld6LabelColumn] = value; } }
+            public string S_Feld6Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld6TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld6TextColumn] = value; } }
+            public string S_Feld7Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld7LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld7LabelColumn] = value; } }
+            public string S_Feld7Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld7TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld7TextColumn] = value; } }
+            public string S_Feld8Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld8LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld8LabelColumn] = value; } }
+            public string S_Feld8Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld8TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld8TextColumn] = value; } }
+            public string S_Feld9Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld9LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld9LabelColumn] = value; } }
+            public string S_Feld9Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld9TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld9TextColumn] = value; } }
+            public string S_Feld10Label { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld10LabelColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld10LabelColumn] = value; } }
+            public string S_Feld10Text { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektKKSP_2005.S_Feld10TextColumn); } set { this[this.tableT_ProjektKKSP_2005.S_Feld10TextColumn] = value; } }
             public bool IsS_Feld1LabelNull() { return this.IsNull(this.tableT_ProjektKKSP_2005.S_Feld1LabelColumn); }
             public void SetS_Feld1LabelNull() { this[this.tableT_ProjektKKSP_2005.S_Feld1LabelColumn] = Convert.DBNull; }
             public bool IsS_Feld1TextNull() { return this.IsNull(this.tableT_ProjektKKSP_2005.S_Feld1TextColumn); }
@@ -720,7 +713,7 @@ namespace P
             private T_ProjektEN13508_2003DataTable tableT_ProjektEN13508_2003;
 
             internal T_ProjektEN13508_2003Row(DataRowBuilder rb) : base(rb) { this.tableT_ProjektEN13508_2003 = (T_ProjektEN13508_2003DataTable)this.Table; }
-            public string S_Auftraggeber { get { return Wert<string>(this, this.tableT_ProjektEN13508_2003.S_AuftraggeberColumn); } set { this[this.tableT_ProjektEN13508_2003.S_AuftraggeberColumn] = value; } }
+            public string S_Auftraggeber { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektEN13508_2003.S_AuftraggeberColumn); } set { this[this.tableT_ProjektEN13508_2003.S_AuftraggeberColumn] = value; } }
             public bool IsS_AuftraggeberNull() { return this.IsNull(this.tableT_ProjektEN13508_2003.S_AuftraggeberColumn); }
             public void SetS_AuftraggeberNull() { this[this.tableT_ProjektEN13508_2003.S_AuftraggeberColumn] = Convert.DBNull; }
         }
@@ -781,7 +774,7 @@ namespace P
             private T_ProjektATV_INTDataTable tableT_ProjektATV_INT;
 
             internal T_ProjektATV_INTRow(DataRowBuilder rb) : base(rb) { this.tableT_ProjektATV_INT = (T_ProjektATV_INTDataTable)this.Table; }
-            public string S_OrtDerUntersuchung { get { return Wert<string>(this, this.tableT_ProjektATV_INT.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektATV_INT.S_OrtDerUntersuchungColumn] = value; } }
+            public string S_OrtDerUntersuchung { get { return C.DSWert.Hole<string>(this, this.tableT_ProjektATV_INT.S_OrtDerUntersuchungColumn); } set { this[this.tableT_ProjektATV_INT.S_OrtDerUntersuchungColumn] = value; } }
             public bool IsS_OrtDerUntersuchungNull() { return this.IsNull(this.tableT_ProjektATV_INT.S_OrtDerUntersuchungColumn); }
         }
 
@@ -1014,16 +1007,16 @@ namespace P
             private T_UntersuchungenISYBAU_2001DataTable tableT_UntersuchungenISYBAU_2001;
 
             internal T_UntersuchungenISYBAU_2001Row(DataRowBuilder rb) : base(rb) { this.tableT_UntersuchungenISYBAU_2001 = (T_UntersuchungenISYBAU_2001DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_UntersuchungNrColumn] = value; } }
-            public string S_AustauschformatTyp { get { return Wert<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_AustauschformatTypColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_AustauschformatTypColumn] = value; } }
-            public DateTime S_DatumDerUntersuchung { get { return Wert<DateTime>(this, this.tableT_UntersuchungenISYBAU_2001.S_DatumDerUntersuchungColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_DatumDerUntersuchungColumn] = value; } }
-            public string S_Bezeichnung { get { return Wert<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungColumn] = value; } }
-            public string S_StraßennameStandortbezeichnung { get { return Wert<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_StraßennameStandortbezeichnungColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_StraßennameStandortbezeichnungColumn] = value; } }
-            public string S_BezeichnungVon { get { return Wert<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungVonColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungVonColumn] = value; } }
-            public string S_BezeichnungBis { get { return Wert<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungBisColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungBisColumn] = value; } }
-            public int S_Profilart { get { return Wert<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_ProfilartColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_ProfilartColumn] = value; } }
-            public int S_Profilhöhe { get { return Wert<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_ProfilhöheColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_ProfilhöheColumn] = value; } }
-            public int S_Profilbreite { get { return Wert<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_ProfilbreiteColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_ProfilbreiteColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_UntersuchungNrColumn] = value; } }
+            public string S_AustauschformatTyp { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_AustauschformatTypColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_AustauschformatTypColumn] = value; } }
+            public DateTime S_DatumDerUntersuchung { get { return C.DSWert.Hole<DateTime>(this, this.tableT_UntersuchungenISYBAU_2001.S_DatumDerUntersuchungColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_DatumDerUntersuchungColumn] = value; } }
+            public string S_Bezeichnung { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungColumn] = value; } }
+            public string S_StraßennameStandortbezeichnung { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_StraßennameStandortbezeichnungColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_StraßennameStandortbezeichnungColumn] = value; } }
+            public string S_BezeichnungVon { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungVonColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungVonColumn] = value; } }
+            public string S_BezeichnungBis { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungBisColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_BezeichnungBisColumn] = value; } }
+            public int S_Profilart { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_ProfilartColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_ProfilartColumn] = value; } }
+            public int S_Profilhöhe { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_ProfilhöheColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_ProfilhöheColumn] = value; } }
+            public int S_Profilbreite { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenISYBAU_2001.S_ProfilbreiteColumn); } set { this[this.tableT_UntersuchungenISYBAU_2001.S_ProfilbreiteColumn] = value; } }
         }
 
         public partial class T_FeststellungenISYBAU_2001DataTable
@@ -1070,27 +1063,27 @@ namespace P
             private T_FeststellungenISYBAU_2001DataTable tableT_FeststellungenISYBAU_2001;
 
             internal T_FeststellungenISYBAU_2001Row(DataRowBuilder rb) : base(rb) { this.tableT_FeststellungenISYBAU_2001 = (T_FeststellungenISYBAU_2001DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn] = value; } }
-            public int S_FeststellungNr { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn] = value; } }
-            public double S_Stationierung { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn] = value; } }
-            public string S_SteuerZustandsKürzel { get { return Wert<string>(this, this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn] = value; } }
-            public int S_TrackNummer { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_TrackNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_TrackNummerColumn] = value; } }
-            public int S_FrameNummer { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn] = value; } }
-            public double S_NumZusatz1 { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column] = value; } }
-            public double S_NumZusatz2 { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column] = value; } }
-            public double S_TextZusatzMaxRissbreite { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn] = value; } }
-            public int S_PositionsangabeVon { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn] = value; } }
-            public int S_PositionsangabeNach { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn] = value; } }
-            public string S_Langtext { get { return Wert<string>(this, this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn] = value; } }
-            public int S_FotoNummer { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn] = value; } }
-            public bool S_FotoZeigen { get { return Wert<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn] = value; } }
-            public string S_KnotenpunktId { get { return Wert<string>(this, this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn] = value; } }
-            public bool S_IsMaster { get { return Wert<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn] = value; } }
-            public double S_KnickWinkel { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn] = value; } }
-            public double S_Gefälle { get { return Wert<double>(this, this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn] = value; } }
-            public int S_Bereich { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_BereichColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_BereichColumn] = value; } }
-            public string S_KnotenpunktVerbunden { get { return Wert<string>(this, this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktVerbundenColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktVerbundenColumn] = value; } }
-            public int S_Id3D { get { return Wert<int>(this, this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_UntersuchungNrColumn] = value; } }
+            public int S_FeststellungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FeststellungNrColumn] = value; } }
+            public double S_Stationierung { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn] = value; } }
+            public string S_SteuerZustandsKürzel { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn] = value; } }
+            public int S_TrackNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_TrackNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_TrackNummerColumn] = value; } }
+            public int S_FrameNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn] = value; } }
+            public double S_NumZusatz1 { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz1Column] = value; } }
+            public double S_NumZusatz2 { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column); } set { this[this.tableT_FeststellungenISYBAU_2001.S_NumZusatz2Column] = value; } }
+            public double S_TextZusatzMaxRissbreite { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_TextZusatzMaxRissbreiteColumn] = value; } }
+            public int S_PositionsangabeVon { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeVonColumn] = value; } }
+            public int S_PositionsangabeNach { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_PositionsangabeNachColumn] = value; } }
+            public string S_Langtext { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_LangtextColumn] = value; } }
+            public int S_FotoNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoNummerColumn] = value; } }
+            public bool S_FotoZeigen { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_FotoZeigenColumn] = value; } }
+            public string S_KnotenpunktId { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktIdColumn] = value; } }
+            public bool S_IsMaster { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_IsMasterColumn] = value; } }
+            public double S_KnickWinkel { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnickWinkelColumn] = value; } }
+            public double S_Gefälle { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_GefälleColumn] = value; } }
+            public int S_Bereich { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_BereichColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_BereichColumn] = value; } }
+            public string S_KnotenpunktVerbunden { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktVerbundenColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_KnotenpunktVerbundenColumn] = value; } }
+            public int S_Id3D { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn); } set { this[this.tableT_FeststellungenISYBAU_2001.S_Id3DColumn] = value; } }
             public bool IsS_StationierungNull() { return this.IsNull(this.tableT_FeststellungenISYBAU_2001.S_StationierungColumn); }
             public bool IsS_SteuerZustandsKürzelNull() { return this.IsNull(this.tableT_FeststellungenISYBAU_2001.S_SteuerZustandsKürzelColumn); }
             public bool IsS_FrameNummerNull() { return this.IsNull(this.tableT_FeststellungenISYBAU_2001.S_FrameNummerColumn); }
@@ -1125,14 +1118,14 @@ namespace P
 
         public partial class T_UntersuchungenKKSP_2005Row
         {
-            public string S_Feld17Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn] = value; } }
-            public string S_Feld17Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn] = value; } }
-            public string S_Feld18Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn] = value; } }
-            public string S_Feld18Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn] = value; } }
-            public string S_Feld19Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn] = value; } }
-            public string S_Feld19Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn] = value; } }
-            public string S_Feld20Label { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn] = value; } }
-            public string S_Feld20Text { get { return Wert<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn] = value; } }
+            public string S_Feld17Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17LabelColumn] = value; } }
+            public string S_Feld17Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld17TextColumn] = value; } }
+            public string S_Feld18Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18LabelColumn] = value; } }
+            public string S_Feld18Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld18TextColumn] = value; } }
+            public string S_Feld19Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19LabelColumn] = value; } }
+            public string S_Feld19Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld19TextColumn] = value; } }
+            public string S_Feld20Label { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20LabelColumn] = value; } }
+            public string S_Feld20Text { get { return C.DSWert.Hole<string>(this, this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn); } set { this[this.tableT_UntersuchungenKKSP_2005.S_Feld20TextColumn] = value; } }
             public bool IsS_DatumDerUntersuchungNull() { return this.IsNull(this.tableT_UntersuchungenKKSP_2005.S_DatumDerUntersuchungColumn); }
             public void SetS_DatumDerUntersuchungNull() { this[this.tableT_UntersuchungenKKSP_2005.S_DatumDerUntersuchungColumn] = Convert.DBNull; }
             public bool IsS_BezeichungNull() { return this.IsNull(this.tableT_UntersuchungenKKSP_2005.S_BezeichungColumn); }
@@ -1306,18 +1299,18 @@ namespace P
             private T_FeststellungenKKSP_2005DataTable tableT_FeststellungenKKSP_2005;
 
             internal T_FeststellungenKKSP_2005Row(DataRowBuilder rb) : base(rb) { this.tableT_FeststellungenKKSP_2005 = (T_FeststellungenKKSP_2005DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn] = value; } }
-            public int S_FeststellungNr { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn] = value; } }
-            public double S_Stationierung { get { return Wert<double>(this, this.tableT_FeststellungenKKSP_2005.S_StationierungColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_StationierungColumn] = value; } }
-            public string S_SteuerZustandsKürzel { get { return Wert<string>(this, this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn] = value; } }
-            public int S_TrackNummer { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_TrackNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_TrackNummerColumn] = value; } }
-            public int S_FrameNummer { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn] = value; } }
-            public double S_NumZusatz { get { return Wert<double>(this, this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn] = value; } }
-            public int S_PositionsangabeVon { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn] = value; } }
-            public int S_PositionsangabeNach { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn] = value; } }
-            public string S_Langtext { get { return Wert<string>(this, this.tableT_FeststellungenKKSP_2005.S_LangtextColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_LangtextColumn] = value; } }
-            public int S_FotoNummer { get { return Wert<int>(this, this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn] = value; } }
-            public bool S_FotoZeigen { get { return Wert<bool>(this, this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_UntersuchungNrColumn] = value; } }
+            public int S_FeststellungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FeststellungNrColumn] = value; } }
+            public double S_Stationierung { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenKKSP_2005.S_StationierungColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_StationierungColumn] = value; } }
+            public string S_SteuerZustandsKürzel { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn] = value; } }
+            public int S_TrackNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_TrackNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_TrackNummerColumn] = value; } }
+            public int S_FrameNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn] = value; } }
+            public double S_NumZusatz { get { return C.DSWert.Hole<double>(this, this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_NumZusatzColumn] = value; } }
+            public int S_PositionsangabeVon { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeVonColumn] = value; } }
+            public int S_PositionsangabeNach { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_PositionsangabeNachColumn] = value; } }
+            public string S_Langtext { get { return C.DSWert.Hole<string>(this, this.tableT_FeststellungenKKSP_2005.S_LangtextColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_LangtextColumn] = value; } }
+            public int S_FotoNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoNummerColumn] = value; } }
+            public bool S_FotoZeigen { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenKKSP_2005.S_FotoZeigenColumn] = value; } }
             public bool IsS_StationierungNull() { return this.IsNull(this.tableT_FeststellungenKKSP_2005.S_StationierungColumn); }
             public bool IsS_SteuerZustandsKürzelNull() { return this.IsNull(this.tableT_FeststellungenKKSP_2005.S_SteuerZustandsKürzelColumn); }
             public bool IsS_FrameNummerNull() { return this.IsNull(this.tableT_FeststellungenKKSP_2005.S_FrameNummerColumn); }
@@ -1389,7 +1382,7 @@ namespace P
             private T_UntersuchungenEN13508_2003DataTable tableT_UntersuchungenEN13508_2003;
 
             internal T_UntersuchungenEN13508_2003Row(DataRowBuilder rb) : base(rb) { this.tableT_UntersuchungenEN13508_2003 = (T_UntersuchungenEN13508_2003DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_UntersuchungenEN13508_2003.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenEN13508_2003.S_UntersuchungNrColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenEN13508_2003.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenEN13508_2003.S_UntersuchungNrColumn] = value; } }
             public T_FeststellungenEN13508_2003Row[] GetT_FeststellungenEN13508_2003Rows() { return (T_FeststellungenEN13508_2003Row[])this.GetChildRows(this.Table.ChildRelations["RelationT_UntersuchungenEN13508_2003T_FeststellungenEN13508_2003"]); }
         }
 
@@ -1463,10 +1456,10 @@ namespace P
             private T_FeststellungenEN13508_2003DataTable tableT_FeststellungenEN13508_2003;
 
             internal T_FeststellungenEN13508_2003Row(DataRowBuilder rb) : base(rb) { this.tableT_FeststellungenEN13508_2003 = (T_FeststellungenEN13508_2003DataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_FeststellungenEN13508_2003.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_UntersuchungNrColumn] = value; } }
-            public int S_FeststellungNr { get { return Wert<int>(this, this.tableT_FeststellungenEN13508_2003.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_FeststellungNrColumn] = value; } }
-            public int S_FotoNummer { get { return Wert<int>(this, this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn] = value; } }
-            public bool S_FotoZeigen { get { return Wert<bool>(this, this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenEN13508_2003.S_UntersuchungNrColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_UntersuchungNrColumn] = value; } }
+            public int S_FeststellungNr { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenEN13508_2003.S_FeststellungNrColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_FeststellungNrColumn] = value; } }
+            public int S_FotoNummer { get { return C.DSWert.Hole<int>(this, this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn] = value; } }
+            public bool S_FotoZeigen { get { return C.DSWert.Hole<bool>(this, this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn); } set { this[this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn] = value; } }
             public bool IsS_FotoNummerNull() { return this.IsNull(this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn); }
             public void SetS_FotoNummerNull() { this[this.tableT_FeststellungenEN13508_2003.S_FotoNummerColumn] = Convert.DBNull; }
             public bool IsS_FotoZeigenNull() { return this.IsNull(this.tableT_FeststellungenEN13508_2003.S_FotoZeigenColumn); }
@@ -1531,7 +1524,7 @@ namespace P
             private T_UntersuchungenATV_INTDataTable tableT_UntersuchungenATV_INT;
 
             internal T_UntersuchungenATV_INTRow(DataRowBuilder rb) : base(rb) { this.tableT_UntersuchungenATV_INT = (T_UntersuchungenATV_INTDataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_UntersuchungenATV_INT.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenATV_INT.S_UntersuchungNrColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_UntersuchungenATV_INT.S_UntersuchungNrColumn); } set { this[this.tableT_UntersuchungenATV_INT.S_UntersuchungNrColumn] = value; } }
         }
 
         public class T_UntersuchungenATV_INTRowChangeEvent : EventArgs
@@ -1664,25 +1657,25 @@ namespace P
             private tProjektDataTable tabletProjekt;
 
             internal tProjektRow(DataRowBuilder rb) : base(rb) { this.tabletProjekt = (tProjektDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletProjekt.sPIDColumn); } set { this[this.tabletProjekt.sPIDColumn] = value; } }
-            public string sProjektName { get { return Wert<string>(this, this.tabletProjekt.sProjektNameColumn); } set { this[this.tabletProjekt.sProjektNameColumn] = value; } }
-            public string sProjektGruppe { get { return Wert<string>(this, this.tabletProjekt.sProjektGruppeColumn); } set { this[this.tabletProjekt.sProjektGruppeColumn] = value; } }
-            public int sArt { get { return Wert<int>(this, this.tabletProjekt.sArtColumn); } set { this[this.tabletProjekt.sArtColumn] = value; } }
-            public int sStatusNr { get { return Wert<int>(this, this.tabletProjekt.sStatusNrColumn); } set { this[this.tabletProjekt.sStatusNrColumn] = value; } }
-            public DateTime sAddDateTime { get { return Wert<DateTime>(this, this.tabletProjekt.sAddDateTimeColumn); } set { this[this.tabletProjekt.sAddDateTimeColumn] = value; } }
-            public string sPlan { get { return Wert<string>(this, this.tabletProjekt.sPlanColumn); } set { this[this.tabletProjekt.sPlanColumn] = value; } }
-            public string sPlanPfad { get { return Wert<string>(this, this.tabletProjekt.sPlanPfadColumn); } set { this[this.tabletProjekt.sPlanPfadColumn] = value; } }
-            public double sPlanDrehWinkel { get { return Wert<double>(this, this.tabletProjekt.sPlanDrehWinkelColumn); } set { this[this.tabletProjekt.sPlanDrehWinkelColumn] = value; } }
-            public double sPlanLaengeMaßstab { get { return Wert<double>(this, this.tabletProjekt.sPlanLaengeMaßstabColumn); } set { this[this.tabletProjekt.sPlanLaengeMaßstabColumn] = value; } }
-            public double sPlanMeterLinks { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterLinksColumn); } set { this[this.tabletProjekt.sPlanMeterLinksColumn] = value; } }
-            public double sPlanMeterOben { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterObenColumn); } set { this[this.tabletProjekt.sPlanMeterObenColumn] = value; } }
-            public double sPlanMeterRechts { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterRechtsColumn); } set { this[this.tabletProjekt.sPlanMeterRechtsColumn] = value; } }
-            public double sPlanMeterUnten { get { return Wert<double>(this, this.tabletProjekt.sPlanMeterUntenColumn); } set { this[this.tabletProjekt.sPlanMeterUntenColumn] = value; } }
-            public double sPlanNullpunktX { get { return Wert<double>(this, this.tabletProjekt.sPlanNullpunktXColumn); } set { this[this.tabletProjekt.sPlanNullpunktXColumn] = value; } }
-            public double sPlanNullpunktY { get { return Wert<double>(this, this.tabletProjekt.sPlanNullpunktYColumn); } set { this[this.tabletProjekt.sPlanNullpunktYColumn] = value; } }
-            public double sPlanZweiterPunktX { get { return Wert<double>(this, this.tabletProjekt.sPlanZweiterPunktXColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktXColumn] = value; } }
-            public double sPlanZweiterPunktY { get { return Wert<double>(this, this.tabletProjekt.sPlanZweiterPunktYColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktYColumn] = value; } }
-            public double sPlanTiefe { get { return Wert<double>(this, this.tabletProjekt.sPlanTiefeColumn); } set { this[this.tabletProjekt.sPlanTiefeColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletProjekt.sPIDColumn); } set { this[this.tabletProjekt.sPIDColumn] = value; } }
+            public string sProjektName { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sProjektNameColumn); } set { this[this.tabletProjekt.sProjektNameColumn] = value; } }
+            public string sProjektGruppe { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sProjektGruppeColumn); } set { this[this.tabletProjekt.sProjektGruppeColumn] = value; } }
+            public int sArt { get { return C.DSWert.Hole<int>(this, this.tabletProjekt.sArtColumn); } set { this[this.tabletProjekt.sArtColumn] = value; } }
+            public int sStatusNr { get { return C.DSWert.Hole<int>(this, this.tabletProjekt.sStatusNrColumn); } set { this[this.tabletProjekt.sStatusNrColumn] = value; } }
+            public DateTime sAddDateTime { get { return C.DSWert.Hole<DateTime>(this, this.tabletProjekt.sAddDateTimeColumn); } set { this[this.tabletProjekt.sAddDateTimeColumn] = value; } }
+            public string sPlan { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sPlanColumn); } set { this[this.tabletProjekt.sPlanColumn] = value; } }
+            public string sPlanPfad { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sPlanPfadColumn); } set { this[this.tabletProjekt.sPlanPfadColumn] = value; } }
+            public double sPlanDrehWinkel { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanDrehWinkelColumn); } set { this[this.tabletProjekt.sPlanDrehWinkelColumn] = value; } }
+            public double sPlanLaengeMaßstab { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanLaengeMaßstabColumn); } set { this[this.tabletProjekt.sPlanLaengeMaßstabColumn] = value; } }
+            public double sPlanMeterLinks { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterLinksColumn); } set { this[this.tabletProjekt.sPlanMeterLinksColumn] = value; } }
+            public double sPlanMeterOben { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterObenColumn); } set { this[this.tabletProjekt.sPlanMeterObenColumn] = value; } }
+            public double sPlanMeterRechts { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterRechtsColumn); } set { this[this.tabletProjekt.sPlanMeterRechtsColumn] = value; } }
+            public double sPlanMeterUnten { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanMeterUntenColumn); } set { this[this.tabletProjekt.sPlanMeterUntenColumn] = value; } }
+            public double sPlanNullpunktX { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanNullpunktXColumn); } set { this[this.tabletProjekt.sPlanNullpunktXColumn] = value; } }
+            public double sPlanNullpunktY { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanNullpunktYColumn); } set { this[this.tabletProjekt.sPlanNullpunktYColumn] = value; } }
+            public double sPlanZweiterPunktX { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanZweiterPunktXColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktXColumn] = value; } }
+            public double sPlanZweiterPunktY { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanZweiterPunktYColumn); } set { this[this.tabletProjekt.sPlanZweiterPunktYColumn] = value; } }
+            public double sPlanTiefe { get { return C.DSWert.Hole<double>(this, this.tabletProjekt.sPlanTiefeColumn); } set { this[this.tabletProjekt.sPlanTiefeColumn] = value; } }
             public bool IssProjektNameNull() { return this.IsNull(this.tabletProjekt.sProjektNameColumn); }
             public bool IssProjektGruppeNull() { return this.IsNull(this.tabletProjekt.sProjektGruppeColumn); }
             public bool IssStatusNrNull() { return this.IsNull(this.tabletProjekt.sStatusNrColumn); }
@@ -1793,16 +1786,16 @@ namespace P
             private tProjektEigenschaftenDataTable tabletProjektEigenschaften;
 
             internal tProjektEigenschaftenRow(DataRowBuilder rb) : base(rb) { this.tabletProjektEigenschaften = (tProjektEigenschaftenDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletProjektEigenschaften.sPIDColumn); } set { this[this.tabletProjektEigenschaften.sPIDColumn] = value; } }
-            public int sGruppeNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sGruppeNrColumn); } set { this[this.tabletProjektEigenschaften.sGruppeNrColumn] = value; } }
-            public int sPosNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sPosNrColumn); } set { this[this.tabletProjektEigenschaften.sPosNrColumn] = value; } }
-            public int sTypNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sTypNrColumn); } set { this[this.tabletProjektEigenschaften.sTypNrColumn] = value; } }
-            public string sBezeichnungCode { get { return Wert<string>(this, this.tabletProjektEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungCodeColumn] = value; } }
-            public string sBezeichnungText { get { return Wert<string>(this, this.tabletProjektEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungTextColumn] = value; } }
-            public bool sPflicht { get { return Wert<bool>(this, this.tabletProjektEigenschaften.sPflichtColumn); } set { this[this.tabletProjektEigenschaften.sPflichtColumn] = value; } }
-            public int sSonderEigenschaftNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn] = value; } }
-            public string sWertCode { get { return Wert<string>(this, this.tabletProjektEigenschaften.sWertCodeColumn); } set { this[this.tabletProjektEigenschaften.sWertCodeColumn] = value; } }
-            public string sWertText { get { return Wert<string>(this, this.tabletProjektEigenschaften.sWertTextColumn); } set { this[this.tabletProjektEigenschaften.sWertTextColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletProjektEigenschaften.sPIDColumn); } set { this[this.tabletProjektEigenschaften.sPIDColumn] = value; } }
+            public int sGruppeNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sGruppeNrColumn); } set { this[this.tabletProjektEigenschaften.sGruppeNrColumn] = value; } }
+            public int sPosNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sPosNrColumn); } set { this[this.tabletProjektEigenschaften.sPosNrColumn] = value; } }
+            public int sTypNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sTypNrColumn); } set { this[this.tabletProjektEigenschaften.sTypNrColumn] = value; } }
+            public string sBezeichnungCode { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungCodeColumn] = value; } }
+            public string sBezeichnungText { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungTextColumn] = value; } }
+            public bool sPflicht { get { return C.DSWert.Hole<bool>(this, this.tabletProjektEigenschaften.sPflichtColumn); } set { this[this.tabletProjektEigenschaften.sPflichtColumn] = value; } }
+            public int sSonderEigenschaftNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletProjektEigenschaften.sSonderEigenschaftNrColumn] = value; } }
+            public string sWertCode { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sWertCodeColumn); } set { this[this.tabletProjektEigenschaften.sWertCodeColumn] = value; } }
+            public string sWertText { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sWertTextColumn); } set { this[this.tabletProjektEigenschaften.sWertTextColumn] = value; } }
         }
 
         public class tProjektEigenschaftenRowChangeEvent : EventArgs
@@ -1924,22 +1917,22 @@ namespace P
             private tUntersuchungDataTable tabletUntersuchung;
 
             internal tUntersuchungRow(DataRowBuilder rb) : base(rb) { this.tabletUntersuchung = (tUntersuchungDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletUntersuchung.sPIDColumn); } set { this[this.tabletUntersuchung.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletUntersuchung.sUIDColumn); } set { this[this.tabletUntersuchung.sUIDColumn] = value; } }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tabletUntersuchung.S_UntersuchungNrColumn); } set { this[this.tabletUntersuchung.S_UntersuchungNrColumn] = value; } }
-            public string sName { get { return Wert<string>(this, this.tabletUntersuchung.sNameColumn); } set { this[this.tabletUntersuchung.sNameColumn] = value; } }
-            public int sStatus { get { return Wert<int>(this, this.tabletUntersuchung.sStatusColumn); } set { this[this.tabletUntersuchung.sStatusColumn] = value; } }
-            public string sNorm { get { return Wert<string>(this, this.tabletUntersuchung.sNormColumn); } set { this[this.tabletUntersuchung.sNormColumn] = value; } }
-            public string sNormGruppe { get { return Wert<string>(this, this.tabletUntersuchung.sNormGruppeColumn); } set { this[this.tabletUntersuchung.sNormGruppeColumn] = value; } }
-            public string sNormUntergruppe { get { return Wert<string>(this, this.tabletUntersuchung.sNormUntergruppeColumn); } set { this[this.tabletUntersuchung.sNormUntergruppeColumn] = value; } }
-            public DateTime sAddDateTime { get { return Wert<DateTime>(this, this.tabletUntersuchung.sAddDateTimeColumn); } set { this[this.tabletUntersuchung.sAddDateTimeColumn] = value; } }
-            public bool sHGDrucken { get { return Wert<bool>(this, this.tabletUntersuchung.sHGDruckenColumn); } set { this[this.tabletUntersuchung.sHGDruckenColumn] = value; } }
-            public int sHGMaßstab { get { return Wert<int>(this, this.tabletUntersuchung.sHGMaßstabColumn); } set { this[this.tabletUntersuchung.sHGMaßstabColumn] = value; } }
-            public double StartpunktX { get { return Wert<double>(this, this.tabletUntersuchung.StartpunktXColumn); } set { this[this.tabletUntersuchung.StartpunktXColumn] = value; } }
-            public double StartpunktY { get { return Wert<double>(this, this.tabletUntersuchung.StartpunktYColumn); } set { this[this.tabletUntersuchung.StartpunktYColumn] = value; } }
-            public double StartpunktZ { get { return Wert<double>(this, this.tabletUntersuchung.StartpunktZColumn); } set { this[this.tabletUntersuchung.StartpunktZColumn] = value; } }
-            public double WinkelStart { get { return Wert<double>(this, this.tabletUntersuchung.WinkelStartColumn); } set { this[this.tabletUntersuchung.WinkelStartColumn] = value; } }
-            public double WinkelEnde { get { return Wert<double>(this, this.tabletUntersuchung.WinkelEndeColumn); } set { this[this.tabletUntersuchung.WinkelEndeColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchung.sPIDColumn); } set { this[this.tabletUntersuchung.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchung.sUIDColumn); } set { this[this.tabletUntersuchung.sUIDColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchung.S_UntersuchungNrColumn); } set { this[this.tabletUntersuchung.S_UntersuchungNrColumn] = value; } }
+            public string sName { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNameColumn); } set { this[this.tabletUntersuchung.sNameColumn] = value; } }
+            public int sStatus { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchung.sStatusColumn); } set { this[this.tabletUntersuchung.sStatusColumn] = value; } }
+            public string sNorm { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNormColumn); } set { this[this.tabletUntersuchung.sNormColumn] = value; } }
+            public string sNormGruppe { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNormGruppeColumn); } set { this[this.tabletUntersuchung.sNormGruppeColumn] = value; } }
+            public string sNormUntergruppe { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sNormUntergruppeColumn); } set { this[this.tabletUntersuchung.sNormUntergruppeColumn] = value; } }
+            public DateTime sAddDateTime { get { return C.DSWert.Hole<DateTime>(this, this.tabletUntersuchung.sAddDateTimeColumn); } set { this[this.tabletUntersuchung.sAddDateTimeColumn] = value; } }
+            public bool sHGDrucken { get { return C.DSWert.Hole<bool>(this, this.tabletUntersuchung.sHGDruckenColumn); } set { this[this.tabletUntersuchung.sHGDruckenColumn] = value; } }
+            public int sHGMaßstab { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchung.sHGMaßstabColumn); } set { this[this.tabletUntersuchung.sHGMaßstabColumn] = value; } }
+            public double StartpunktX { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.StartpunktXColumn); } set { this[this.tabletUntersuchung.StartpunktXColumn] = value; } }
+            public double StartpunktY { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.StartpunktYColumn); } set { this[this.tabletUntersuchung.StartpunktYColumn] = value; } }
+            public double StartpunktZ { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.StartpunktZColumn); } set { this[this.tabletUntersuchung.StartpunktZColumn] = value; } }
+            public double WinkelStart { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.WinkelStartColumn); } set { this[this.tabletUntersuchung.WinkelStartColumn] = value; } }
+            public double WinkelEnde { get { return C.DSWert.Hole<double>(this, this.tabletUntersuchung.WinkelEndeColumn); } set { this[this.tabletUntersuchung.WinkelEndeColumn] = value; } }
             public bool IssNameNull() { return this.IsNull(this.tabletUntersuchung.sNameColumn); }
             public bool IssStatusNull() { return this.IsNull(this.tabletUntersuchung.sStatusColumn); }
             public bool IssNormNull() { return this.IsNull(this.tabletUntersuchung.sNormColumn); }
@@ -2051,17 +2044,17 @@ namespace P
             private tUntersuchungEigenschaftenDataTable tabletUntersuchungEigenschaften;
 
             internal tUntersuchungEigenschaftenRow(DataRowBuilder rb) : base(rb) { this.tabletUntersuchungEigenschaften = (tUntersuchungEigenschaftenDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletUntersuchungEigenschaften.sPIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletUntersuchungEigenschaften.sUIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sUIDColumn] = value; } }
-            public int sGruppeNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sGruppeNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sGruppeNrColumn] = value; } }
-            public int sUEigenschaftNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn] = value; } }
-            public int sTypNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sTypNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sTypNrColumn] = value; } }
-            public string sBezeichnungCode { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn] = value; } }
-            public string sBezeichnungText { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn] = value; } }
-            public bool sPflicht { get { return Wert<bool>(this, this.tabletUntersuchungEigenschaften.sPflichtColumn); } set { this[this.tabletUntersuchungEigenschaften.sPflichtColumn] = value; } }
-            public int sSonderEigenschaftNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn] = value; } }
-            public string sWertCode { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sWertCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertCodeColumn] = value; } }
-            public string sWertText { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sWertTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertTextColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchungEigenschaften.sPIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchungEigenschaften.sUIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sUIDColumn] = value; } }
+            public int sGruppeNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sGruppeNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sGruppeNrColumn] = value; } }
+            public int sUEigenschaftNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sUEigenschaftNrColumn] = value; } }
+            public int sTypNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sTypNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sTypNrColumn] = value; } }
+            public string sBezeichnungCode { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn] = value; } }
+            public string sBezeichnungText { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn] = value; } }
+            public bool sPflicht { get { return C.DSWert.Hole<bool>(this, this.tabletUntersuchungEigenschaften.sPflichtColumn); } set { this[this.tabletUntersuchungEigenschaften.sPflichtColumn] = value; } }
+            public int sSonderEigenschaftNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sSonderEigenschaftNrColumn] = value; } }
+            public string sWertCode { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sWertCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertCodeColumn] = value; } }
+            public string sWertText { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sWertTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertTextColumn] = value; } }
         }
 
         public class tUntersuchungEigenschaftenRowChangeEvent : EventArgs
@@ -2259,10 +2252,10 @@ namespace P
             private T_VideoDataTable tableT_Video;
 
             internal T_VideoRow(DataRowBuilder rb) : base(rb) { this.tableT_Video = (T_VideoDataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_Video.S_UntersuchungNrColumn); } set { this[this.tableT_Video.S_UntersuchungNrColumn] = value; } }
-            public int S_TrackNr { get { return Wert<int>(this, this.tableT_Video.S_TrackNrColumn); } set { this[this.tableT_Video.S_TrackNrColumn] = value; } }
-            public int S_LängeFrames { get { return Wert<int>(this, this.tableT_Video.S_LängeFramesColumn); } set { this[this.tableT_Video.S_LängeFramesColumn] = value; } }
-            public int S_LängeKB { get { return Wert<int>(this, this.tableT_Video.S_LängeKBColumn); } set { this[this.tableT_Video.S_LängeKBColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_Video.S_UntersuchungNrColumn); } set { this[this.tableT_Video.S_UntersuchungNrColumn] = value; } }
+            public int S_TrackNr { get { return C.DSWert.Hole<int>(this, this.tableT_Video.S_TrackNrColumn); } set { this[this.tableT_Video.S_TrackNrColumn] = value; } }
+            public int S_LängeFrames { get { return C.DSWert.Hole<int>(this, this.tableT_Video.S_LängeFramesColumn); } set { this[this.tableT_Video.S_LängeFramesColumn] = value; } }
+            public int S_LängeKB { get { return C.DSWert.Hole<int>(this, this.tableT_Video.S_LängeKBColumn); } set { this[this.tableT_Video.S_LängeKBColumn] = value; } }
             public bool IsS_LängeFramesNull() { return this.IsNull(this.tableT_Video.S_LängeFramesColumn); }
         }
 
@@ -2334,10 +2327,10 @@ namespace P
             private T_PosVideoDataTable tableT_PosVideo;
 
             internal T_PosVideoRow(DataRowBuilder rb) : base(rb) { this.tableT_PosVideo = (T_PosVideoDataTable)this.Table; }
-            public int S_UntersuchungNr { get { return Wert<int>(this, this.tableT_PosVideo.S_UntersuchungNrColumn); } set { this[this.tableT_PosVideo.S_UntersuchungNrColumn] = value; } }
-            public int S_TrackNr { get { return Wert<int>(this, this.tableT_PosVideo.S_TrackNrColumn); } set { this[this.tableT_PosVideo.S_TrackNrColumn] = value; } }
-            public int S_VideoFrameNr { get { return Wert<int>(this, this.tableT_PosVideo.S_VideoFrameNrColumn); } set { this[this.tableT_PosVideo.S_VideoFrameNrColumn] = value; } }
-            public double S_Stationierung { get { return Wert<double>(this, this.tableT_PosVideo.S_StationierungColumn); } set { this[this.tableT_PosVideo.S_StationierungColumn] = value; } }
+            public int S_UntersuchungNr { get { return C.DSWert.Hole<int>(this, this.tableT_PosVideo.S_UntersuchungNrColumn); } set { this[this.tableT_PosVideo.S_UntersuchungNrColumn] = value; } }
+            public int S_TrackNr { get { return C.DSWert.Hole<int>(this, this.tableT_PosVideo.S_TrackNrColumn); } set { this[this.tableT_PosVideo.S_TrackNrColumn] = value; } }
+            public int S_VideoFrameNr { get { return C.DSWert.Hole<int>(this, this.tableT_PosVideo.S_VideoFrameNrColumn); } set { this[this.tableT_PosVideo.S_VideoFrameNrColumn] = value; } }
+            public double S_Stationierung { get { return C.DSWert.Hole<double>(this, this.tableT_PosVideo.S_StationierungColumn); } set { this[this.tableT_PosVideo.S_StationierungColumn] = value; } }
             public bool IsS_StationierungNull() { return this.IsNull(this.tableT_PosVideo.S_StationierungColumn); }
         }
 
@@ -2413,11 +2406,11 @@ namespace P
             private T_SchachtDataTable tableT_Schacht;
 
             internal T_SchachtRow(DataRowBuilder rb) : base(rb) { this.tableT_Schacht = (T_SchachtDataTable)this.Table; }
-            public int S_SchachtNr { get { return Wert<int>(this, this.tableT_Schacht.S_SchachtNrColumn); } set { this[this.tableT_Schacht.S_SchachtNrColumn] = value; } }
-            public double S_Tiefe { get { return Wert<double>(this, this.tableT_Schacht.S_TiefeColumn); } set { this[this.tableT_Schacht.S_TiefeColumn] = value; } }
-            public double S_VerdrehungSchacht { get { return Wert<double>(this, this.tableT_Schacht.S_VerdrehungSchachtColumn); } set { this[this.tableT_Schacht.S_VerdrehungSchachtColumn] = value; } }
-            public double S_AblaufHöhe { get { return Wert<double>(this, this.tableT_Schacht.S_AblaufHöheColumn); } set { this[this.tableT_Schacht.S_AblaufHöheColumn] = value; } }
-            public double S_VerdrehungBild { get { return Wert<double>(this, this.tableT_Schacht.S_VerdrehungBildColumn); } set { this[this.tableT_Schacht.S_VerdrehungBildColumn] = value; } }
+            public int S_SchachtNr { get { return C.DSWert.Hole<int>(this, this.tableT_Schacht.S_SchachtNrColumn); } set { this[this.tableT_Schacht.S_SchachtNrColumn] = value; } }
+            public double S_Tiefe { get { return C.DSWert.Hole<double>(this, this.tableT_Schacht.S_TiefeColumn); } set { this[this.tableT_Schacht.S_TiefeColumn] = value; } }
+            public double S_VerdrehungSchacht { get { return C.DSWert.Hole<double>(this, this.tableT_Schacht.S_VerdrehungSchachtColumn); } set { this[this.tableT_Schacht.S_VerdrehungSchachtColumn] = value; } }
+            public double S_AblaufHöhe { get { return C.DSWert.Hole<double>(this, this.tableT_Schacht.S_AblaufHöheColumn); } set { this[this.tableT_Schacht.S_AblaufHöheColumn] = value; } }
+            public double S_VerdrehungBild { get { return C.DSWert.Hole<double>(this, this.tableT_Schacht.S_VerdrehungBildColumn); } set { this[this.tableT_Schacht.S_VerdrehungBildColumn] = value; } }
         }
 
         public class T_SchachtRowChangeEvent : EventArgs
@@ -2488,10 +2481,10 @@ namespace P
             private T_SchachtZulaufDataTable tableT_SchachtZulauf;
 
             internal T_SchachtZulaufRow(DataRowBuilder rb) : base(rb) { this.tableT_SchachtZulauf = (T_SchachtZulaufDataTable)this.Table; }
-            public int S_SchachtNr { get { return Wert<int>(this, this.tableT_SchachtZulauf.S_SchachtNrColumn); } set { this[this.tableT_SchachtZulauf.S_SchachtNrColumn] = value; } }
-            public int S_ZulaufNr { get { return Wert<int>(this, this.tableT_SchachtZulauf.S_ZulaufNrColumn); } set { this[this.tableT_SchachtZulauf.S_ZulaufNrColumn] = value; } }
-            public double S_Höhe { get { return Wert<double>(this, this.tableT_SchachtZulauf.S_HöheColumn); } set { this[this.tableT_SchachtZulauf.S_HöheColumn] = value; } }
-            public double S_Uhrzeit { get { return Wert<double>(this, this.tableT_SchachtZulauf.S_UhrzeitColumn); } set { this[this.tableT_SchachtZulauf.S_UhrzeitColumn] = value; } }
+            public int S_SchachtNr { get { return C.DSWert.Hole<int>(this, this.tableT_SchachtZulauf.S_SchachtNrColumn); } set { this[this.tableT_SchachtZulauf.S_SchachtNrColumn] = value; } }
+            public int S_ZulaufNr { get { return C.DSWert.Hole<int>(this, this.tableT_SchachtZulauf.S_ZulaufNrColumn); } set { this[this.tableT_SchachtZulauf.S_ZulaufNrColumn] = value; } }
+            public double S_Höhe { get { return C.DSWert.Hole<double>(this, this.tableT_SchachtZulauf.S_HöheColumn); } set { this[this.tableT_SchachtZulauf.S_HöheColumn] = value; } }
+            public double S_Uhrzeit { get { return C.DSWert.Hole<double>(this, this.tableT_SchachtZulauf.S_UhrzeitColumn); } set { this[this.tableT_SchachtZulauf.S_UhrzeitColumn] = value; } }
         }
 
         public class T_SchachtZulaufRowChangeEvent : EventArgs

@@ -53,13 +53,6 @@ namespace P
             base.Tables.Add(this.tabletVideoPos);
         }
 
-        // liest einen Spaltenwert; DBNull ergibt wie im generierten Code eine StrongTypingException
-        internal static T Wert<T>(DataRow row, DataColumn column)
-        {
-            try { return (T)row[column]; }
-            catch (InvalidCastException e) { throw new StrongTypingException("Der Wert kann nicht ermittelt werden, da er DBNull ist.", e); }
-        }
-
         public delegate void tProjektRowChangeEventHandler(object sender, tProjektRowChangeEvent e);
 
         public delegate void tProjektEigenschaftenRowChangeEventHandler(object sender, tProjektEigenschaftenRowChangeEvent e);
@@ -127,9 +120,9 @@ namespace P
             private tProjektDataTable tabletProjekt;
 
             internal tProjektRow(DataRowBuilder rb) : base(rb) { this.tabletProjekt = (tProjektDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletProjekt.sPIDColumn); } set { this[this.tabletProjekt.sPIDColumn] = value; } }
-            public string sProjektName { get { return Wert<string>(this, this.tabletProjekt.sProjektNameColumn); } set { this[this.tabletProjekt.sProjektNameColumn] = value; } }
-            public string sNorm { get { return Wert<string>(this, this.tabletProjekt.sNormColumn); } set { this[this.tabletProjekt.sNormColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletProjekt.sPIDColumn); } set { this[this.tabletProjekt.sPIDColumn] = value; } }
+            public string sProjektName { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sProjektNameColumn); } set { this[this.tabletProjekt.sProjektNameColumn] = value; } }
+            public string sNorm { get { return C.DSWert.Hole<string>(this, this.tabletProjekt.sNormColumn); } set { this[this.tabletProjekt.sNormColumn] = value; } }
             public bool IssProjektNameNull() { return this.IsNull(this.tabletProjekt.sProjektNameColumn); }
             public bool IssNormNull() { return this.IsNull(this.tabletProjekt.sNormColumn); }
             public void SetsNormNull() { this[this.tabletProjekt.sNormColumn] = Convert.DBNull; }
@@ -220,14 +213,14 @@ namespace P
             private tProjektEigenschaftenDataTable tabletProjektEigenschaften;
 
             internal tProjektEigenschaftenRow(DataRowBuilder rb) : base(rb) { this.tabletProjektEigenschaften = (tProjektEigenschaftenDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletProjektEigenschaften.sPIDColumn); } set { this[this.tabletProjektEigenschaften.sPIDColumn] = value; } }
-            public int sPosNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sPosNrColumn); } set { this[this.tabletProjektEigenschaften.sPosNrColumn] = value; } }
-            public int sTypNr { get { return Wert<int>(this, this.tabletProjektEigenschaften.sTypNrColumn); } set { this[this.tabletProjektEigenschaften.sTypNrColumn] = value; } }
-            public int sPflicht { get { return Wert<int>(this, this.tabletProjektEigenschaften.sPflichtColumn); } set { this[this.tabletProjektEigenschaften.sPflichtColumn] = value; } }
-            public string sBezeichnungCode { get { return Wert<string>(this, this.tabletProjektEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungCodeColumn] = value; } }
-            public string sBezeichnungText { get { return Wert<string>(this, this.tabletProjektEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungTextColumn] = value; } }
-            public string sWertCode { get { return Wert<string>(this, this.tabletProjektEigenschaften.sWertCodeColumn); } set { this[this.tabletProjektEigenschaften.sWertCodeColumn] = value; } }
-            public string sWertText { get { return Wert<string>(this, this.tabletProjektEigenschaften.sWertTextColumn); } set { this[this.tabletProjektEigenschaften.sWertTextColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletProjektEigenschaften.sPIDColumn); } set { this[this.tabletProjektEigenschaften.sPIDColumn] = value; } }
+            public int sPosNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sPosNrColumn); } set { this[this.tabletProjektEigenschaften.sPosNrColumn] = value; } }
+            public int sTypNr { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sTypNrColumn); } set { this[this.tabletProjektEigenschaften.sTypNrColumn] = value; } }
+            public int sPflicht { get { return C.DSWert.Hole<int>(this, this.tabletProjektEigenschaften.sPflichtColumn); } set { this[this.tabletProjektEigenschaften.sPflichtColumn] = value; } }
+            public string sBezeichnungCode { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungCodeColumn] = value; } }
+            public string sBezeichnungText { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletProjektEigenschaften.sBezeichnungTextColumn] = value; } }
+            public string sWertCode { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sWertCodeColumn); } set { this[this.tabletProjektEigenschaften.sWertCodeColumn] = value; } }
+            public string sWertText { get { return C.DSWert.Hole<string>(this, this.tabletProjektEigenschaften.sWertTextColumn); } set { this[this.tabletProjektEigenschaften.sWertTextColumn] = value; } }
         }
 
         public class tProjektEigenschaftenRowChangeEvent : EventArgs
@@ -296,9 +289,9 @@ namespace P
             private tUntersuchungDataTable tabletUntersuchung;
 
             internal tUntersuchungRow(DataRowBuilder rb) : base(rb) { this.tabletUntersuchung = (tUntersuchungDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletUntersuchung.sPIDColumn); } set { this[this.tabletUntersuchung.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletUntersuchung.sUIDColumn); } set { this[this.tabletUntersuchung.sUIDColumn] = value; } }
-            public string sFilmDateiName { get { return Wert<string>(this, this.tabletUntersuchung.sFilmDateiNameColumn); } set { this[this.tabletUntersuchung.sFilmDateiNameColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchung.sPIDColumn); } set { this[this.tabletUntersuchung.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchung.sUIDColumn); } set { this[this.tabletUntersuchung.sUIDColumn] = value; } }
+            public string sFilmDateiName { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchung.sFilmDateiNameColumn); } set { this[this.tabletUntersuchung.sFilmDateiNameColumn] = value; } }
         }
 
         public class tUntersuchungRowChangeEvent : EventArgs
@@ -391,15 +384,15 @@ namespace P
             private tUntersuchungEigenschaftenDataTable tabletUntersuchungEigenschaften;
 
             internal tUntersuchungEigenschaftenRow(DataRowBuilder rb) : base(rb) { this.tabletUntersuchungEigenschaften = (tUntersuchungEigenschaftenDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletUntersuchungEigenschaften.sPIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletUntersuchungEigenschaften.sUIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sUIDColumn] = value; } }
-            public int sPosNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sPosNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sPosNrColumn] = value; } }
-            public int sTypNr { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sTypNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sTypNrColumn] = value; } }
-            public int sPflicht { get { return Wert<int>(this, this.tabletUntersuchungEigenschaften.sPflichtColumn); } set { this[this.tabletUntersuchungEigenschaften.sPflichtColumn] = value; } }
-            public string sBezeichnungCode { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn] = value; } }
-            public string sBezeichnungText { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn] = value; } }
-            public string sWertCode { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sWertCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertCodeColumn] = value; } }
-            public string sWertText { get { return Wert<string>(this, this.tabletUntersuchungEigenschaften.sWertTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertTextColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchungEigenschaften.sPIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletUntersuchungEigenschaften.sUIDColumn); } set { this[this.tabletUntersuchungEigenschaften.sUIDColumn] = value; } }
+            public int sPosNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sPosNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sPosNrColumn] = value; } }
+            public int sTypNr { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sTypNrColumn); } set { this[this.tabletUntersuchungEigenschaften.sTypNrColumn] = value; } }
+            public int sPflicht { get { return C.DSWert.Hole<int>(this, this.tabletUntersuchungEigenschaften.sPflichtColumn); } set { this[this.tabletUntersuchungEigenschaften.sPflichtColumn] = value; } }
+            public string sBezeichnungCode { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungCodeColumn] = value; } }
+            public string sBezeichnungText { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sBezeichnungTextColumn] = value; } }
+            public string sWertCode { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sWertCodeColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertCodeColumn] = value; } }
+            public string sWertText { get { return C.DSWert.Hole<string>(this, this.tabletUntersuchungEigenschaften.sWertTextColumn); } set { this[this.tabletUntersuchungEigenschaften.sWertTextColumn] = value; } }
         }
 
         public class tUntersuchungEigenschaftenRowChangeEvent : EventArgs
@@ -525,23 +518,23 @@ namespace P
             private tFeststellungDataTable tabletFeststellung;
 
             internal tFeststellungRow(DataRowBuilder rb) : base(rb) { this.tabletFeststellung = (tFeststellungDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletFeststellung.sPIDColumn); } set { this[this.tabletFeststellung.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletFeststellung.sUIDColumn); } set { this[this.tabletFeststellung.sUIDColumn] = value; } }
-            public Guid sFID { get { return Wert<Guid>(this, this.tabletFeststellung.sFIDColumn); } set { this[this.tabletFeststellung.sFIDColumn] = value; } }
-            public decimal sStationierung { get { return Wert<decimal>(this, this.tabletFeststellung.sStationierungColumn); } set { this[this.tabletFeststellung.sStationierungColumn] = value; } }
-            public int sFrameNr { get { return Wert<int>(this, this.tabletFeststellung.sFrameNrColumn); } set { this[this.tabletFeststellung.sFrameNrColumn] = value; } }
-            public string sInspektionsCode { get { return Wert<string>(this, this.tabletFeststellung.sInspektionsCodeColumn); } set { this[this.tabletFeststellung.sInspektionsCodeColumn] = value; } }
-            public string sSchadensklasse { get { return Wert<string>(this, this.tabletFeststellung.sSchadensklasseColumn); } set { this[this.tabletFeststellung.sSchadensklasseColumn] = value; } }
-            public string sStreckenschaden { get { return Wert<string>(this, this.tabletFeststellung.sStreckenschadenColumn); } set { this[this.tabletFeststellung.sStreckenschadenColumn] = value; } }
-            public int sStreckenschadenNr { get { return Wert<int>(this, this.tabletFeststellung.sStreckenschadenNrColumn); } set { this[this.tabletFeststellung.sStreckenschadenNrColumn] = value; } }
-            public string sQuantifizierung1 { get { return Wert<string>(this, this.tabletFeststellung.sQuantifizierung1Column); } set { this[this.tabletFeststellung.sQuantifizierung1Column] = value; } }
-            public string sQuantifizierung2 { get { return Wert<string>(this, this.tabletFeststellung.sQuantifizierung2Column); } set { this[this.tabletFeststellung.sQuantifizierung2Column] = value; } }
-            public decimal sVonPunkt { get { return Wert<decimal>(this, this.tabletFeststellung.sVonPunktColumn); } set { this[this.tabletFeststellung.sVonPunktColumn] = value; } }
-            public decimal sBisPunkt { get { return Wert<decimal>(this, this.tabletFeststellung.sBisPunktColumn); } set { this[this.tabletFeststellung.sBisPunktColumn] = value; } }
-            public string sText { get { return Wert<string>(this, this.tabletFeststellung.sTextColumn); } set { this[this.tabletFeststellung.sTextColumn] = value; } }
-            public int sFotoNr { get { return Wert<int>(this, this.tabletFeststellung.sFotoNrColumn); } set { this[this.tabletFeststellung.sFotoNrColumn] = value; } }
-            public string sFotoDateiName { get { return Wert<string>(this, this.tabletFeststellung.sFotoDateiNameColumn); } set { this[this.tabletFeststellung.sFotoDateiNameColumn] = value; } }
-            public bool sFotoZeigen { get { return Wert<bool>(this, this.tabletFeststellung.sFotoZeigenColumn); } set { this[this.tabletFeststellung.sFotoZeigenColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletFeststellung.sPIDColumn); } set { this[this.tabletFeststellung.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletFeststellung.sUIDColumn); } set { this[this.tabletFeststellung.sUIDColumn] = value; } }
+            public Guid sFID { get { return C.DSWert.Hole<Guid>(this, this.tabletFeststellung.sFIDColumn); } set { this[this.tabletFeststellung.sFIDColumn] = value; } }
+            public decimal sStationierung { get { return C.DSWert.Hole<decimal>(this, this.tabletFeststellung.sStationierungColumn); } set { this[this.tabletFeststellung.sStationierungColumn] = value; } }
+            public int sFrameNr { get { return C.DSWert.Hole<int>(this, this.tabletFeststellung.sFrameNrColumn); } set { this[this.tabletFeststellung.sFrameNrColumn] = value; } }
+            public string sInspektionsCode { get { return C.DSWert.Hole<string>(this, this.tabletFeststellung.sInspektionsCodeColumn); } set { this[this.tabletFeststellung.sInspektionsCodeColumn] = value; } }
+            public string sSchadensklasse { get { return C.DSWert.Hole<string>(this, this.tabletFeststellung.sSchadensklasseColumn); } set { this[this.tabletFeststellung.sSchadensklasseColumn] = value; } }
+            public string sStreckenschaden { get { return C.DSWert.Hole<string>(this, this.tabletFeststellung.sStreckenschadenColumn); } set { this[this.tabletFeststellung.sStreckenschadenColumn] = value; } }
+            public int sStreckenschadenNr { get { return C.DSWert.Hole<int>(this, this.tabletFeststellung.sStreckenschadenNrColumn); } set { this[this.tabletFeststellung.sStreckenschadenNrColumn] = value; } }
+            public string sQuantifizierung1 { get { return C.DSWert.Hole<string>(this, this.tabletFeststellung.sQuantifizierung1Column); } set { this[this.tabletFeststellung.sQuantifizierung1Column] = value; } }
+            public string sQuantifizierung2 { get { return C.DSWert.Hole<string>(this, this.tabletFeststellung.sQuantifizierung2Column); } set { this[this.tabletFeststellung.sQuantifizierung2Column] = value; } }
+            public decimal sVonPunkt { get { return C.DSWert.Hole<decimal>(this, this.tabletFeststellung.sVonPunktColumn); } set { this[this.tabletFeststellung.sVonPunktColumn] = value; } }
+            public decimal sBisPunkt { get { return C.DSWert.Hole<decimal>(this, this.tabletFeststellung.sBisPunktColumn); } set { this[this.tabletFeststellung.sBisPunktColumn] = value; } }
+            public string sText { get { return C.DSWert.Hole<string>(this, this.tabletFeststellung.sTextColumn); } set { this[this.tabletFeststellung.sTextColumn] = value; } }
+            public int sFotoNr { get { return C.DSWert.Hole<int>(this, this.tabletFeststellung.sFotoNrColumn); } set { this[this.tabletFeststellung.sFotoNrColumn] = value; } }
+            public string sFotoDateiName { get { return C.DSWert.Hole<string>(this, this.tabletFeststellung.sFotoDateiNameColumn); } set { this[this.tabletFeststellung.sFotoDateiNameColumn] = value; } }
+            public bool sFotoZeigen { get { return C.DSWert.Hole<bool>(this, this.tabletFeststellung.sFotoZeigenColumn); } set { this[this.tabletFeststellung.sFotoZeigenColumn] = value; } }
             public bool IssFrameNrNull() { return this.IsNull(this.tabletFeststellung.sFrameNrColumn); }
             public void SetsFrameNrNull() { this[this.tabletFeststellung.sFrameNrColumn] = Convert.DBNull; }
             public bool IssSchadensklasseNull() { return this.IsNull(this.tabletFeststellung.sSchadensklasseColumn); }
@@ -636,10 +629,10 @@ namespace P
             private tVideoPosDataTable tabletVideoPos;
 
             internal tVideoPosRow(DataRowBuilder rb) : base(rb) { this.tabletVideoPos = (tVideoPosDataTable)this.Table; }
-            public Guid sPID { get { return Wert<Guid>(this, this.tabletVideoPos.sPIDColumn); } set { this[this.tabletVideoPos.sPIDColumn] = value; } }
-            public Guid sUID { get { return Wert<Guid>(this, this.tabletVideoPos.sUIDColumn); } set { this[this.tabletVideoPos.sUIDColumn] = value; } }
-            public int sFrameNr { get { return Wert<int>(this, this.tabletVideoPos.sFrameNrColumn); } set { this[this.tabletVideoPos.sFrameNrColumn] = value; } }
-            public decimal sStationierung { get { return Wert<decimal>(this, this.tabletVideoPos.sStationierungColumn); } set { this[this.tabletVideoPos.sStationierungColumn] = value; } }
+            public Guid sPID { get { return C.DSWert.Hole<Guid>(this, this.tabletVideoPos.sPIDColumn); } set { this[this.tabletVideoPos.sPIDColumn] = value; } }
+            public Guid sUID { get { return C.DSWert.Hole<Guid>(this, this.tabletVideoPos.sUIDColumn); } set { this[this.tabletVideoPos.sUIDColumn] = value; } }
+            public int sFrameNr { get { return C.DSWert.Hole<int>(this, this.tabletVideoPos.sFrameNrColumn); } set { this[this.tabletVideoPos.sFrameNrColumn] = value; } }
+            public decimal sStationierung { get { return C.DSWert.Hole<decimal>(this, this.tabletVideoPos.sStationierungColumn); } set { this[this.tabletVideoPos.sStationierungColumn] = value; } }
             public bool IssFrameNrNull() { return this.IsNull(this.tabletVideoPos.sFrameNrColumn); }
             public void SetsFrameNrNull() { this[this.tabletVideoPos.sFrameNrColumn] = Convert.DBNull; }
         }
