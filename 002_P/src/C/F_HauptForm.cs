@@ -72,7 +72,7 @@ namespace C
 			}
 		}
 
-		private static string Pfad(string schlüssel, string vorgabe)
+		internal static string Pfad(string schlüssel, string vorgabe)
 		{
 			string wert = ConfigurationManager.AppSettings[schlüssel];
 			if (wert == null || wert.Trim() == "")

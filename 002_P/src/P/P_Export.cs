@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -48,13 +47,7 @@ namespace P
 				labelInfo.Text = res.GetMeldung(resenum.INFO.KeineGültigeNormGefunden);
 			}
 			// Exportordner aus der Einstellung ExportOrdner (relativ ab Programmordner), sonst im Projektordner
-			string ordner = ConfigurationManager.AppSettings["ExportOrdner"];
-			if (ordner == null || ordner.Trim() == "")
-			{
-				ordner = DB.AktProjektPfad + @"\Export";
-			}
-			ordner = ordner.Trim().Replace('\\', Path.DirectorySeparatorChar).Replace('/', Path.DirectorySeparatorChar);
-			textBoxExportOrdner.Text = Path.GetFullPath(Path.Combine(Application.StartupPath, ordner));
+			textBoxExportOrdner.Text = C.F_HauptForm.Pfad("ExportOrdner", Path.Combine(DB.AktProjektPfad.Replace('\\', Path.DirectorySeparatorChar), "Export"));
 		}
 
 		private static bool HatExport(string format)
