@@ -78,19 +78,7 @@ namespace C
 
 		private Shape3DButton Knopf(string text, int x, int y, int breite, Color farbe, EventHandler klick)
 		{
-			Shape3DButton b = new Shape3DButton();
-			b.Shape = ShapeKinds.RoundRectangle;
-			b.BackColor = farbe;
-			b.BorderColor = Color.LightGray;
-			b.HighlightColor = Color.Silver;
-			b.PressedColor = Color.Silver;
-			b.Location = new Point(x, y);
-			b.Size = new Size(breite, 64);
-			b.Text = text;
-			b.TabStop = false;
-			b.Click += klick;
-			Controls.Add(b);
-			return b;
+			return PopUp.Knopf(this, text, x, y, breite, 64, farbe, klick);
 		}
 
 		private void Taste_Click(object sender, EventArgs e)

@@ -42,28 +42,29 @@ namespace C
 			ClientSize = new Size(10 + spalten * (KnopfBreite + 10), 10 + (zeilen + 1) * (KnopfHöhe + 10));
 			for (int i = 0; i < einträge.Length; i++)
 			{
-				Shape3DButton b = Knopf(einträge[i], 10 + (i / ZeilenJeSpalte) * (KnopfBreite + 10), 10 + (i % ZeilenJeSpalte) * (KnopfHöhe + 10), KnopfBreite);
-				b.Click += new EventHandler(Eintrag_Click);
+				Knopf(this, einträge[i], 10 + (i / ZeilenJeSpalte) * (KnopfBreite + 10), 10 + (i % ZeilenJeSpalte) * (KnopfHöhe + 10), KnopfBreite, KnopfHöhe, Color.White, new EventHandler(Eintrag_Click));
 			}
-			Shape3DButton abbruch = Knopf(auswahl, 10, 10 + zeilen * (KnopfHöhe + 10), ClientSize.Width - 20);
-			abbruch.BackColor = Color.LightPink;
-			abbruch.Click += delegate { Close(); };
+			Knopf(this, auswahl, 10, 10 + zeilen * (KnopfHöhe + 10), ClientSize.Width - 20, KnopfHöhe, Color.LightPink, delegate { Close(); });
 		}
 
-		private Shape3DButton Knopf(string text, int x, int y, int breite)
+		/// <summary>
+		/// Knopf der Touch-Dialoge (auch NumTas); Tag trägt den Text unverändert.
+		/// </summary>
+		internal static Shape3DButton Knopf(Control eltern, string text, int x, int y, int breite, int höhe, Color farbe, EventHandler klick)
 		{
 			Shape3DButton b = new Shape3DButton();
 			b.Shape = ShapeKinds.RoundRectangle;
-			b.BackColor = Color.White;
+			b.BackColor = farbe;
 			b.BorderColor = Color.LightGray;
 			b.HighlightColor = Color.Silver;
 			b.PressedColor = Color.Silver;
 			b.Location = new Point(x, y);
-			b.Size = new Size(breite, KnopfHöhe);
+			b.Size = new Size(breite, höhe);
 			b.Text = text.Replace("&", "&&");
 			b.Tag = text;
 			b.TabStop = false;
-			Controls.Add(b);
+			b.Click += klick;
+			eltern.Controls.Add(b);
 			return b;
 		}
 
