@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
+using static P.Tests.UntersuchungTests;
 
 namespace P.Tests
 {
@@ -32,11 +33,6 @@ namespace P.Tests
 			Feld<CheckBox>(f, "checkBoxDVD").Checked = true;
 			Feld<TextBox>(f, "textBoxDVDNummer").Text = "DVD7";
 			return (bool)typeof(P_Export).GetMethod("Exportieren", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, null);
-		}
-
-		static T Feld<T>(P_Export f, string name)
-		{
-			return (T)typeof(P_Export).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 		}
 
 		static string Lesen(string datei)

@@ -1,10 +1,10 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using NineRays.Windows.Forms.Magnetic;
 using Xunit;
+using static P.Tests.UntersuchungTests;
 
 namespace P.Tests
 {
@@ -14,18 +14,8 @@ namespace P.Tests
 		static F_ProjektWahl Öffnen()
 		{
 			var f = new F_ProjektWahl();
-			Handler(f, "F_ProjektWahl_Load");
+			Klick(f, "F_ProjektWahl_Load");
 			return f;
-		}
-
-		static void Handler(F_ProjektWahl f, string name)
-		{
-			typeof(F_ProjektWahl).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
-		}
-
-		static T Feld<T>(F_ProjektWahl f, string name)
-		{
-			return (T)typeof(F_ProjektWahl).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
 		}
 
 		[Fact]
@@ -45,12 +35,12 @@ namespace P.Tests
 			liste.SelectedItem = "Nord";
 			Assert.Equal("ATVM143-1999", P.DB.AktAustauschFormat);
 			Assert.Same(Feld<TabPage>(f, "tabPageATVM143"), reiter.SelectedTab);
-			Handler(f, "buttonClose_Click");
+			Klick(f, "buttonClose_Click");
 			Assert.Equal("ISYBAU-2001", P.DB.AktAustauschFormat);
 
 			f = Öffnen();
 			Feld<ListBox>(f, "listBoxProjektWahl").SelectedItem = "Nord";
-			Handler(f, "buttonOK_Click");
+			Klick(f, "buttonOK_Click");
 			Assert.Equal("Nord", P.DB.AktProjektNameGespeichert);
 		}
 
@@ -79,7 +69,7 @@ namespace P.Tests
 			editoren.OfType<UCText>().First().Controls.OfType<TextBox>().Single().Text = "Stadt Kassel";
 			var wahl = editoren.OfType<UCAuswahlliste>().First().Controls.OfType<ComboBox>().Single();
 			wahl.SelectedIndex = 1;
-			Handler(f, "buttonOK_Click");
+			Klick(f, "buttonOK_Click");
 			P.DB.Init();
 			var zeilen = P.DB.db.tProjektEigenschaften.Rows.Cast<DS.tProjektEigenschaftenRow>().ToList();
 			Assert.Contains(zeilen, z => z.sTypNr == 2 && z.sWertText == "Stadt Kassel");
@@ -93,8 +83,8 @@ namespace P.Tests
 			for (int i = 1; i <= 2; i++)
 			{
 				var f = Öffnen();
-				Handler(f, "bNeuObtalin_Click");
-				Handler(f, "F_ProjektWahl_Closed");   // beim Schließen des Dialogs
+				Klick(f, "bNeuObtalin_Click");
+				Klick(f, "F_ProjektWahl_Closed");   // beim Schließen des Dialogs
 				Assert.True(Directory.Exists(Path.Combine(C.DB.ProjekteDir, "ObtaLin" + i)));
 			}
 			Assert.Equal("ObtaLin2", P.DB.aktProjektName);
@@ -134,7 +124,7 @@ namespace P.Tests
 			var tb = Feld<TextBox>(f, "ATVtbAuftraggeber");
 			tb.Text = "Gemeinde Kassel";
 			tb.DataBindings[0].WriteValue();   // beim Verlassen des Feldes
-			Handler(f, "buttonOK_Click");
+			Klick(f, "buttonOK_Click");
 			P.DB.Init();
 			Assert.Equal("Gemeinde Kassel", P.DB.db.T_ProjektATVM143_1999[0].S_Auftraggeber);
 		}

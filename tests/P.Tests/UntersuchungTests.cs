@@ -16,7 +16,7 @@ namespace P.Tests
 
 		internal static void Klick(object form, string handler)
 		{
-			form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+			form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 		}
 
 		[Fact]
