@@ -153,6 +153,14 @@ namespace C
 
 		private Shape3DButton NeuerKnopf(string text, int zeile, EventHandler klick)
 		{
+			return NeuerKnopf(text, new Rectangle(10, 150 + zeile * 66, 290, 60), klick);
+		}
+
+		/// <summary>
+		/// Knopf im Stil des Hauptfensters an beliebiger Stelle (unter den sechs Knöpfen: Wiedergabe, Messfenster)
+		/// </summary>
+		private Shape3DButton NeuerKnopf(string text, Rectangle ort, EventHandler klick)
+		{
 			Shape3DButton b = new Shape3DButton();
 			b.Shape = ShapeKinds.RoundRectangle;
 			b.BackColor = Color.Thistle;
@@ -161,8 +169,7 @@ namespace C
 			b.HighlightColor = Color.Silver;
 			b.PressedColor = Color.Silver;
 			b.Text3D = new Text3D(true, true, Color.DarkGray, Color.White);
-			b.Location = new Point(10, 150 + zeile * 98);
-			b.Size = new Size(290, 88);
+			b.Bounds = ort;
 			b.Text = text;
 			b.TabStop = false;
 			b.Click += klick;
