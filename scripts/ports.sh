@@ -4,13 +4,17 @@
 # this script works the other ends, <dir>/COM1.board and <dir>/COM2.guard.
 #   scripts/ports.sh start          make both pairs (socat runs in the background)
 #   scripts/ports.sh meter 12.34    send a distance frame on COM1 (CAN id 0x701, centimetres, high byte first)
+#   scripts/ports.sh capability 1   send the camera's capability bits on COM1 (CAN id 0x70D; bit 0: dimension measurement)
+#   scripts/ports.sh dimension 90 150.5   send a dimension point on COM1 (0xb4: angle in degrees, radius in mm)
+#   scripts/ports.sh crack 100 120  send a crack-width frame on COM1 (0xb1: x1, x2)
 #   scripts/ports.sh power-fail     send 'A' (mains failure) on COM2
 #   scripts/ports.sh osd            print the OSD commands the program writes on COM1 (Ctrl-C ends)
 #   scripts/ports.sh stop           end the socat processes started by 'start'
 # <dir> is 002_P/bin/Debug/net48 of this checkout, or $PORTS_DIR.
 set -eu
 DIR=${PORTS_DIR:-$(cd "$(dirname "$0")/.." && pwd)/002_P/bin/Debug/net48}
-send() { local f=$1; shift; for b in "$@"; do printf "\\x$(printf %02x "$b")"; done > "$f"; }
+# each frame in one write (dd writes the whole block it read), so C.CAN never waits between its bytes
+send() { local f=$1 s=""; shift; for b in "$@"; do s+="\\x$(printf %02x "$b")"; done; printf "$s" | dd of="$f" bs=256 iflag=fullblock conv=notrunc status=none; }
 case "${1:-}" in
 start)
 	mkdir -p "$DIR"
@@ -23,6 +27,15 @@ meter)
 	# one's complement below zero, as C.CAN.MangeCAN decodes it
 	d=$(awk -v m="${2:-0}" 'BEGIN { v = int(m * 100 + (m < 0 ? -0.5 : 0.5)); if (v < 0) v += 65535; print v }')
 	send "$DIR/COM1.board" 7 10 1 7 2 $((d >> 8)) $((d & 255)) ;;
+capability)
+	b=${2:-1}
+	send "$DIR/COM1.board" 7 10 13 7 2 $((b & 255)) $((b >> 8)) ;;
+dimension)
+	w=${2:-0}; r=$(awk -v r="${3:-0}" 'BEGIN { print int(r * 10 + 0.5) }')
+	send "$DIR/COM1.board" 6 180 $((w & 255)) $((w >> 8)) $((r & 255)) $((r >> 8)) ;;
+crack)
+	x1=${2:-0}; x2=${3:-0}
+	send "$DIR/COM1.board" 6 177 $((x2 & 255)) $((x2 >> 8)) $((x1 & 255)) $((x1 >> 8)) ;;
 power-fail)
 	printf 'A' > "$DIR/COM2.guard" ;;
 osd)
@@ -47,5 +60,5 @@ osd)
 stop)
 	[ -f "$DIR/ports.pid" ] && kill $(cat "$DIR/ports.pid") 2>/dev/null; rm -f "$DIR/ports.pid" ;;
 *)
-	sed -n '2,10p' "$0"; exit 1 ;;
+	sed -n '2,13p' "$0"; exit 1 ;;
 esac

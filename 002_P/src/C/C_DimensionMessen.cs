@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using CamMobileProfi.Res;
 
 namespace C
 {
@@ -20,9 +21,13 @@ namespace C
 		public C_DimensionMessen()
 		{
 			Text = "Dimension";
-			ClientSize = new Size(400, 420);
+			ClientSize = new Size(400, 486);
 			BackColor = Color.Black;
 			DoubleBuffered = true;
+			FormBorderStyle = FormBorderStyle.FixedToolWindow;
+			StartPosition = FormStartPosition.CenterScreen;
+			Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, FontStyle.Bold);
+			PopUp.Knopf(this, res.GetMeldung(resenum.BUTTONTEXT.OK), 10, 420, 380, 56, Color.Thistle, delegate { Close(); });
 		}
 
 		/// <summary>

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using NineRays.Windows.Forms.Magnetic;
+using CamMobileProfi.Res;
 
 namespace C
 {
@@ -15,14 +17,23 @@ namespace C
 		public static C_Rissbreitenmessung f = null;
 
 		private readonly Label labelMessung = new Label();
+		private Shape3DButton bOK;
+		private double Breite;
 
 		public C_Rissbreitenmessung()
 		{
 			Text = "Rissbreite";
-			ClientSize = new Size(300, 60);
-			labelMessung.Dock = DockStyle.Fill;
+			BackColor = Color.Thistle;
+			FormBorderStyle = FormBorderStyle.FixedToolWindow;
+			StartPosition = FormStartPosition.CenterScreen;
+			Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, FontStyle.Bold);
+			ClientSize = new Size(400, 136);
+			labelMessung.Bounds = new Rectangle(10, 10, 380, 50);
 			labelMessung.TextAlign = ContentAlignment.MiddleCenter;
 			Controls.Add(labelMessung);
+			bOK = PopUp.Knopf(this, res.GetMeldung(resenum.BUTTONTEXT.OK), 10, 70, 185, 56, Color.White, new EventHandler(bOK_Click));
+			bOK.Enabled = false;
+			PopUp.Knopf(this, res.GetMeldung(resenum.BUTTONTEXT.Abbruch), 205, 70, 185, 56, Color.LightPink, delegate { Close(); });
 		}
 
 		/// <summary>
@@ -30,10 +41,23 @@ namespace C
 		/// </summary>
 		public void SetX1X2(int x1, int x2)
 		{
-			string Text = "x1 = " + x1 + "   x2 = " + x2 + "   Breite = " + Math.Abs(x2 - x1);
+			int breite = Math.Abs(x2 - x1);
+			string Text = "x1 = " + x1 + "   x2 = " + x2 + "   Breite = " + breite;
 			if (IsHandleCreated)
 			{
-				BeginInvoke(new MethodInvoker(delegate { labelMessung.Text = Text; }));
+				BeginInvoke(new MethodInvoker(delegate { labelMessung.Text = Text; Breite = breite; bOK.Enabled = true; }));
+			}
+		}
+
+		/// <summary>
+		/// OK: Feststellung "R Riss" mit der gemessenen Breite; ist sie angelegt (DialogResult OK), endet die Messung,
+		/// bei Abbruch bleibt das Messfenster für eine neue Messung offen
+		/// </summary>
+		private void bOK_Click(object sender, EventArgs e)
+		{
+			if (new F.F_FeststellungAnlegenKKSP(Breite).ShowDialog() == DialogResult.OK)
+			{
+				Close();
 			}
 		}
 

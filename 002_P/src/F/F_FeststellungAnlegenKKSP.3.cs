@@ -141,6 +141,10 @@ namespace F
 					}
 				}
 			P.DB.Save();
+			if (Riss)
+			{
+				this.DialogResult = DialogResult.OK;
+			}
 			w.Close();
 			Close();
 		}
