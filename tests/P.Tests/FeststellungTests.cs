@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -133,6 +134,41 @@ namespace P.Tests
 			Assert.Equal(3, zeilen[1].S_NumZusatz);
 			Assert.Equal(1, zeilen[1].S_FotoNummer);
 			Assert.Equal("Riss längs (3), im Scheitel", zeilen[1].S_Langtext);
+		}
+
+		// Rissbreite von der Kamera (0xb1 an COM1); das OK des Messfensters öffnet das Feststellungsfenster modal, wie das
+		// Programm es tut: ein Timer in dessen Schleife wählt den Riss und drückt dort OK
+		[Fact]
+		public void Kksp_RissbreitenmessungOk_LegtRissMitGemessenerBreiteAn()
+		{
+			Exception fehler = null;
+			using (Starten("KKSP-2005"))
+			using (var m = new C.C_Rissbreitenmessung())
+			using (var t = new Timer { Interval = 100 })
+			{
+				Schnittstellen.Öffnen();
+				m.Show();
+				Assert.True(Schnittstellen.Warte(() => { Application.DoEvents(); return C.C_Rissbreitenmessung.f == m; }));
+				foreach (byte b in new byte[] { 6, 0xb1, 0x2C, 1, 0x20, 1 }) Schnittstellen.Platine.Send(b);   // x2 = 300, x1 = 288
+				Assert.True(Schnittstellen.Warte(() => { Application.DoEvents(); return Feld<Label>(m, "labelMessung").Text.EndsWith("Breite = 12"); }));
+				t.Tick += delegate
+				{
+					t.Stop();
+					Form f = Application.OpenForms.OfType<F.F_FeststellungAnlegenKKSP>().Single();
+					try { Wähle(f, "listBoxZS2", "L längs"); Wähle(f, "listBoxZS3", "- keine Angabe"); Wähle(f, "listBoxZS4", "S im Scheitel"); Klick(f, "buttonOK_Click"); }
+					catch (Exception e) { fehler = e; f.Close(); }
+				};
+				t.Start();
+				Klick(m, "bOK_Click");
+				Assert.Null(fehler);
+				Assert.True(m.IsDisposed);
+				V.Combo.RecordStop();
+			}
+			P.DB.Init();
+			var zeile = P.DB.db.T_FeststellungenKKSP_2005[0];
+			Assert.Equal("RL-S   ", zeile.S_SteuerZustandsKürzel);
+			Assert.Equal(12, zeile.S_NumZusatz);
+			Assert.Equal("Riss längs (12), im Scheitel", zeile.S_Langtext);
 		}
 	}
 }
