@@ -25,6 +25,7 @@ namespace C
 			VideoRecordCountDown,
 			VideoPlay,
 			VideoPlayPause,
+			Standbild,
 		}
 
 		public static Status NeuerStatus = Status.Live;
@@ -129,6 +130,7 @@ namespace C
 			bLive = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Live), 3, new EventHandler(bLive_Click));
 			bInfo = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Info), 4, new EventHandler(bInfo_Click));
 			bBeenden = NeuerKnopf(res.GetMeldung(resenum.BUTTONTEXT.Beenden), 5, new EventHandler(bBeenden_Click));
+			WiedergabeKnöpfeAnlegen();
 
 			timerStatus = new System.Windows.Forms.Timer();
 			timerStatus.Interval = 100;
@@ -281,6 +283,7 @@ namespace C
 			bUntersuchung.Enabled = format == "ATVM143-1999" || format == "ISYBAU-2001" || format == "KKSP-2005" ||
 				format == "My-KKSP-2005" || IstDWAFamilie(format);
 			bFeststellung.Enabled = U.DB.aktID >= 0 && (format == "ATVM143-1999" || format == "KKSP-2005" || format == "My-KKSP-2005");
+			WiedergabeAnzeigen();
 		}
 
 		private int ProjektSekunden(System.Data.DataColumn spalte, int vorgabe)
@@ -337,6 +340,7 @@ namespace C
 				{
 					V.Combo.RecordStop();
 				}
+				WiedergabeBeenden();
 				V.Combo.Live();
 				OSD.ChangeStatus(OSD.OSDStatus.DauerNeu);
 			}
