@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using C;
 using V;
 using Xunit;
@@ -90,6 +92,40 @@ namespace P.Tests
 
 				Combo.MonitorHide();
 				Assert.False(Monitor.Visible);
+			}
+		}
+
+		[Fact]
+		public void Hauptfenster_Wiedergabe_Sprung_Pause_Standbild_und_Live()
+		{
+			using (V_Monitor Monitor = Starten())
+			using (F_HauptForm f = new F_HauptForm())
+			{
+				F_HauptForm.AktStatus = F_HauptForm.NeuerStatus = F_HauptForm.Status.Live;
+				for (int Track = 0; Track < 2; Track++, Combo.RecordStop())
+				{
+					Combo.RecordStart();
+					Thread.Sleep(600);
+				}
+				UntersuchungTests.Klick(f, "bPlay_Click");
+				Assert.True(Monitor.pPlayer.Visible);
+				Panel Balken = UntersuchungTests.Feld<Panel>(f, "panelPlayPos");
+				typeof(F_HauptForm).GetMethod("panelPlayPos_MouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(f, new object[] { Balken, new MouseEventArgs(MouseButtons.Left, 1, Balken.ClientSize.Width * 3 / 4, 20, 0) });
+				Assert.Equal(1, V.DB.aktID);
+				UntersuchungTests.Klick(f, "bPlayPause_Click");
+				UntersuchungTests.Klick(f, "timerStatus_Tick");
+				Assert.Equal(Combo.VideoStatus.VideoPlayPause, Combo.AktVideoStatus);
+				UntersuchungTests.Klick(f, "bLive_Click");
+				UntersuchungTests.Klick(f, "timerStatus_Tick");
+				Assert.True(Monitor.axltmmCaptureCtrl1.Visible);
+				Assert.Equal(0, Player.GetVideoPosSec());
+
+				UntersuchungTests.Klick(f, "bStandbild_Click");
+				Assert.True(Monitor.pbImage.Visible);
+				UntersuchungTests.Klick(f, "bLive_Click");
+				UntersuchungTests.Klick(f, "timerStatus_Tick");
+				Assert.False(Monitor.pbImage.Visible);
 			}
 		}
 	}
