@@ -57,7 +57,7 @@ namespace C
 		}
 
 		/// <summary>
-		/// Wiedergabe braucht eine Untersuchung mit aufgenommenen Tracks und keine laufende Aufnahme
+		/// Wiedergabe braucht das Monitorfenster und eine Untersuchung mit aufgenommenen Tracks
 		/// </summary>
 		private bool TracksVorhanden()
 		{
