@@ -23,6 +23,8 @@ namespace C
 			V.Combo.fMonitor = new V.V_Monitor();
 			V.Combo.fMonitor.Show(this);
 			V.Combo.Open();
+			// der Start ist Live: die Daueranzeige steht von Anfang an auf COM1
+			OSD.ChangeStatus(OSD.OSDStatus.DauerNeu);
 
 			threadCAN = new Thread(new ThreadStart(CAN.MangeCAN));
 			threadCAN.IsBackground = true;

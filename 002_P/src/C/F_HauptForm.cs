@@ -33,6 +33,8 @@ namespace C
 		public static F_VersionInfo fVersionInfo;
 
 		private DateTime countDownEnde;
+		// letzte Aktivität der Kamera beim Beginn der Autopause: die nächste setzt die Aufnahme fort
+		private DateTime pauseAktivität;
 		private System.Windows.Forms.Timer timerStatus;
 		private Label labelProjekt;
 		private Label labelUntersuchung;
@@ -95,8 +97,12 @@ namespace C
 			res.InitResourceTexte();
 			DB.InitKürzel();
 			DB.Emgr = new ResourceManager(typeof(F_HauptForm));
-			// das zuletzt mit OK gewählte Projekt wieder öffnen
+			// das zuletzt mit OK gewählte Projekt wieder öffnen, wenn sein Ordner noch besteht (wie Schließen im Projektfenster)
 			P.DB.aktProjektName = P.DB.AktProjektNameGespeichert;
+			if (!Directory.Exists(P.DB.AktProjektPfad))
+			{
+				P.DB.aktProjektName = "";
+			}
 			if (P.DB.aktProjektName != "")
 			{
 				P.DB.Init();
@@ -191,6 +197,11 @@ namespace C
 
 		private void bProjekte_Click(object sender, EventArgs e)
 		{
+			// eine laufende Aufnahme wird in ihrem eigenen Projekt abgeschlossen, bevor das Projekt wechseln kann
+			if (V.Combo.AktVideoStatus == V.Combo.VideoStatus.VideoRecord)
+			{
+				bLive_Click(sender, e);
+			}
 			new P.F_ProjektWahl().ShowDialog();
 			Anzeigen();
 		}
@@ -252,9 +263,11 @@ namespace C
 			Anzeigen();
 		}
 
+		// Live beendet immer eine laufende Aufnahme, auch eine ohne Statuswechsel (Foto-OK)
 		private void bLive_Click(object sender, EventArgs e)
 		{
-			NeuerStatus = Status.Live;
+			NeuerStatus = AktStatus = Status.Live;
+			StatusWechsel(Status.Live);
 			if (V.Combo.fMonitor != null)
 			{
 				V.Combo.MonitorShow();
@@ -312,8 +325,9 @@ namespace C
 			else if ((AktStatus == Status.VideoRecord || AktStatus == Status.VideoRecordCountDown) && totMann > 0 && ruhe >= totMann)
 			{
 				NeuerStatus = Status.Pause;
+				pauseAktivität = CAN.AktLetzteActivität;
 			}
-			else if (AktStatus == Status.Pause && ruhe < totMann && V.Combo.fMonitor != null)
+			else if (AktStatus == Status.Pause && CAN.AktLetzteActivität != pauseAktivität && V.Combo.fMonitor != null)
 			{
 				V.Combo.RecordStart();
 				NeuerStatus = Status.VideoRecord;

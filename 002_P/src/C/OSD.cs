@@ -1459,6 +1459,8 @@ namespace C
 						{
 							AltDrehPosInGrad = CAN.AktDrehPosInGrad;
 							AltSchwenkPosInGrad = CAN.AktSchwenkPosInGrad;
+							AltCamFlexAbsKnickrichtung = CAN.AktCamFlexBlickwinkel;
+							AltCamFlexAbsKnickwinkel = CAN.AktCamFlexKnickwinkel;
 							string foo = "";
 							if (CAN.istAbbiegbar == false)
 							{

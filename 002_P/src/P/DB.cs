@@ -10,6 +10,7 @@ namespace P
 	public class DB
 	{
 		// Eine Instanz für die ganze Laufzeit: die Steuerelemente binden sich einmal an ihre Tabellen.
+		// Init und NeueAnlegen ersetzen die Daten unter lock (db), die Video/OSD-Schleife (V.Combo.MangeCombo) liest sie nur so.
 		public static DS db = new DS();
 
 		public static string aktProjektName = "";
@@ -73,19 +74,22 @@ namespace P
 		/// </summary>
 		public static void Init()
 		{
-			string datei = AktProjektPfad + @"\" + ProjektDatei;
-			db.Clear();
-			if (File.Exists(datei))
+			lock (db)
 			{
-				db.ReadXml(datei);
+				string datei = AktProjektPfad + @"\" + ProjektDatei;
+				db.Clear();
+				if (File.Exists(datei))
+				{
+					db.ReadXml(datei);
+				}
+				else if (File.Exists(AktProjektPfad + @"\Projekt.tmp"))
+				{
+					// Abbruch während Save: die neue Fassung steht noch in der tmp-Datei
+					db.ReadXml(AktProjektPfad + @"\Projekt.tmp");
+				}
+				aktID = db.T_Projekt.Count > 0 ? 0 : -1;
+				U.DB.Init();
 			}
-			else if (File.Exists(AktProjektPfad + @"\Projekt.tmp"))
-			{
-				// Abbruch während Save: die neue Fassung steht noch in der tmp-Datei
-				db.ReadXml(AktProjektPfad + @"\Projekt.tmp");
-			}
-			aktID = db.T_Projekt.Count > 0 ? 0 : -1;
-			U.DB.Init();
 		}
 
 		/// <summary>
@@ -93,61 +97,64 @@ namespace P
 		/// </summary>
 		public static void NeueAnlegen(string name, string austauschformat, string sprache)
 		{
-			aktProjektName = name;
-			Directory.CreateDirectory(AktProjektPfad);
-			db.Clear();
-
-			DS.T_ProjektRow projekt = db.T_Projekt.NewT_ProjektRow();
-			projekt.S_Austauschformat = austauschformat;
-			projekt.S_Sprache = sprache;
-			projekt.S_NachtraeglichEinblenden = false;
-			// Texteinblendung 3 s, Autopause aus (0): die Auswahlfelder des Projektfensters zeigen gültige Zahlen
-			projekt.S_DauerTexteinblendung = 3;
-			projekt.S_DauerTotMannSec = 0;
-			db.T_Projekt.AddT_ProjektRow(projekt);
-
-			switch (austauschformat)
+			lock (db)
 			{
-				case "ATVM143-1999":
-					db.T_ProjektATVM143_1999.AddT_ProjektATVM143_1999Row(db.T_ProjektATVM143_1999.NewT_ProjektATVM143_1999Row());
-					break;
-				case "ISYBAU-2001":
-					DS.T_ProjektISYBAU_2001Row isybau = db.T_ProjektISYBAU_2001.NewT_ProjektISYBAU_2001Row();
-					// die Kopffelder werden von den ISYBAU-Exporten ohne Prüfung gelesen: leer statt DBNull
-					foreach (System.Data.DataColumn spalte in db.T_ProjektISYBAU_2001.Columns)
-					{
-						if (spalte.DataType == typeof(string))
+				aktProjektName = name;
+				Directory.CreateDirectory(AktProjektPfad);
+				db.Clear();
+
+				DS.T_ProjektRow projekt = db.T_Projekt.NewT_ProjektRow();
+				projekt.S_Austauschformat = austauschformat;
+				projekt.S_Sprache = sprache;
+				projekt.S_NachtraeglichEinblenden = false;
+				// Texteinblendung 3 s, Autopause aus (0): die Auswahlfelder des Projektfensters zeigen gültige Zahlen
+				projekt.S_DauerTexteinblendung = 3;
+				projekt.S_DauerTotMannSec = 0;
+				db.T_Projekt.AddT_ProjektRow(projekt);
+
+				switch (austauschformat)
+				{
+					case "ATVM143-1999":
+						db.T_ProjektATVM143_1999.AddT_ProjektATVM143_1999Row(db.T_ProjektATVM143_1999.NewT_ProjektATVM143_1999Row());
+						break;
+					case "ISYBAU-2001":
+						DS.T_ProjektISYBAU_2001Row isybau = db.T_ProjektISYBAU_2001.NewT_ProjektISYBAU_2001Row();
+						// die Kopffelder werden von den ISYBAU-Exporten ohne Prüfung gelesen: leer statt DBNull
+						foreach (System.Data.DataColumn spalte in db.T_ProjektISYBAU_2001.Columns)
 						{
-							isybau[spalte] = "";
+							if (spalte.DataType == typeof(string))
+							{
+								isybau[spalte] = "";
+							}
 						}
-					}
-					db.T_ProjektISYBAU_2001.AddT_ProjektISYBAU_2001Row(isybau);
-					break;
-				case "KKSP-2005":
-					NeueAnlegenKKSP_2005(C.DB.db_KKSP_2005);
-					break;
-				case "My-KKSP-2005":
-					NeueAnlegenKKSP_2005(C.DB.db_MY_KKSP_2005);
-					break;
-				case "DWA-M 149-2":
-					NeueAnlegenEN_DWA(name, C.DB.db_EN_DWA);
-					break;
-				case "Isybau 2006 Leitung":
-					NeueAnlegenEN_DWA(name, C.DB.db_Isybau06);
-					break;
-				case "Sufrib2":
-					NeueAnlegenEN_DWA(name, C.DB.db_Sufrib2);
-					break;
-				case "Svenskt VattenP93":
-					NeueAnlegenEN_DWA(name, C.DB.db_SvensktVattenP93);
-					break;
-				case "NORVAR 145-2005":
-					NeueAnlegenEN_DWA(name, C.DB.db_NORVAR1452005);
-					break;
+						db.T_ProjektISYBAU_2001.AddT_ProjektISYBAU_2001Row(isybau);
+						break;
+					case "KKSP-2005":
+						NeueAnlegenKKSP_2005(C.DB.db_KKSP_2005);
+						break;
+					case "My-KKSP-2005":
+						NeueAnlegenKKSP_2005(C.DB.db_MY_KKSP_2005);
+						break;
+					case "DWA-M 149-2":
+						NeueAnlegenEN_DWA(name, C.DB.db_EN_DWA);
+						break;
+					case "Isybau 2006 Leitung":
+						NeueAnlegenEN_DWA(name, C.DB.db_Isybau06);
+						break;
+					case "Sufrib2":
+						NeueAnlegenEN_DWA(name, C.DB.db_Sufrib2);
+						break;
+					case "Svenskt VattenP93":
+						NeueAnlegenEN_DWA(name, C.DB.db_SvensktVattenP93);
+						break;
+					case "NORVAR 145-2005":
+						NeueAnlegenEN_DWA(name, C.DB.db_NORVAR1452005);
+						break;
+				}
+				Save();
+				aktID = 0;
+				U.DB.Init();
 			}
-			Save();
-			aktID = 0;
-			U.DB.Init();
 		}
 
 		// Projektfelder 1..10: Beschriftung aus den Eigenschaftsgruppen des Katalogs, Pflichtfelder mit "?"

@@ -58,7 +58,6 @@ namespace P
                     }
                     else if (res == DialogResult.No)
                     {
-                        V.Combo.MonitorShow();
                         return;
                     }
                 }
@@ -74,8 +73,6 @@ namespace P
                     System.IO.File.Copy(QfInfo[i].FullName, System.IO.Path.Combine(QZiel, QfInfo[i].Name));
                 }
                 MessageBox.Show(Res.res.GetMeldung(Res.resenum.INFO.ProjektErfolgreichExportiert), Res.res.GetMeldung(Res.resenum.BUTTONTEXT.Exportieren), MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-                V.Combo.MonitorShow();
             }
             else
             {

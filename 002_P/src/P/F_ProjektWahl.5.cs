@@ -28,6 +28,9 @@ namespace P
             if (MessageBox.Show(string.Format(res.GetMeldung(resenum.FRAGE.ProjektEndgültigLöschen), DB.aktProjektName), "", MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
                 Directory.Delete(DB.AktProjektPfad, true);
+                // kein aktuelles Projekt mehr: auch seine Daten leeren
+                DB.aktProjektName = "";
+                DB.Init();
                 this.listBoxProjektWahl.Items.Clear();
                 foreach (string verzeichnis in Directory.GetDirectories(global::C.DB.ProjekteDir))
                 {
@@ -35,7 +38,6 @@ namespace P
                 }
                 this.buttonLöschen.Enabled = false;
                 this.CheckTabControl();
-                DB.aktProjektName = "";
             }
         }
 

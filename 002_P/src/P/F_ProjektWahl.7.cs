@@ -90,6 +90,11 @@ namespace P
 
 		private void F_ProjektWahl_Closed(object sender, System.EventArgs e)
 		{
+			// der Monitor (immer im Vordergrund) verdeckte das Projektfenster: nach dem Kopieren des Bildspeichers erst jetzt wieder zeigen
+			if (V.Combo.fMonitor != null && !V.Combo.fMonitor.Visible)
+			{
+				V.Combo.MonitorShow();
+			}
             if (neuesObtalinProjekt)
             {
                 string[] verzeichnisse = Directory.GetDirectories(C.DB.ProjekteDir);

@@ -410,13 +410,17 @@ namespace V
                 System.Threading.Thread.Sleep(10);
                 C.CAN.SendFIFO();
 
-                if (AktVideoStatus == VideoStatus.Live | AktVideoStatus == VideoStatus.VideoRecord)
+                // die Projektdaten nie lesen, während P.DB.Init/NeueAnlegen sie ersetzen
+                lock (P.DB.db)
                 {
-                    C.OSD.UpdateOSD();
-                }
-                if (AktVideoStatus == VideoStatus.Pause)
-                {
-                    C.OSD.UpdateOSD();
+                    if (AktVideoStatus == VideoStatus.Live | AktVideoStatus == VideoStatus.VideoRecord)
+                    {
+                        C.OSD.UpdateOSD();
+                    }
+                    if (AktVideoStatus == VideoStatus.Pause)
+                    {
+                        C.OSD.UpdateOSD();
+                    }
                 }
             }
         }
