@@ -127,7 +127,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void Osd_Daueranzeige_zeigt_die_Entfernung_vom_Kamerawagen()
+		public void Osd_Daueranzeige_zeigt_die_Entfernung_vom_Kamerawagen_Kameraposition_nur_bei_Änderung()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Osd", "ATVM143-1999", "de-DE");
@@ -139,16 +139,21 @@ namespace P.Tests
 				Schnittstellen.SendeCan(0x701, 0x01, 0x00);
 				Assert.True(Schnittstellen.Warte(() => CAN.AktPosInMeter == 2.56));
 				Schnittstellen.OsdBefehle();
+				C.DS.T_OSD_DauerRow Dauer = C.DB.db.T_OSD_Dauer[C.DB.aktOSDDauerID];
+				Dauer.S_KameraPositionX = 500;
+				Dauer.S_KameraPositionY = 120;
 
 				OSD.ChangeStatus(OSD.OSDStatus.DauerNeu);
 				OSD.InvalidateOSD = true;
 				OSD.UpdateOSD();
 
-				C.DS.T_OSD_DauerRow Dauer = C.DB.db.T_OSD_Dauer[C.DB.aktOSDDauerID];
 				List<Tuple<int, int, int, string>> Befehle = Schnittstellen.OsdBefehle();
 				Assert.Equal(Tuple.Create(101, 0, 0, ""), Befehle[0]);
 				Assert.Contains(Tuple.Create(84, Dauer.S_StationierungX / 4 * 4, Dauer.S_StationierungY / 4 * 4, 2.56.ToString("#0.0m ").PadLeft(7)), Befehle);
 				Assert.Contains(Befehle, b => b.Item1 == 84 && b.Item2 == Dauer.S_DatumX / 4 * 4 && b.Item4 == string.Format(" {0:d} ", DateTime.Today));
+				Assert.Contains(Befehle, b => b.Item2 == 500);
+				OSD.UpdateOSD();
+				Assert.DoesNotContain(Schnittstellen.OsdBefehle(), b => b.Item2 == 500);
 			}
 		}
 

@@ -109,26 +109,56 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void Statusschleife_CountdownWirdAufnahme_TotmannPausiert()
+		public void Statusschleife_LiveBeendetFotoAufnahme_CountdownWirdAufnahme_TotmannPausiert_OhneAutopauseWeiterBeiAktivität()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Status", "ATVM143-1999", "de-DE");
+			U.DB.NeueAnlegenATVM143_1999();
 			P.DB.db.T_Projekt[0].S_DauerTexteinblendung = 0;
 			P.DB.db.T_Projekt[0].S_DauerTotMannSec = 2;
+			using (var m = new V.V_Monitor())
 			using (var h = new C.F_HauptForm())
 			{
+				V.Combo.fMonitor = m;
+				m.Show();
+				V.Combo.Open();
+				// Foto-OK im ATV-Feld: Aufnahme ohne Statuswechsel, Live beendet sie und zeigt die Daueranzeige
+				C.OSD.ChangeStatus(C.OSD.OSDStatus.FeststellungNeuFoto);
+				V.Combo.RecordStart();
+				Assert.True(Schnittstellen.Warte(() => V.Combo.AktRecordVideoFrameNr > 5));
+				Klick(h, "bLive_Click");
+				Assert.Equal(V.Combo.VideoStatus.Live, V.Combo.AktVideoStatus);
+				Assert.True(P.DB.db.T_Video[V.DB.aktID].S_LängeFrames > 5);
+				Assert.Equal("DauerNeu", OsdWunsch());
+
 				C.CAN.ResetTodMann();
+				V.Combo.RecordStart();
 				C.F_HauptForm.NeuerStatus = C.F_HauptForm.Status.VideoRecordCountDown;
 				Klick(h, "timerStatus_Tick");
 				Klick(h, "timerStatus_Tick");
 				Assert.Equal(C.F_HauptForm.Status.VideoRecord, C.F_HauptForm.AktStatus);
-				Assert.Equal("DauerNeu", typeof(C.OSD).GetField("GewünschterOSDStatus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null).ToString());
+				Assert.Equal("DauerNeu", OsdWunsch());
 				C.CAN.AktLetzteActivität = DateTime.Now.AddSeconds(-3);
 				Klick(h, "timerStatus_Tick");
 				Klick(h, "timerStatus_Tick");
 				Assert.Equal(C.F_HauptForm.Status.Pause, C.F_HauptForm.AktStatus);
+				// Projekt ohne Autopause: die nächste Aktivität setzt die Aufnahme fort
+				P.DB.db.T_Projekt[0].S_DauerTotMannSec = 0;
+				Klick(h, "timerStatus_Tick");
+				Assert.Equal(C.F_HauptForm.Status.Pause, C.F_HauptForm.AktStatus);
+				C.CAN.ResetTodMann();
+				Klick(h, "timerStatus_Tick");
+				Klick(h, "timerStatus_Tick");
+				Assert.Equal(C.F_HauptForm.Status.VideoRecord, C.F_HauptForm.AktStatus);
+				Assert.Equal(V.Combo.VideoStatus.VideoRecord, V.Combo.AktVideoStatus);
+				V.Combo.RecordStop();
 			}
 			C.F_HauptForm.NeuerStatus = C.F_HauptForm.AktStatus = C.F_HauptForm.Status.Live;
+		}
+
+		static string OsdWunsch()
+		{
+			return typeof(C.OSD).GetField("GewünschterOSDStatus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null).ToString();
 		}
 	}
 }

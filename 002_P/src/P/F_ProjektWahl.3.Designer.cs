@@ -34,6 +34,7 @@ namespace P
                         return;
                 }
                 V.Combo.MonitorHide();
+                this.monitorVersteckt = true;
                 string QZiel = C.F_HauptForm.ZielLaufwerk + DB.aktProjektName + "\\";
                 if (System.IO.Directory.Exists(QZiel))
                 {

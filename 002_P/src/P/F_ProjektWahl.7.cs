@@ -88,10 +88,12 @@ namespace P
 			
 		}
 
+		// beim Kopieren des Bildspeichers versteckt; der Monitor (immer im Vordergrund) kommt erst nach dem Projektfenster wieder, sonst verdeckt er es
+		private bool monitorVersteckt = false;
+
 		private void F_ProjektWahl_Closed(object sender, System.EventArgs e)
 		{
-			// der Monitor (immer im Vordergrund) verdeckte das Projektfenster: nach dem Kopieren des Bildspeichers erst jetzt wieder zeigen
-			if (V.Combo.fMonitor != null && !V.Combo.fMonitor.Visible)
+			if (monitorVersteckt)
 			{
 				V.Combo.MonitorShow();
 			}
