@@ -34,6 +34,7 @@ namespace P
                         return;
                 }
                 V.Combo.MonitorHide();
+                this.monitorVersteckt = true;
                 string QZiel = C.F_HauptForm.ZielLaufwerk + DB.aktProjektName + "\\";
                 if (System.IO.Directory.Exists(QZiel))
                 {
@@ -58,7 +59,6 @@ namespace P
                     }
                     else if (res == DialogResult.No)
                     {
-                        V.Combo.MonitorShow();
                         return;
                     }
                 }
@@ -74,8 +74,6 @@ namespace P
                     System.IO.File.Copy(QfInfo[i].FullName, System.IO.Path.Combine(QZiel, QfInfo[i].Name));
                 }
                 MessageBox.Show(Res.res.GetMeldung(Res.resenum.INFO.ProjektErfolgreichExportiert), Res.res.GetMeldung(Res.resenum.BUTTONTEXT.Exportieren), MessageBoxButtons.OK, MessageBoxIcon.Information);
-
-                V.Combo.MonitorShow();
             }
             else
             {

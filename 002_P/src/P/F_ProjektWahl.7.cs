@@ -88,8 +88,15 @@ namespace P
 			
 		}
 
+		// beim Kopieren des Bildspeichers versteckt; der Monitor (immer im Vordergrund) kommt erst nach dem Projektfenster wieder, sonst verdeckt er es
+		private bool monitorVersteckt = false;
+
 		private void F_ProjektWahl_Closed(object sender, System.EventArgs e)
 		{
+			if (monitorVersteckt)
+			{
+				V.Combo.MonitorShow();
+			}
             if (neuesObtalinProjekt)
             {
                 string[] verzeichnisse = Directory.GetDirectories(C.DB.ProjekteDir);
