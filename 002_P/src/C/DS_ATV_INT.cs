@@ -1,64 +1,20 @@
-// Kürzelkatalog ATV international: DataSet-Rumpf und Tabellen zum Designer-Teil
+// Kürzelkatalog ATV international: DataSet-Rumpf und Tabelle T_Steuerkürzel zum Designer-Teil
 using System;
-using System.Collections;
-using System.ComponentModel;
 using System.Data;
 
 namespace C
 {
 	public partial class DS_ATV_INT : DataSet
 	{
-		private T_K1DataTable tableT_K1;
-		private T_K2DataTable tableT_K2;
-		private T_K3DataTable tableT_K3;
-		private T_K4DataTable tableT_K4;
-		private T_K5DataTable tableT_K5;
-		private T_K6DataTable tableT_K6;
-		private T_KürzelsystemDataTable tableT_Kürzelsystem;
 		private T_SteuerkürzelDataTable tableT_Steuerkürzel;
-		private T_MaterialDataTable tableT_Material;
-		private T_DurchmesserDataTable tableT_Durchmesser;
-		private T_NumerischeZusätzeDataTable tableT_NumerischeZusätze;
-		private T_ProfilArtDataTable tableT_ProfilArt;
-		private T_UntersuchnungsArtDataTable tableT_UntersuchnungsArt;
-		private T_UntersuchnungsRichtungDataTable tableT_UntersuchnungsRichtung;
-		private T_ZustandsklassifizierungDataTable tableT_Zustandsklassifizierung;
 
 		public DS_ATV_INT()
 		{
 			DataSetName = "DS_ATV_INT";
-			Tables.Add(tableT_K1 = new T_K1DataTable());
-			Tables.Add(tableT_K2 = new T_K2DataTable());
-			Tables.Add(tableT_K3 = new T_K3DataTable());
-			Tables.Add(tableT_K4 = new T_K4DataTable());
-			Tables.Add(tableT_K5 = new T_K5DataTable());
-			Tables.Add(tableT_K6 = new T_K6DataTable());
-			Tables.Add(tableT_Kürzelsystem = new T_KürzelsystemDataTable());
 			Tables.Add(tableT_Steuerkürzel = new T_SteuerkürzelDataTable());
-			Tables.Add(tableT_Material = new T_MaterialDataTable());
-			Tables.Add(tableT_Durchmesser = new T_DurchmesserDataTable());
-			Tables.Add(tableT_NumerischeZusätze = new T_NumerischeZusätzeDataTable());
-			Tables.Add(tableT_ProfilArt = new T_ProfilArtDataTable());
-			Tables.Add(tableT_UntersuchnungsArt = new T_UntersuchnungsArtDataTable());
-			Tables.Add(tableT_UntersuchnungsRichtung = new T_UntersuchnungsRichtungDataTable());
-			Tables.Add(tableT_Zustandsklassifizierung = new T_ZustandsklassifizierungDataTable());
 		}
 
-		public T_K1DataTable T_K1 { get { return tableT_K1; } }
-		public T_K2DataTable T_K2 { get { return tableT_K2; } }
-		public T_K3DataTable T_K3 { get { return tableT_K3; } }
-		public T_K4DataTable T_K4 { get { return tableT_K4; } }
-		public T_K5DataTable T_K5 { get { return tableT_K5; } }
-		public T_K6DataTable T_K6 { get { return tableT_K6; } }
-		public T_KürzelsystemDataTable T_Kürzelsystem { get { return tableT_Kürzelsystem; } }
 		public T_SteuerkürzelDataTable T_Steuerkürzel { get { return tableT_Steuerkürzel; } }
-		public T_MaterialDataTable T_Material { get { return tableT_Material; } }
-		public T_DurchmesserDataTable T_Durchmesser { get { return tableT_Durchmesser; } }
-		public T_NumerischeZusätzeDataTable T_NumerischeZusätze { get { return tableT_NumerischeZusätze; } }
-		public T_ProfilArtDataTable T_ProfilArt { get { return tableT_ProfilArt; } }
-		public T_UntersuchnungsArtDataTable T_UntersuchnungsArt { get { return tableT_UntersuchnungsArt; } }
-		public T_UntersuchnungsRichtungDataTable T_UntersuchnungsRichtung { get { return tableT_UntersuchnungsRichtung; } }
-		public T_ZustandsklassifizierungDataTable T_Zustandsklassifizierung { get { return tableT_Zustandsklassifizierung; } }
 
 		public class T_SteuerkürzelDataTable : DSTabelle<T_SteuerkürzelRow>
 		{
@@ -77,148 +33,20 @@ namespace C
 			internal T_SteuerkürzelRow(DataRowBuilder rb) : base(rb) { tableT_Steuerkürzel = (T_SteuerkürzelDataTable)Table; }
 		}
 
-		public class T_K1DataTable : DSTabelle<T_K1Row>
-		{
-			internal T_K1DataTable() : base("T_K1", "S_Kürzel", typeof(string), "S_Text", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K1Row(builder); }
-		}
-
-		public class T_K1Row : DataRow { internal T_K1Row(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_K1RowChangeEvent : DSZeilenEreignis<T_K1Row> { public T_K1RowChangeEvent(T_K1Row row, DataRowAction action) : base(row, action) { } }
-
-		public class T_K2DataTable : DSTabelle<T_K2Row>
-		{
-			internal T_K2DataTable() : base("T_K2", "S_Kürzel", typeof(string), "S_Text", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K2Row(builder); }
-		}
-
-		public class T_K2Row : DataRow { internal T_K2Row(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_K2RowChangeEvent : DSZeilenEreignis<T_K2Row> { public T_K2RowChangeEvent(T_K2Row row, DataRowAction action) : base(row, action) { } }
-
-		public class T_K3DataTable : DSTabelle<T_K3Row>
-		{
-			internal T_K3DataTable() : base("T_K3", "S_Kürzel", typeof(string), "S_Text", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K3Row(builder); }
-		}
-
-		public class T_K3Row : DataRow { internal T_K3Row(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_K3RowChangeEvent : DSZeilenEreignis<T_K3Row> { public T_K3RowChangeEvent(T_K3Row row, DataRowAction action) : base(row, action) { } }
-
-		public class T_K5DataTable : DSTabelle<T_K5Row>
-		{
-			internal T_K5DataTable() : base("T_K5", "S_Kürzel", typeof(string), "S_Text", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K5Row(builder); }
-		}
-
-		public class T_K5Row : DataRow { internal T_K5Row(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_K5RowChangeEvent : DSZeilenEreignis<T_K5Row> { public T_K5RowChangeEvent(T_K5Row row, DataRowAction action) : base(row, action) { } }
-
-		public class T_K6DataTable : DSTabelle<T_K6Row>
-		{
-			internal T_K6DataTable() : base("T_K6", "S_Kürzel", typeof(string), "S_Text", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K6Row(builder); }
-		}
-
-		public class T_K6Row : DataRow { internal T_K6Row(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_K6RowChangeEvent : DSZeilenEreignis<T_K6Row> { public T_K6RowChangeEvent(T_K6Row row, DataRowAction action) : base(row, action) { } }
-
-		public class T_K4DataTable : DSTabelle<T_K4Row>
-		{
-			internal T_K4DataTable() : base("T_K4", "S_Kürzel", typeof(string), "S_TextAuswahl", typeof(string), "S_TextOSD", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_K4Row(builder); }
-		}
-
-		public class T_K4Row : DataRow { internal T_K4Row(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_K4RowChangeEvent : DSZeilenEreignis<T_K4Row> { public T_K4RowChangeEvent(T_K4Row row, DataRowAction action) : base(row, action) { } }
-
-		public class T_KürzelsystemDataTable : DSTabelle<T_KürzelsystemRow>
-		{
-			internal T_KürzelsystemDataTable() : base("T_Kürzelsystem", "S_K12", typeof(string), "S_K3", typeof(string), "S_K4", typeof(string), "S_K6", typeof(string), "S_Z2", typeof(string), "S_Lantext", typeof(string), "S_LangtextZ2", typeof(string), "S_KommentarNumZusatz", typeof(string), "S_KommentarTextZusatz", typeof(string), "S_TextZusatzNötig", typeof(string), "S_PosUhrMöglich", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_KürzelsystemRow(builder); }
-		}
-
-		public class T_KürzelsystemRow : DataRow
-		{
-			internal T_KürzelsystemRow(DataRowBuilder rb) : base(rb) { }
-			public bool IsS_PosUhrMöglichNull() { return IsNull("S_PosUhrMöglich"); }
-		}
-
-		public class T_KürzelsystemRowChangeEvent : DSZeilenEreignis<T_KürzelsystemRow> { public T_KürzelsystemRowChangeEvent(T_KürzelsystemRow row, DataRowAction action) : base(row, action) { } }
-
-		public class T_MaterialDataTable : DSTabelle<T_MaterialRow>
-		{
-			internal T_MaterialDataTable() : base("T_Material", "S_Kurzbezeichnung", typeof(string), "S_Beschreibung", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_MaterialRow(builder); }
-		}
-
-		public class T_MaterialRow : DataRow { internal T_MaterialRow(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_MaterialRowChangeEvent : DSZeilenEreignis<T_MaterialRow> { public T_MaterialRowChangeEvent(T_MaterialRow row, DataRowAction action) : base(row, action) { } }
-
-		public class T_DurchmesserDataTable : DSTabelle<T_DurchmesserRow>
-		{
-			internal T_DurchmesserDataTable() : base("T_Durchmesser", "S_Durchmesser", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_DurchmesserRow(builder); }
-		}
-
-		public class T_DurchmesserRow : DataRow { internal T_DurchmesserRow(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_DurchmesserRowChangeEvent : DSZeilenEreignis<T_DurchmesserRow> { public T_DurchmesserRowChangeEvent(T_DurchmesserRow row, DataRowAction action) : base(row, action) { } }
-
-		public class T_UntersuchnungsRichtungDataTable : DSTabelle<T_UntersuchnungsRichtungRow>
-		{
-			internal T_UntersuchnungsRichtungDataTable() : base("T_UntersuchnungsRichtung", "S_Kürzel", typeof(string), "S_Beschreibung", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchnungsRichtungRow(builder); }
-		}
-
-		public class T_UntersuchnungsRichtungRow : DataRow { internal T_UntersuchnungsRichtungRow(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_UntersuchnungsRichtungRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsRichtungRow> { public T_UntersuchnungsRichtungRowChangeEvent(T_UntersuchnungsRichtungRow row, DataRowAction action) : base(row, action) { } }
-
-		public class T_NumerischeZusätzeDataTable : DSTabelle<T_NumerischeZusätzeRow>
-		{
-			internal T_NumerischeZusätzeDataTable() : base("T_NumerischeZusätze", "S_Kürzel", typeof(string), "S_Beschreibung", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_NumerischeZusätzeRow(builder); }
-		}
-
-		public class T_NumerischeZusätzeRow : DataRow { internal T_NumerischeZusätzeRow(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_NumerischeZusätzeRowChangeEvent : DSZeilenEreignis<T_NumerischeZusätzeRow> { public T_NumerischeZusätzeRowChangeEvent(T_NumerischeZusätzeRow row, DataRowAction action) : base(row, action) { } }
-
-		public class T_ProfilArtDataTable : DSTabelle<T_ProfilArtRow>
-		{
-			internal T_ProfilArtDataTable() : base("T_ProfilArt", "S_Kürzel", typeof(string), "S_Beschreibung", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ProfilArtRow(builder); }
-		}
-
-		public class T_ProfilArtRow : DataRow { internal T_ProfilArtRow(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_ProfilArtRowChangeEvent : DSZeilenEreignis<T_ProfilArtRow> { public T_ProfilArtRowChangeEvent(T_ProfilArtRow row, DataRowAction action) : base(row, action) { } }
-
-		public class T_UntersuchnungsArtDataTable : DSTabelle<T_UntersuchnungsArtRow>
-		{
-			internal T_UntersuchnungsArtDataTable() : base("T_UntersuchnungsArt", "S_Kürzel", typeof(string), "S_Beschreibung", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_UntersuchnungsArtRow(builder); }
-		}
-
-		public class T_UntersuchnungsArtRow : DataRow { internal T_UntersuchnungsArtRow(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_UntersuchnungsArtRowChangeEvent : DSZeilenEreignis<T_UntersuchnungsArtRow> { public T_UntersuchnungsArtRowChangeEvent(T_UntersuchnungsArtRow row, DataRowAction action) : base(row, action) { } }
-
-		public class T_ZustandsklassifizierungDataTable : DSTabelle<T_ZustandsklassifizierungRow>
-		{
-			internal T_ZustandsklassifizierungDataTable() : base("T_Zustandsklassifizierung", "S_Kürzel", typeof(string), "S_Beschreibung", typeof(string)) { }
-			protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new T_ZustandsklassifizierungRow(builder); }
-		}
-
-		public class T_ZustandsklassifizierungRow : DataRow { internal T_ZustandsklassifizierungRow(DataRowBuilder rb) : base(rb) { } }
-
-		public class T_ZustandsklassifizierungRowChangeEvent : DSZeilenEreignis<T_ZustandsklassifizierungRow> { public T_ZustandsklassifizierungRowChangeEvent(T_ZustandsklassifizierungRow row, DataRowAction action) : base(row, action) { } }
+		// von den Delegaten des Designer-Teils genannt
+		public class T_K1RowChangeEvent : EventArgs { }
+		public class T_K2RowChangeEvent : EventArgs { }
+		public class T_K3RowChangeEvent : EventArgs { }
+		public class T_K4RowChangeEvent : EventArgs { }
+		public class T_K5RowChangeEvent : EventArgs { }
+		public class T_K6RowChangeEvent : EventArgs { }
+		public class T_KürzelsystemRowChangeEvent : EventArgs { }
+		public class T_MaterialRowChangeEvent : EventArgs { }
+		public class T_DurchmesserRowChangeEvent : EventArgs { }
+		public class T_NumerischeZusätzeRowChangeEvent : EventArgs { }
+		public class T_ProfilArtRowChangeEvent : EventArgs { }
+		public class T_UntersuchnungsArtRowChangeEvent : EventArgs { }
+		public class T_UntersuchnungsRichtungRowChangeEvent : EventArgs { }
+		public class T_ZustandsklassifizierungRowChangeEvent : EventArgs { }
 	}
 }
