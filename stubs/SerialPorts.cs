@@ -6,10 +6,10 @@
 // Linux kernels (no modem lines: TIOCMGET fails with ENOTTY), is opened through libc in raw mode instead.
 // A port that is not open reads as empty and drops what is sent, as the code polls and writes from its threads.
 using System;
+using System.Configuration;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
-using System.Xml;
 
 namespace SerialPorts
 {
@@ -145,17 +145,7 @@ namespace SerialPorts
 		private static string Gerätename(string Name)
 		{
 			string Schlüssel = Name.TrimEnd(':');
-			string Wert = null;
-			string Konfig = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
-			if (Konfig != null && File.Exists(Konfig))
-			{
-				XmlDocument Dokument = new XmlDocument();
-				Dokument.Load(Konfig);
-				foreach (XmlElement Eintrag in Dokument.SelectNodes("/configuration/appSettings/add"))
-				{
-					if (Eintrag.GetAttribute("key") == Schlüssel) Wert = Eintrag.GetAttribute("value");
-				}
-			}
+			string Wert = ConfigurationManager.AppSettings[Schlüssel];
 			if (string.IsNullOrEmpty(Wert)) Wert = Schlüssel;
 			if (Path.DirectorySeparatorChar == '/' && !Path.IsPathRooted(Wert))
 				Wert = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Wert);
