@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using CamMobileProfi.Res;
 
 namespace F
 {
@@ -28,13 +29,7 @@ namespace F
 			Feld("Einheit der Zahlenangabe", tbEinheit, 130);
 			Feld("Kommentar der Zahlenangabe", tbKommentar, 190);
 
-			Button bOK = new Button(), bAbbruch = new Button();
-			bOK.SetBounds(10, 260, 235, 60);
-			bAbbruch.SetBounds(255, 260, 235, 60);
-			bOK.Text = "OK";
-			bAbbruch.Text = "Abbruch";
-			bAbbruch.DialogResult = DialogResult.Cancel;
-			bOK.Click += delegate
+			C.PopUp.Knopf(this, res.GetMeldung(resenum.BUTTONTEXT.OK), 10, 260, 235, 60, Color.PaleGreen, delegate
 			{
 				Kürzel = tbKürzel.Text.Trim();
 				Langtext = tbLangtext.Text.Trim();
@@ -42,9 +37,9 @@ namespace F
 				NumZusatzKommentar = tbKommentar.Text.Trim();
 				if (Kürzel.Length > 4) Kürzel = Kürzel.Substring(0, 4);
 				if (Kürzel != "" && Langtext != "") DialogResult = DialogResult.OK;
-			};
-			Controls.Add(bOK);
-			Controls.Add(bAbbruch);
+			});
+			Button bAbbruch = C.PopUp.Knopf(this, res.GetMeldung(resenum.BUTTONTEXT.Abbruch), 255, 260, 235, 60, Color.LightPink, null);
+			bAbbruch.DialogResult = DialogResult.Cancel;
 			CancelButton = bAbbruch;
 		}
 

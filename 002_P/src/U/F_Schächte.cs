@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using CamMobileProfi.Res;
 
 namespace CamMobileProfi._2_Untersuchung
 {
@@ -14,9 +15,6 @@ namespace CamMobileProfi._2_Untersuchung
 	{
 		private ListBox lbSchächte = new ListBox();
 		private ListBox lbZuläufe = new ListBox();
-		private Button bNeuerSchacht = new Button();
-		private Button bNeuerZulauf = new Button();
-		private Button bSchließen = new Button();
 
 		public F_Schächte()
 		{
@@ -33,18 +31,12 @@ namespace CamMobileProfi._2_Untersuchung
 
 			lbSchächte.SetBounds(695, 5, 100, 510);
 			lbZuläufe.SetBounds(5, 525, 280, 70);
-			bNeuerSchacht.SetBounds(295, 525, 130, 70);
-			bNeuerZulauf.SetBounds(435, 525, 130, 70);
-			bSchließen.SetBounds(695, 525, 100, 70);
-			bNeuerSchacht.Text = "Neuer Schacht";
-			bNeuerZulauf.Text = "Neuer Zulauf";
-			bSchließen.Text = "Schließen";
-			Controls.AddRange(new Control[] { lbSchächte, lbZuläufe, bNeuerSchacht, bNeuerZulauf, bSchließen });
+			Controls.AddRange(new Control[] { lbSchächte, lbZuläufe });
+			C.PopUp.Knopf(this, "Neuer Schacht", 295, 525, 130, 70, Color.White, new EventHandler(bNeuerSchacht_Click));
+			C.PopUp.Knopf(this, "Neuer Zulauf", 435, 525, 130, 70, Color.White, new EventHandler(bNeuerZulauf_Click));
+			C.PopUp.Knopf(this, res.GetMeldung(resenum.BUTTONTEXT.OK), 695, 525, 100, 70, Color.PaleGreen, delegate { Close(); });
 
 			lbSchächte.SelectedIndexChanged += delegate { ZeigeZuläufe(); };
-			bNeuerSchacht.Click += new EventHandler(bNeuerSchacht_Click);
-			bNeuerZulauf.Click += new EventHandler(bNeuerZulauf_Click);
-			bSchließen.Click += delegate { Close(); };
 			ZeigeSchächte();
 		}
 
