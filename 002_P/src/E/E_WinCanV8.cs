@@ -21,7 +21,7 @@ namespace E
                 // Projekt
                 P.DSWinCanV8.tProjektRow wpr = ds.tProjekt.NewtProjektRow();
                 wpr.sPID = Guid.NewGuid();
-                string[] split = P.DB.AktProjektPfad.Split('\\', '/');
+                string[] split = P.DB.AktProjektPfad.Split('\\');
                 wpr.sProjektName = split[split.Length - 1].ToString();
                 wpr.sNorm = P.DB.AktAustauschFormat;
                 ds.tProjekt.AddtProjektRow(wpr);
@@ -591,7 +591,7 @@ namespace E
                 // Projekt
                 P.DSWinCanV8.tProjektRow wpr = ds.tProjekt.NewtProjektRow();
                 wpr.sPID = Guid.NewGuid();
-                string[] split = P.DB.AktProjektPfad.Split('\\', '/');
+                string[] split = P.DB.AktProjektPfad.Split('\\');
                 wpr.sProjektName = split[split.Length - 1].ToString();
                 wpr.sNorm = P.DB.AktAustauschFormat;
                 ds.tProjekt.AddtProjektRow(wpr);
