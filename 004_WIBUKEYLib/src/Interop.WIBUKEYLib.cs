@@ -178,7 +178,7 @@ namespace WIBUKEYLib
 
         public void Dispose()
         {
-            // Keeps the finalizer thread from running the cleanup a second time after Dispose.
+            // No cleanup of its own; only takes the object off the finalizer queue.
             GC.SuppressFinalize(this);
         }
 

@@ -1077,8 +1077,7 @@ namespace LTMMLib
         }
         
         /// <summary>
-        /// Runs the same cleanup as the finalizer and then suppresses finalization, so the garbage
-        /// collector does not run that cleanup a second time.
+        /// No cleanup of its own; only suppresses finalization of the provider.
         /// </summary>
         public void Dispose()
         {
