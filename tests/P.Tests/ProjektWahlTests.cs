@@ -94,16 +94,17 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J5_GeloeschtesProjekt_ListeLeerenMitAuswahlWirftNicht()
+		public void J5_Loeschen_NachJa_OrdnerWegUndNichtMehrInListe()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Alt", "ATVM143-1999", "de-DE");
+			string pfad = P.DB.AktProjektPfad;
 			var f = Öffnen();
 			var liste = Feld<ListBox>(f, "listBoxProjektWahl");
 			Assert.Equal("Alt", liste.SelectedItem);
-			Directory.Delete(P.DB.AktProjektPfad, true);   // buttonLöschen_Click nach "Ja"
-			liste.Items.Clear();
-			Assert.Empty(Öffnen().Controls.Find("listBoxProjektWahl", true).Cast<ListBox>().Single().Items);
+			Assert.Equal(1, StartTests.Meldungen(() => Klick(f, "buttonLöschen_Click"), DialogResult.Yes));
+			Assert.False(Directory.Exists(pfad));
+			Assert.DoesNotContain("Alt", liste.Items.Cast<string>());
 		}
 
 		[Fact]

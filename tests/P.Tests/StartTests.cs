@@ -11,15 +11,15 @@ namespace P.Tests
 	// J1 Start (Einstellungen, Sprachtexte, Kataloge, Dongle), J7 Bildschirmtastatur
 	public class StartTests
 	{
-		// Führt aktion aus; eine Meldung, die dabei doch aufgeht, wird geschlossen und gezählt (der Test bleibt nicht hängen).
-		static int Meldungen(Action aktion)
+		// Führt aktion aus; eine Meldung, die dabei aufgeht, bekommt die antwort (sonst geschlossen) und wird gezählt (der Test bleibt nicht hängen).
+		internal static int Meldungen(Action aktion, DialogResult antwort = DialogResult.Cancel)
 		{
 			int n = 0;
 			using (var t = new Timer { Interval = 300 })
 			{
 				t.Tick += delegate
 				{
-					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { n++; f.Close(); }
+					foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) { n++; f.DialogResult = antwort; }
 				};
 				t.Start();
 				aktion();
