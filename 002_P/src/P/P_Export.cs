@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using CamMobileProfi.Res;
+using NineRays.Windows.Forms.Magnetic;
 
 namespace P
 {
@@ -172,6 +173,19 @@ namespace P
 			return label;
 		}
 
+		/// <summary> Stift-Knopf rechts neben dem Textfeld: öffnet die Bildschirmtastatur mit dem bisherigen Text. </summary>
+		private void NeuerStift(TextBox textBox, Label label)
+		{
+			Shape3DButton stift = new Shape3DButton();
+			stift.Location = new Point(textBox.Right + 6, textBox.Top - 1);
+			stift.Size = new Size(60, 26);
+			stift.Text = "";
+			stift.Image = (Image)C.DB.Emgr.GetObject("Stift.Image");
+			stift.Shape = ShapeKinds.CircleScaleable;
+			stift.Click += delegate { textBox.Text = C.TextTas.TastaturZeigen(textBox.Text, label.Text); };
+			Controls.Add(stift);
+		}
+
 		private CheckBox NeueCheckBox(string text, int y)
 		{
 			CheckBox box = new CheckBox();
@@ -202,8 +216,9 @@ namespace P
 			labelExportOrdner = NeuesLabel(res.GetMeldung(resenum.LABELTEXT.ExportOrdner), 44);
 			textBoxExportOrdner = new TextBox();
 			textBoxExportOrdner.Location = new Point(190, 44);
-			textBoxExportOrdner.Size = new Size(250, 24);
+			textBoxExportOrdner.Size = new Size(184, 24);
 			Controls.Add(textBoxExportOrdner);
+			NeuerStift(textBoxExportOrdner, labelExportOrdner);
 			buttonOrdnerWahl = new Button();
 			buttonOrdnerWahl.Text = "...";
 			buttonOrdnerWahl.Location = new Point(446, 43);
@@ -226,11 +241,13 @@ namespace P
 			textBoxDVDNummer.Location = new Point(190, 164);
 			textBoxDVDNummer.Size = new Size(200, 24);
 			Controls.Add(textBoxDVDNummer);
+			NeuerStift(textBoxDVDNummer, labelDVDNummer);
 			labelDatenträgertyp = NeuesLabel(res.GetMeldung(resenum.LABELTEXT.Datenträgertyp), 196);
 			textBoxDatenträgertyp = new TextBox();
 			textBoxDatenträgertyp.Location = new Point(190, 196);
 			textBoxDatenträgertyp.Size = new Size(200, 24);
 			Controls.Add(textBoxDatenträgertyp);
+			NeuerStift(textBoxDatenträgertyp, labelDatenträgertyp);
 
 			checkBoxFotoExport = NeueCheckBox(res.GetMeldung(resenum.LABELTEXT.FotoExport), 228);
 			checkBoxFotoExport.Checked = true;
