@@ -68,6 +68,31 @@ namespace P.Tests
 		}
 
 		[Fact]
+		public void Atv_FotoOk_ErstNachAuswahl_SchreibtFotoUndStartetCountdown()
+		{
+			using (Starten("ATVM143-1999"))
+			{
+				C.F_HauptForm.NeuerStatus = C.F_HauptForm.Status.Live;
+				using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+				{
+					f.Show();
+					Feld<Button>(f, "buttonFotoOK").PerformClick();   // noch kein Kürzel gewählt: nichts geschieht
+					Assert.False(f.IsDisposed);
+					Wähle(f, "listBoxZS1", "R Riss");
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S Scheitel");
+					Feld<Button>(f, "buttonFotoOK").PerformClick();
+					Assert.True(f.IsDisposed);
+				}
+				V.Combo.RecordStop();
+			}
+			Assert.Equal(1, P.DB.db.T_FeststellungenATVM143_1999[0].S_FotoNummer);
+			// erst der Countdown des Hauptfensters stellt die Einblendung zurück, sonst nimmt das nächste Foto-OK kein Bild auf
+			Assert.Equal(C.F_HauptForm.Status.VideoRecordCountDown, C.F_HauptForm.NeuerStatus);
+		}
+
+		[Fact]
 		public void Atv_Steuerkürzel_ZahlInVorlageUndFestwort_OkSchreibtZeilen()
 		{
 			using (Starten("ATVM143-1999"))

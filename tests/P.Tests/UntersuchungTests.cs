@@ -54,6 +54,43 @@ namespace P.Tests
 		}
 
 		[Fact]
+		public void AtvUntersuchungen_LeeresProjekt_FensterÖffnetMitNeuUndSchließen()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Leer", "ATVM143-1999", "de-DE");
+			using (var f = new U.F_Wahl_ATVM143_1999())
+			{
+				f.Show();   // Mono: das DataGrid darf eine leere Tabelle nicht zum Bearbeiten betreten
+				Assert.True(Feld<Control>(f, "buttonNeu").Visible && Feld<Control>(f, "buttonClose").Visible);
+				Assert.False(Feld<Control>(f, "buttonOK").Visible);
+			}
+		}
+
+		[Fact]
+		public void AtvUntersuchungen_LetzteLöschen_VorherigeIstAktuell()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Löschen", "ATVM143-1999", "de-DE");
+			U.DB.NeueAnlegenATVM143_1999();
+			P.DB.db.T_UntersuchungenATVM143_1999[0].S_HaltungBezeichnung = "S1-S2";
+			U.DB.NeueAnlegenATVM143_1999();
+			using (var f = new U.F_Wahl_ATVM143_1999())
+			using (var t = new Timer { Interval = 300 })
+			{
+				f.Show();
+				// Rückfrage "Untersuchung löschen" bestätigen
+				t.Tick += delegate { foreach (Form p in Application.OpenForms) if (p is C.PopUp) { ((Button)p.Controls[0]).PerformClick(); break; } };
+				t.Start();
+				Klick(f, "buttonLöschen_Click");
+				Assert.Equal(0, U.DB.aktID);
+				Assert.Equal(1, U.DB.AktUntersuchungNr);
+				Assert.Equal("S1-S2", Feld<TextBox>(f, "tbHaltungBezeichnung").Text);
+				Klick(f, "buttonLöschen_Click");
+				Assert.Equal(-1, U.DB.aktID);
+			}
+		}
+
+		[Fact]
 		public void KkspUntersuchung_FelderAusKatalog_OrdnerAngelegt()
 		{
 			TestStart.Init();

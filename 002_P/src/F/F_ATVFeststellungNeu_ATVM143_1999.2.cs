@@ -468,6 +468,8 @@ namespace F
 
                 V.Combo.RecordStart();
                 FeststellungÜberbernehmen(NeueFotoNr);
+
+                C.F_HauptForm.NeuerStatus = C.F_HauptForm.Status.VideoRecordCountDown;
             }
             else if (panelSteuerkürzel.Visible)
             {

@@ -56,6 +56,7 @@ namespace U
 				this.buttonLöschen.Visible = false;
 				panelMitte.Visible = false;
 				buttonOK.Visible = false;
+				dataGridUntersuchungen.Enabled = false;
 			}
 
 		}
@@ -426,6 +427,7 @@ namespace U
 				this.buttonLöschen.Visible = true;
 				this.panelMitte.Visible = true;
 				buttonOK.Visible = true;
+				dataGridUntersuchungen.Enabled = true;
 			}
 		}
 
@@ -506,6 +508,7 @@ namespace U
 				P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].Delete();
 				P.DB.db.AcceptChanges();				
 				dataGridUntersuchungen.Refresh();
+				DB.aktID = BindingContext[P.DB.db.T_UntersuchungenATVM143_1999].Position;
 				P.DB.Save();
 
 				if(P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count == 0)
@@ -513,6 +516,7 @@ namespace U
 					this.buttonLöschen.Visible = false;
 					panelMitte.Visible = false;
 					buttonOK.Visible = false;
+					dataGridUntersuchungen.Enabled = false;
 				}
 			}
 			catch
