@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -32,6 +34,7 @@ namespace P.Tests
 			using (var f = new U.F_Wahl_ATVM143_1999())
 			{
 				f.Show();
+				Assert.Equal(1, U.DB.aktID);
 				Assert.Equal(1, Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex);
 				Feld<TextBox>(f, "tbHaltungBezeichnung").Text = "S12-S13";
 				Feld<TextBox>(f, "tbHaltungVon").Text = "S12";
@@ -53,16 +56,38 @@ namespace P.Tests
 			Assert.Equal("O", zeile.S_Untersuchungsrichtung);
 		}
 
+		// Beantwortet die Touch-Dialoge der Reihe nach: PopUp (Knopf, der so beginnt), Tastatur (Text, OK)
+		internal static Timer Antworten(params string[] antworten)
+		{
+			var offen = new Queue<string>(antworten);
+			var t = new Timer { Interval = 200 };
+			t.Tick += delegate
+			{
+				Form d = Application.OpenForms.Cast<Form>().LastOrDefault(f => f is C.PopUp || f is C.TextTas);
+				if (d == null || offen.Count == 0) return;
+				string a = offen.Dequeue();
+				if (d is C.TextTas) { Feld<TextBox>(d, "textBoxOut").Text = a; Klick(d, "buttonTOK_Click"); }
+				else ((Button)d.Controls.Cast<Control>().First(k => ((string)k.Tag).StartsWith(a))).PerformClick();
+			};
+			t.Start();
+			return t;
+		}
+
 		[Fact]
-		public void AtvUntersuchungen_LeeresProjekt_FensterÖffnetMitNeuUndSchließen()
+		public void AtvUntersuchungen_LeeresProjekt_AssistentLegtErsteUndZweiteAn()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Leer", "ATVM143-1999", "de-DE");
 			using (var f = new U.F_Wahl_ATVM143_1999())
+			using (Antworten("B=", "300", "O=", "Regenwasser", "S1", "S2", "B=", "300", "O=", "Regenwasser", "S2", "S3", "Daten"))
 			{
-				f.Show();   // Mono: das DataGrid darf eine leere Tabelle nicht zum Bearbeiten betreten
-				Assert.True(Feld<Control>(f, "buttonNeu").Visible && Feld<Control>(f, "buttonClose").Visible);
+				f.Show();   // Mono: das DataGrid darf keine leere Tabelle betreten
 				Assert.False(Feld<Control>(f, "buttonOK").Visible);
+				Klick(f, "buttonNeu_Click");
+				Klick(f, "buttonNeu_Click");
+				Assert.Equal(1, U.DB.aktID);
+				Assert.Equal(1, Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex);
+				Assert.Equal("S2", Feld<TextBox>(f, "tbHaltungVon").Text);
 			}
 		}
 
@@ -75,12 +100,9 @@ namespace P.Tests
 			P.DB.db.T_UntersuchungenATVM143_1999[0].S_HaltungBezeichnung = "S1-S2";
 			U.DB.NeueAnlegenATVM143_1999();
 			using (var f = new U.F_Wahl_ATVM143_1999())
-			using (var t = new Timer { Interval = 300 })
+			using (Antworten("Untersuchung löschen", "Untersuchung löschen"))
 			{
 				f.Show();
-				// Rückfrage "Untersuchung löschen" bestätigen
-				t.Tick += delegate { foreach (Form p in Application.OpenForms) if (p is C.PopUp) { ((Button)p.Controls[0]).PerformClick(); break; } };
-				t.Start();
 				Klick(f, "buttonLöschen_Click");
 				Assert.Equal(0, U.DB.aktID);
 				Assert.Equal(1, U.DB.AktUntersuchungNr);

@@ -56,7 +56,7 @@ namespace U
 				this.buttonLöschen.Visible = false;
 				panelMitte.Visible = false;
 				buttonOK.Visible = false;
-				dataGridUntersuchungen.Enabled = false;
+				dataGridUntersuchungen.Visible = false;
 			}
 
 		}
@@ -244,6 +244,7 @@ namespace U
 
 			//Anlegen einer neuen Untersuchung
 
+			this.dataGridUntersuchungen.DataSource = null;
 			DB.NeueAnlegenATVM143_1999();
 
 			//Material setzen
@@ -413,6 +414,7 @@ namespace U
 				}
 			}
 
+			this.dataGridUntersuchungen.DataSource = P.DB.db.T_UntersuchungenATVM143_1999;
 			this.dataGridUntersuchungen.CurrentRowIndex = DB.aktID;
 			this.dataGridUntersuchungen.Visible = true;
 			this.panelUntersungUnten.Visible = true;
@@ -427,7 +429,6 @@ namespace U
 				this.buttonLöschen.Visible = true;
 				this.panelMitte.Visible = true;
 				buttonOK.Visible = true;
-				dataGridUntersuchungen.Enabled = true;
 			}
 		}
 
@@ -516,7 +517,7 @@ namespace U
 					this.buttonLöschen.Visible = false;
 					panelMitte.Visible = false;
 					buttonOK.Visible = false;
-					dataGridUntersuchungen.Enabled = false;
+					dataGridUntersuchungen.Visible = false;
 				}
 			}
 			catch
