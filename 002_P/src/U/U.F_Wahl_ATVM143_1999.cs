@@ -444,6 +444,8 @@ namespace U
 				return;
 			}
 
+			// die Video/OSD-Schleife liest die Projektdaten unter dieser Sperre: sie sieht keine halb gelöschte Untersuchung
+			System.Threading.Monitor.Enter(P.DB.db);
 			try
 			{
 				if(Directory.Exists(DB.DatabaseDir) == true)
@@ -522,6 +524,10 @@ namespace U
 			}
 			catch
 			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(P.DB.db);
 			}
 		}
 
