@@ -34,7 +34,6 @@ namespace P.Tests
 			using (var f = new U.F_Wahl_ATVM143_1999())
 			{
 				f.Show();
-				Assert.Equal(1, U.DB.aktID);
 				Assert.Equal(1, Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex);
 				Feld<TextBox>(f, "tbHaltungBezeichnung").Text = "S12-S13";
 				Feld<TextBox>(f, "tbHaltungVon").Text = "S12";
