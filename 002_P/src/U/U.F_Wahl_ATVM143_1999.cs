@@ -56,7 +56,7 @@ namespace U
 				this.buttonLöschen.Visible = false;
 				panelMitte.Visible = false;
 				buttonOK.Visible = false;
-				dataGridUntersuchungen.Visible = false;
+				dataGridUntersuchungen.Visible = false;   // Mono: ein leeres DataGrid darf den Fokus nicht bekommen
 			}
 
 		}
@@ -244,6 +244,7 @@ namespace U
 
 			//Anlegen einer neuen Untersuchung
 
+			// Monos DataGrid folgt keiner Zeile mehr, die an eine gebundene leere Tabelle angefügt wurde: ungebunden anlegen
 			this.dataGridUntersuchungen.DataSource = null;
 			DB.NeueAnlegenATVM143_1999();
 
