@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -51,6 +53,62 @@ namespace P.Tests
 			Assert.Equal("S12-S13", zeile.S_HaltungBezeichnung);
 			Assert.Equal(300, zeile.S_Profilhöhe);
 			Assert.Equal("O", zeile.S_Untersuchungsrichtung);
+		}
+
+		// Beantwortet die Touch-Dialoge der Reihe nach: PopUp (Knopf, der so beginnt), Tastatur (Text, OK)
+		internal static Timer Antworten(params string[] antworten)
+		{
+			var offen = new Queue<string>(antworten);
+			var t = new Timer { Interval = 200 };
+			t.Tick += delegate
+			{
+				Form d = Application.OpenForms.Cast<Form>().LastOrDefault(f => f is C.PopUp || f is C.TextTas);
+				if (d == null || offen.Count == 0) return;
+				string a = offen.Dequeue();
+				if (d is C.TextTas) { Feld<TextBox>(d, "textBoxOut").Text = a; Klick(d, "buttonTOK_Click"); }
+				else ((Button)d.Controls.Cast<Control>().First(k => ((string)k.Tag).StartsWith(a))).PerformClick();
+			};
+			t.Start();
+			return t;
+		}
+
+		[Fact]
+		public void AtvUntersuchungen_LeeresProjekt_AssistentLegtErsteUndZweiteAn()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Leer", "ATVM143-1999", "de-DE");
+			using (var f = new U.F_Wahl_ATVM143_1999())
+			using (Antworten("B=", "300", "O=", "Regenwasser", "S1", "S2", "B=", "300", "O=", "Regenwasser", "S2", "S3", "Daten"))
+			{
+				f.Show();   // Mono: das DataGrid darf keine leere Tabelle betreten
+				Assert.False(Feld<Control>(f, "buttonOK").Visible);
+				Klick(f, "buttonNeu_Click");
+				Klick(f, "buttonNeu_Click");
+				Assert.Equal(1, U.DB.aktID);
+				Assert.Equal(1, Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex);
+				Assert.Equal("S2", Feld<TextBox>(f, "tbHaltungVon").Text);
+			}
+		}
+
+		[Fact]
+		public void AtvUntersuchungen_LetzteLöschen_VorherigeIstAktuell()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Löschen", "ATVM143-1999", "de-DE");
+			U.DB.NeueAnlegenATVM143_1999();
+			P.DB.db.T_UntersuchungenATVM143_1999[0].S_HaltungBezeichnung = "S1-S2";
+			U.DB.NeueAnlegenATVM143_1999();
+			using (var f = new U.F_Wahl_ATVM143_1999())
+			using (Antworten("Untersuchung löschen", "Untersuchung löschen"))
+			{
+				f.Show();
+				Klick(f, "buttonLöschen_Click");
+				Assert.Equal(0, U.DB.aktID);
+				Assert.Equal(1, U.DB.AktUntersuchungNr);
+				Assert.Equal("S1-S2", Feld<TextBox>(f, "tbHaltungBezeichnung").Text);
+				Klick(f, "buttonLöschen_Click");
+				Assert.Equal(-1, U.DB.aktID);
+			}
 		}
 
 		[Fact]

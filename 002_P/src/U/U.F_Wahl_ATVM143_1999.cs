@@ -56,6 +56,7 @@ namespace U
 				this.buttonLöschen.Visible = false;
 				panelMitte.Visible = false;
 				buttonOK.Visible = false;
+				dataGridUntersuchungen.Visible = false;   // Mono: ein leeres DataGrid darf den Fokus nicht bekommen
 			}
 
 		}
@@ -243,6 +244,8 @@ namespace U
 
 			//Anlegen einer neuen Untersuchung
 
+			// Monos DataGrid folgt keiner Zeile mehr, die an eine gebundene leere Tabelle angefügt wurde: ungebunden anlegen
+			this.dataGridUntersuchungen.DataSource = null;
 			DB.NeueAnlegenATVM143_1999();
 
 			//Material setzen
@@ -412,6 +415,7 @@ namespace U
 				}
 			}
 
+			this.dataGridUntersuchungen.DataSource = P.DB.db.T_UntersuchungenATVM143_1999;
 			this.dataGridUntersuchungen.CurrentRowIndex = DB.aktID;
 			this.dataGridUntersuchungen.Visible = true;
 			this.panelUntersungUnten.Visible = true;
@@ -441,6 +445,8 @@ namespace U
 				return;
 			}
 
+			// die Video/OSD-Schleife liest die Projektdaten unter dieser Sperre: sie sieht keine halb gelöschte Untersuchung
+			System.Threading.Monitor.Enter(P.DB.db);
 			try
 			{
 				if(Directory.Exists(DB.DatabaseDir) == true)
@@ -506,6 +512,7 @@ namespace U
 				P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].Delete();
 				P.DB.db.AcceptChanges();				
 				dataGridUntersuchungen.Refresh();
+				DB.aktID = BindingContext[P.DB.db.T_UntersuchungenATVM143_1999].Position;
 				P.DB.Save();
 
 				if(P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count == 0)
@@ -513,10 +520,15 @@ namespace U
 					this.buttonLöschen.Visible = false;
 					panelMitte.Visible = false;
 					buttonOK.Visible = false;
+					dataGridUntersuchungen.Visible = false;
 				}
 			}
 			catch
 			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(P.DB.db);
 			}
 		}
 
