@@ -200,13 +200,21 @@ namespace C
 
 		private void bProjekte_Click(object sender, EventArgs e)
 		{
-			// eine laufende Aufnahme wird in ihrem eigenen Projekt abgeschlossen, bevor das Projekt wechseln kann
-			if (V.Combo.AktVideoStatus == V.Combo.VideoStatus.VideoRecord)
-			{
-				bLive_Click(sender, e);
-			}
+			AufnahmeAbschließen();
 			new P.F_ProjektWahl().ShowDialog();
 			Anzeigen();
+		}
+
+		/// <summary>
+		/// Eine laufende Aufnahme wird in ihrem eigenen Projekt und ihrer Untersuchung abgeschlossen, bevor diese wechseln
+		/// oder gelöscht werden können
+		/// </summary>
+		private void AufnahmeAbschließen()
+		{
+			if (V.Combo.AktVideoStatus == V.Combo.VideoStatus.VideoRecord)
+			{
+				bLive_Click(this, EventArgs.Empty);
+			}
 		}
 
 		/// <summary>
@@ -214,6 +222,7 @@ namespace C
 		/// </summary>
 		private void bUntersuchung_Click(object sender, EventArgs e)
 		{
+			AufnahmeAbschließen();
 			string format = P.DB.AktAustauschFormat;
 			if (format == "ATVM143-1999")
 			{
