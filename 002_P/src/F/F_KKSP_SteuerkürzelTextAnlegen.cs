@@ -16,7 +16,7 @@ namespace F
 
 		public F_KKSP_SteuerkürzelTextAnlegen(int GruppeNr)
 		{
-			FormBorderStyle = FormBorderStyle.FixedDialog;
+			FormBorderStyle = FormBorderStyle.None;
 			StartPosition = FormStartPosition.CenterScreen;
 			ControlBox = false;
 			ClientSize = new Size(500, 330);
