@@ -109,7 +109,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void Statusschleife_LiveBeendetFotoAufnahme_CountdownWirdAufnahme_TotmannPausiert_OhneAutopauseWeiterBeiAktivität()
+		public void Statusschleife_LiveBeendetFotoAufnahme_UntersuchungsfensterZeichnetOsdNeu_CountdownWirdAufnahme_TotmannPausiert_OhneAutopauseWeiterBeiAktivität()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Status", "ATVM143-1999", "de-DE");
@@ -130,6 +130,10 @@ namespace P.Tests
 				Assert.Equal(V.Combo.VideoStatus.Live, V.Combo.AktVideoStatus);
 				Assert.True(P.DB.db.T_Video[V.DB.aktID].S_LängeFrames > 5);
 				Assert.Equal("DauerNeu", OsdWunsch());
+				// nach dem Untersuchungsfenster zeichnet die Video/OSD-Schleife die Daueranzeige der aktuellen Untersuchung neu
+				C.OSD.InvalidateOSD = false;
+				Meldungen(() => Klick(h, "bUntersuchung_Click"));
+				Assert.True(C.OSD.InvalidateOSD);
 
 				C.CAN.ResetTodMann();
 				V.Combo.RecordStart();

@@ -202,6 +202,7 @@ namespace C
 		{
 			AufnahmeAbschließen();
 			new P.F_ProjektWahl().ShowDialog();
+			OSD.InvalidateOSD = true;
 			Anzeigen();
 		}
 
@@ -252,6 +253,7 @@ namespace C
 				U.DB.NeuAnlegenEN_DWA(vorherige);
 				P.DB.Save();
 			}
+			OSD.InvalidateOSD = true;
 			Anzeigen();
 		}
 

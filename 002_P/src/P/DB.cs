@@ -10,7 +10,7 @@ namespace P
 	public class DB
 	{
 		// Eine Instanz für die ganze Laufzeit: die Steuerelemente binden sich einmal an ihre Tabellen.
-		// Init und NeueAnlegen ersetzen die Daten unter lock (db), die Video/OSD-Schleife (V.Combo.MangeCombo) liest sie nur so.
+		// Init und NeueAnlegen ersetzen die Daten unter lock (db), Save schreibt sie so, die Video/OSD-Schleife (V.Combo.MangeCombo) liest sie nur so.
 		public static DS db = new DS();
 
 		public static string aktProjektName = "";
@@ -203,12 +203,15 @@ namespace P
 		/// </summary>
 		public static void Save()
 		{
-			string datei = AktProjektPfad + @"\" + ProjektDatei;
-			string tmp = AktProjektPfad + @"\Projekt.tmp";
-			db.AcceptChanges();
-			db.WriteXml(tmp);
-			File.Delete(datei);
-			File.Move(tmp, datei);
+			lock (db)
+			{
+				string datei = AktProjektPfad + @"\" + ProjektDatei;
+				string tmp = AktProjektPfad + @"\Projekt.tmp";
+				db.AcceptChanges();
+				db.WriteXml(tmp);
+				File.Delete(datei);
+				File.Move(tmp, datei);
+			}
 		}
 	}
 }
