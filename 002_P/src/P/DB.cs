@@ -10,7 +10,7 @@ namespace P
 	public class DB
 	{
 		// Eine Instanz für die ganze Laufzeit: die Steuerelemente binden sich einmal an ihre Tabellen.
-		// Init und NeueAnlegen ersetzen die Daten unter lock (db), Save schreibt sie so, die Video/OSD-Schleife (V.Combo.MangeCombo) liest sie nur so.
+		// Init und NeueAnlegen ersetzen die Daten unter lock (db), Save schreibt sie so, die Video/OSD-Schleife (V.Combo.MangeCombo) liest und ergänzt sie nur so.
 		public static DS db = new DS();
 
 		public static string aktProjektName = "";

@@ -410,7 +410,7 @@ namespace V
                 System.Threading.Thread.Sleep(10);
                 C.CAN.SendFIFO();
 
-                // die Projektdaten nie lesen, während P.DB.Init/NeueAnlegen sie ersetzen
+                // die Projektdaten nie lesen oder ergänzen, während P.DB.Init/NeueAnlegen sie ersetzen oder P.DB.Save sie schreibt
                 lock (P.DB.db)
                 {
                     if (AktVideoStatus == VideoStatus.Live | AktVideoStatus == VideoStatus.VideoRecord)
