@@ -93,6 +93,8 @@ namespace P.Tests
 			CAN.SetzeMeterPosition(13.0);
 			Schnittstellen.SendeCan(0x701, 0x05, 0x46);
 			Assert.True(Schnittstellen.Warte(() => Math.Abs(CAN.AktPosInMeter - 13.5) < 1e-9));
+			Schnittstellen.SendeCan(0x701, 0x80, 0x00);
+			Assert.True(Schnittstellen.Warte(() => Math.Abs(CAN.AktPosInMeter + 327.67) < 1e-9));
 
 			F_HauptForm.fVersionInfo = new F_VersionInfo();
 			Schnittstellen.SendeCan(0x797, 23, 0, 0xD9, 0x07, 5, 2, 3, 0);

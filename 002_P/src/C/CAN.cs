@@ -94,7 +94,9 @@ namespace C
 							vollständig = false;
 							break;
 						}
-						RxData[i] = RS232.COM1.RecvOneByte();
+						byte b = RS232.COM1.RecvOneByte();
+						if (i < RxData.Length)
+							RxData[i] = b;
 					}
 					if (!vollständig)
 						continue;
@@ -106,7 +108,7 @@ namespace C
 						D += RxData[2];
 						m.ID = (uint)D;
 						m.LEN = RxData[4];
-						for (byte i = 0; i < (RxLen - 5); i++)
+						for (byte i = 0; i < (RxLen - 5) && i < m.DATA.Length; i++)
 							m.DATA[i] = RxData[i + 5];
 
 						if (m.ID == 0x701)
@@ -115,7 +117,7 @@ namespace C
 							D = m.DATA[0];
 							D <<= 8;
 							D += m.DATA[1];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							if (AktIsGegeninspektion)
 								AktPosInMeter = AktGegeninspektionOffset - (D / 100d) + AktOffsetInMeter;
@@ -128,7 +130,7 @@ namespace C
 							D = m.DATA[1];
 							D <<= 8;
 							D += m.DATA[0];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktSchwenkPosInGrad = D;
 						}
@@ -138,7 +140,7 @@ namespace C
 							D = m.DATA[1];
 							D <<= 8;
 							D += m.DATA[0];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktDrehPosInGrad = D;
 						}
@@ -148,7 +150,7 @@ namespace C
 							D = m.DATA[1];
 							D <<= 8;
 							D += m.DATA[0];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktInnendruckInBar = (D / 1000d) - 1d;
 							if (AktInnendruckInBar < 0)
@@ -181,7 +183,7 @@ namespace C
 			t = hb;
 			t <<= 8;
 			t += lb;
-			if (t > 0x8000)
+			if (t >= 0x8000)
 				t -= 0xffff;
 			return t;
 		}
@@ -380,7 +382,7 @@ namespace C
 							D = m.DATA[0];
 							D <<= 8;
 							D += m.DATA[1];
-							if (D > 0x8000)  // Bit 15 gibt das Vorzeichen an
+							if (D >= 0x8000)  // Bit 15 gibt das Vorzeichen an
 								D -= 0xffff; //Bitwert bedeutet -32768..32767
 							if ((D != 0) || (AktOSDVideoStatus != 2))
 								AktOSDVideoStatus = D;
@@ -391,7 +393,7 @@ namespace C
 							D = m.DATA[0];
 							D <<= 8;
 							D += m.DATA[1];
-							if (D > 0x8000)  // Bit 15 gibt das Vorzeichen an
+							if (D >= 0x8000)  // Bit 15 gibt das Vorzeichen an
 								D -= 0xffff; //Bitwert bedeutet -32768..32767
 							if (AktIsGegeninspektion)
 								AktPosInMeter = AktGegeninspektionOffset - (D / 100d) + AktOffsetInMeter;
@@ -406,7 +408,7 @@ namespace C
 							D = m.DATA[1];
 							D <<= 8;
 							D += m.DATA[0];
-							if (D > 0x8000)  // Bit 15 gibt das Vorzeichen an
+							if (D >= 0x8000)  // Bit 15 gibt das Vorzeichen an
 								D -= 0xffff; //Bitwert bedeutet -32768..32767
 							AktSchwenkPosInGrad = D;
 						}
@@ -416,7 +418,7 @@ namespace C
 							D = m.DATA[1];
 							D <<= 8;
 							D += m.DATA[0];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktDrehPosInGrad = D;
 						}
@@ -426,7 +428,7 @@ namespace C
 							D = m.DATA[1];
 							D <<= 8;
 							D += m.DATA[0];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktInnendruckInBar = (D / 1000d) - 1d;
 							if (AktInnendruckInBar < 0)
@@ -443,19 +445,19 @@ namespace C
 							D = m.DATA[3];
 							D <<= 8;
 							D += m.DATA[2];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktJoystickX = D;
 							D = m.DATA[5];
 							D <<= 8;
 							D += m.DATA[4];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktJoystickY = D;
 							D = m.DATA[7];
 							D <<= 8;
 							D += m.DATA[6];
-							if (D > 0x8000)
+							if (D >= 0x8000)
 								D -= 0xffff;
 							AktJoystickZ = D;
 						}
