@@ -65,7 +65,7 @@ namespace C
                             lID = rMsg.DATA[0];
                             lID <<= 8;
                             lID += rMsg.DATA[1];
-                            if (lID > 0x8000)
+                            if (lID >= 0x8000)
                                 lID -= 65535;
                             AktPosInMeter = (double)lID / 100.0 + AktOffsetInMeter;
                         }
@@ -74,7 +74,7 @@ namespace C
                             lID = rMsg.DATA[1];
                             lID <<= 8;
                             lID += rMsg.DATA[0];
-                            if (lID > 0x8000)
+                            if (lID >= 0x8000)
                                 lID -= 65535;
                             AktSchwenkPosInGrad = lID;
                         }
@@ -83,7 +83,7 @@ namespace C
                             lID = rMsg.DATA[1];
                             lID <<= 8;
                             lID += rMsg.DATA[0];
-                            if (lID > 0x8000)
+                            if (lID >= 0x8000)
                                 lID -= 65535;
                             AktDrehPosInGrad = lID;
                         }
@@ -92,7 +92,7 @@ namespace C
                             lID = rMsg.DATA[1];
                             lID <<= 8;
                             lID += rMsg.DATA[0];
-                            if (lID > 0x8000)
+                            if (lID >= 0x8000)
                                 lID -= 65535;
                             AktInnendruckInBar = (double)((double)lID / 1000.0 - 1.0);
                             if (AktInnendruckInBar < 0.0)
@@ -171,7 +171,7 @@ namespace C
                         for (byte idx = 0; idx < LenRead - 5 && idx < rMsg.DATA.Length; idx++)
                             rMsg.DATA[idx] = temp[idx + 5];
                     }
-                    Status = 0;
+                    Status = (temp[1] == 0x0a) ? 0u : 512u;
                 }
                 else
                     Status = 512;
@@ -216,7 +216,7 @@ namespace C
                         lID = rMsg.DATA[0];
                         lID <<= 8;
                         lID += rMsg.DATA[1];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                             lID -= 65535;
                         AktOSDVideoStatus = lID;
                     }
@@ -225,7 +225,7 @@ namespace C
                         lID = rMsg.DATA[0];
                         lID <<= 8;
                         lID += rMsg.DATA[1];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                             lID -= 65535;
                         AktPosInMeter = (double)lID / 100.0 + AktOffsetInMeter;
                         ResetTodMann();
@@ -235,7 +235,7 @@ namespace C
                         lID = rMsg.DATA[1];
                         lID <<= 8;
                         lID += rMsg.DATA[0];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                             lID -= 65535;
                         AktSchwenkPosInGrad = lID;
                     }
@@ -244,7 +244,7 @@ namespace C
                         lID = rMsg.DATA[1];
                         lID <<= 8;
                         lID += rMsg.DATA[0];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                             lID -= 65535;
                         AktDrehPosInGrad = lID;
 
@@ -254,7 +254,7 @@ namespace C
                         lID = rMsg.DATA[1];
                         lID <<= 8;
                         lID += rMsg.DATA[0];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                         {
                             lID -= 65535;
                         }
@@ -273,19 +273,19 @@ namespace C
                         lID = rMsg.DATA[3];
                         lID <<= 8;
                         lID += rMsg.DATA[2];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                             lID -= 65535;
                         AktJoystickX = lID;
                         lID = rMsg.DATA[5];
                         lID <<= 8;
                         lID += rMsg.DATA[4];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                             lID -= 65535;
                         AktJoystickY = lID;
                         lID = rMsg.DATA[7];
                         lID <<= 8;
                         lID += rMsg.DATA[6];
-                        if (lID > 0x8000)
+                        if (lID >= 0x8000)
                             lID -= 65535;
                         AktJoystickZ = lID;
                     }
