@@ -56,6 +56,20 @@ namespace P.Tests
 		}
 
 		[Fact]
+		public void Start_EinstellungenOhneOsdDauer_LegtStandardAnUndSpeichertIhn()
+		{
+			TestStart.Ordner(true);
+			C.DB.InitConfig();
+			C.DB.db.T_OSD_Dauer.Clear();
+			C.DB.SaveConfig();
+			Assert.Equal(0, Meldungen(C.F_HauptForm.StartDaten));
+			Assert.Equal("Standard", C.DB.db.T_OSD_Dauer[C.DB.aktOSDDauerID].S_KonfigName);
+			C.DB.db.Clear();
+			C.DB.InitConfig();
+			Assert.Equal(1, C.DB.db.T_OSD_Dauer.Count);
+		}
+
+		[Fact]
 		public void Sprachtexte_NachInitResourceTexte_InEingestellterSprache()
 		{
 			TestStart.Init();

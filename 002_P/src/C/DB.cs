@@ -100,6 +100,10 @@ namespace C
             {
                 aktOSDDauerID = 0;
             }
+            else
+            {
+                NeueAnlegenOSDDauer("Standard");
+            }
             if (db.T_OSD_Titel.Rows.Count > 0)
             {
                 aktOSDTitelID = 0;
