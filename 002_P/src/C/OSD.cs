@@ -1061,7 +1061,7 @@ namespace C
 		                                    {
 		                                        if (DB.UserCode == 14751)
 		                                        {
-		                                            WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_AuftragNehmerX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_AuftragNehmerY, P.DB.db.T_ProjektKKSP_2005[P.DB.aktID].S_Feld1Text + " ",
+		                                            WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_AuftragNehmerX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_AuftragNehmerY, (P.DB.db.T_ProjektKKSP_2005[P.DB.aktID].IsS_Feld1TextNull() ? "" : P.DB.db.T_ProjektKKSP_2005[P.DB.aktID].S_Feld1Text) + " ",
 		                                                (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                                        }
 		                                        else
@@ -1160,7 +1160,7 @@ namespace C
 		                                    {
 		                                        if (DB.UserCode == 14751)
 		                                        {
-		                                            WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FirmaTvBesatzungX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FirmaTvBesatzungY, " " + P.DB.db.T_ProjektKKSP_2005[P.DB.aktID].S_Feld5Text + " ",
+		                                            WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FirmaTvBesatzungX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FirmaTvBesatzungY, " " + (P.DB.db.T_ProjektKKSP_2005[P.DB.aktID].IsS_Feld5TextNull() ? "" : P.DB.db.T_ProjektKKSP_2005[P.DB.aktID].S_Feld5Text) + " ",
 		                                                (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                                        }
 		                                        else
@@ -1200,18 +1200,20 @@ namespace C
 		            {
 		                if (P.DB.AktAustauschFormat == "ISYBAU-2001")
 		                {
+		                    string BezeichnungVon = P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].IsS_BezeichnungVonNull() ? "" : P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungVon;
+		                    string BezeichnungBis = P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].IsS_BezeichnungBisNull() ? "" : P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungBis;
 		                    //长度判断
-		                    if (DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX + Font.TwBerechneBreite(" " + P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungVon + "]" + P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungBis + " ") < 700)
+		                    if (DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX + Font.TwBerechneBreite(" " + BezeichnungVon + "]" + BezeichnungBis + " ") < 700)
 		                    {
-		                        WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungVon + "]" + P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungBis + " ",
+		                        WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + BezeichnungVon + "]" + BezeichnungBis + " ",
 		                            (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                    }
 		                    else
 		                    {
 		                        //VOn und Bis aufsplitten
-		                        WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungVon,
+		                        WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + BezeichnungVon,
 		                            (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
-		                        WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY + 32, " " + P.DB.db.T_UntersuchungenISYBAU_2001[U.DB.aktID].S_BezeichnungBis,
+		                        WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY + 32, " " + BezeichnungBis,
 		                            (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                    }
 		                }
@@ -1280,18 +1282,20 @@ namespace C
 		                    {
 		                        if (P.DB.AktAustauschFormat == "KKSP-2005")
 		                        {
+		                            string VonPunkt = P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].IsS_VonPunktNull() ? "" : P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt;
+		                            string BisPunkt = P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].IsS_BisPunktNull() ? "" : P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt;
 		                            //长度判断
-		                            if (DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX + Font.TwBerechneBreite(" " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt + "]" + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt + " ") < 700)
+		                            if (DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX + Font.TwBerechneBreite(" " + VonPunkt + "]" + BisPunkt + " ") < 700)
 		                            {
-		                                WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt + "]" + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt + " ",
+		                                WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + VonPunkt + "]" + BisPunkt + " ",
 		                                    (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                            }
 		                            else
 		                            {
 		                                //VOn und Bis aufsplitten
-		                                WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt,
+		                                WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + VonPunkt,
 		                                    (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
-		                                WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY + 32, " " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt,
+		                                WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY + 32, " " + BisPunkt,
 		                                    (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                            }
 		                        }
@@ -1299,18 +1303,20 @@ namespace C
 		                        {
 		                            if (P.DB.AktAustauschFormat == "My-KKSP-2005")
 		                            {
+		                                string VonPunkt = P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].IsS_VonPunktNull() ? "" : P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt;
+		                                string BisPunkt = P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].IsS_BisPunktNull() ? "" : P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt;
 		                                //长度判断
-		                                if (DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX + Font.TwBerechneBreite(" " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt + "]" + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt + " ") < 700)
+		                                if (DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX + Font.TwBerechneBreite(" " + VonPunkt + "]" + BisPunkt + " ") < 700)
 		                                {
-		                                    WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt + "]" + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt + " ",
+		                                    WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + VonPunkt + "]" + BisPunkt + " ",
 		                                        (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                                }
 		                                else
 		                                {
 		                                    //VOn und Bis aufsplitten
-		                                    WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_VonPunkt,
+		                                    WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY, " " + VonPunkt,
 		                                        (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
-		                                    WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY + 32, " " + P.DB.db.T_UntersuchungenKKSP_2005[U.DB.aktID].S_BisPunkt,
+		                                    WriteText((int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktX, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_VonPunktBisPunktY + 32, " " + BisPunkt,
 		                                        (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeHintergrung, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeOutline, (int)DB.db.T_OSD_Dauer[DB.aktOSDDauerID].S_FarbeSchrift);
 		                                }
 		                            }
