@@ -61,7 +61,6 @@ namespace C
 
 		public static uint COM1GetByte(out byte Data)
 		{
-            MessageBox.Show("GetByte");
             Data = 0;
             uint BPZahl;
             byte[] Result;
@@ -81,7 +80,10 @@ namespace C
 
         public static void COM1Open()
         {
-            COM1 = new SerialPort(FuncCOM1);         
+            if (COM1 == null || COM1.IsOpen == false)
+            {
+                COM1 = new SerialPort(FuncCOM1);
+            }
             // Schnittstelle Öffnen
             if (COM1.IsOpen == false) // Prüfung ob Schnittstelle bereits benutzt wird
             {
@@ -105,7 +107,10 @@ namespace C
 
         public static void COM2Open()
         {
-            COM2 = new SerialPort(FuncCOM2);    
+            if (COM2 == null || COM2.IsOpen == false)
+            {
+                COM2 = new SerialPort(FuncCOM2);
+            }
             // Schnittstelle Öffnen
             if (COM2.IsOpen == false) // Prüfung ob Schnittstelle bereits benutzt wird
             {
