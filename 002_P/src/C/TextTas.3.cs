@@ -294,9 +294,10 @@ namespace C
 		public void TASobject(ref System.Windows.Forms.ComboBox Wohin)
 		{
 			TextTas tOptionen = new  TextTas();
-			AktText = this.Text;
-			tOptionen.textBoxOut.Text = this.Text;
-			tOptionen.ShowDialog();
+			AktText = Wohin.Text;
+			tOptionen.textBoxOut.Text = Wohin.Text;
+			if (tOptionen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+				Wohin.Text = AktText;
 		}
 
 		private void textBoxOutListe_SelectedIndexChanged(object sender, EventArgs e)
@@ -693,6 +694,8 @@ namespace E.DriveInfo
 				ref this.m_FileSysFlags,
 				lpVolBuff,
 				(UInt32)iSize);
+
+			m_IsReady = lpGetInfo;
 
 			if (lpGetInfo == true)
 			{
