@@ -174,6 +174,23 @@ namespace P.Tests
 			C.F_HauptForm.NeuerStatus = C.F_HauptForm.AktStatus = C.F_HauptForm.Status.Live;
 		}
 
+		[Fact]
+		public void Tastatur_VollesFeld_TasteFügtNichtsEin_CursorBleibt()
+		{
+			TestStart.Init();
+			using (var t = new C.TextTas())
+			{
+				TextBox feld = Feld<TextBox>(t, "textBoxOut");
+				feld.MaxLength = 7;
+				feld.Text = "S12-S13";
+				Klick(t, "FormTastatur_Load");
+				feld.SelectionStart = 3;
+				Klick(t, "buttonTZ_Click");
+				Klick(t, "buttonTLöschen_Click");
+				Assert.Equal("S1-S13", feld.Text);
+			}
+		}
+
 		static string OsdWunsch()
 		{
 			return typeof(C.OSD).GetField("GewünschterOSDStatus", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null).ToString();

@@ -71,6 +71,7 @@ namespace C {
             }
             td.labelTitel.Text = TitelText;
             td.ShowDialog();
+            td.Dispose();
             return AktText;
         }
 
@@ -86,6 +87,7 @@ namespace C {
             }
             td.labelTitel.Text = "";
             td.ShowDialog();
+            td.Dispose();
             return AktText;
         }
 
@@ -114,8 +116,8 @@ namespace C {
 				s1 = s.Insert(iCursor, Taste);
 				if (s1.Length <= textBoxOut.MaxLength) {
 					textBoxOut.Text = s1;
+					iCursor++;
 				}
-				iCursor++;
 				if (buttonTA.Text == "A") {
 					ZeigeKleinBuchstaben();
 				}
