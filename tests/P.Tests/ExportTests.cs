@@ -179,6 +179,19 @@ namespace P.Tests
 			Assert.True(Kopiert("U1F1.jpg") && Kopiert("U2F2.jpg"));
 		}
 
+		// Profilart wie gespeichert ("Kreisprofil") geht als Kürzel hinaus; Schachtnamen bis 10 Zeichen
+		[Fact]
+		public void J8_Atv_Dwa1999_ProfilUndSchacht()
+		{
+			AtvProjekt();
+			P.DB.db.T_UntersuchungenATVM143_1999[0].S_Profilart = "Kreisprofil";
+			P.DB.db.T_UntersuchungenATVM143_1999[0].S_HaltungVon = "Schacht0815";
+			Assert.True(Export("ATVM143-1999"));
+			string x = Lesen("DWA-M 150.xml");
+			Assert.Contains("<HG305>DN</HG305>", x);
+			Assert.Contains("<HG003>Schacht081</HG003>", x);
+		}
+
 		[Fact]
 		public void J8_Atv_WinCanV8()
 		{

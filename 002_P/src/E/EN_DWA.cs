@@ -136,7 +136,7 @@ namespace E
 				}
 
 				hg_knoten.AppendChild(hi_knoten);
-				if (!DigiFotoExist && !DVDExport)
+				if (!DigiFotoExist && DVDExport)
 				{
 					hi116_knoten = xml_dokument.CreateElement("", "HI115", "http://www.w3.org/2001/XMLSchema-instance");
 					hi116_text = xml_dokument.CreateTextNode("");
@@ -273,7 +273,7 @@ namespace E
 
 			catch (System.Exception e)
 			{
-				System.Console.WriteLine(e.Message);
+				System.Windows.Forms.MessageBox.Show(e.Message);
 
 			}
 		}
@@ -302,7 +302,7 @@ namespace E
 				{
 					ST = xml_dokument.CreateElement("", "HG001", "http://www.w3.org/2001/XMLSchema-instance");
 					if (P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBezeichnung.Length > 16)
-						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBezeichnung.Substring(0, 15));
+						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBezeichnung.Substring(0, 16));
 					else
 						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBezeichnung);
 					hg_knoten.AppendChild(ST);
@@ -312,7 +312,7 @@ namespace E
 				{
 					ST = xml_dokument.CreateElement("", "HG003", "http://www.w3.org/2001/XMLSchema-instance");
 					if (P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungVon.Length > 10)
-						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungVon.Substring(0, 9));
+						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungVon.Substring(0, 10));
 					else
 						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungVon);
 					hg_knoten.AppendChild(ST);
@@ -322,7 +322,7 @@ namespace E
 				{
 					ST = xml_dokument.CreateElement("", "HG004", "http://www.w3.org/2001/XMLSchema-instance");
 					if (P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBis.Length > 10)
-						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBis.Substring(0, 9));
+						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBis.Substring(0, 10));
 					else
 						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_HaltungBis);
 					hg_knoten.AppendChild(ST);
@@ -363,7 +363,7 @@ namespace E
 					if (tmp != "")
 					{
 						ST = xml_dokument.CreateElement("", "HG305", "http://www.w3.org/2001/XMLSchema-instance");
-						text = xml_dokument.CreateTextNode(P.DB.db.T_UntersuchungenATVM143_1999[i].S_Profilart);
+						text = xml_dokument.CreateTextNode(tmp);
 						hg_knoten.AppendChild(ST);
 						ST.AppendChild(text);
 					}
