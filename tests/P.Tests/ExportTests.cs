@@ -240,6 +240,20 @@ namespace P.Tests
 			Assert.Contains("<InspektionsKode>BAB</InspektionsKode>", x);
 		}
 
+		// Untersuchung ohne Leitungsbezeichnung: ihr Film trägt nicht die der vorigen; Datum ohne Leerzeichen
+		[Fact]
+		public void J8_Isybau2006_FilmObjektUndDatum()
+		{
+			DwaProjekt("Leitung06", "Isybau 2006 Leitung");
+			foreach (P.DS.tUntersuchungEigenschaftenRow e in P.DB.db.tUntersuchungEigenschaften.Rows)
+				if (e.sWertText == "Leitungsbezeichnung2") e.sWertText = "";
+			Assert.True(Export("Isybau 2006 Leitung"));
+			var x = new System.Xml.XmlDocument();
+			x.Load(Path.Combine(ziel, "Isybau2006.xml"));
+			Assert.Equal("", x.GetElementsByTagName("FilmObjekt")[1]["Objektbezeichnung"].InnerText);
+			Assert.DoesNotContain("<Inspektionsdatum> ", Lesen("Isybau2006.xml"));
+		}
+
 		[Fact]
 		public void J8_Sufrib2()
 		{

@@ -259,6 +259,9 @@ namespace E
 			int count5 = checked(P.DB.db.tUntersuchung.Rows.Count - 1);
 			for (int o = 0; o <= count5; o = checked(o + 1))
 			{
+				objektbezeichnung = "";
+				anlagentyp = "";
+				inspektionsrichtung = "";
 				XmlElement xmlElement26 = xmlDocument.CreateElement("", "InspizierteAbwassertechnischeAnlage", "http://www.ofd-hannover.la/Identifikation");
 				xmlElement19.AppendChild(xmlElement26);
 				int count6 = checked(P.DB.db.tUntersuchungEigenschaften.Rows.Count - 1);
@@ -758,7 +761,7 @@ namespace E
 			if (str == "Date")
 			{
 				DateTime dateTime = Convert.ToDateTime(sWertCode);
-				return string.Format("{0: yyyy-MM-dd}", dateTime);
+				return string.Format("{0:yyyy-MM-dd}", dateTime);
 			}
 			if (str == "Decimal")
 			{
@@ -769,7 +772,7 @@ namespace E
 			if (str == "Int")
 			{
 				int num2 = Convert.ToInt32(num);
-				if (sWertCode.Length > num2)
+				if (sWertCode.Length > num2 && num2 != 0)
 				{
 					return "";
 				}
@@ -778,7 +781,7 @@ namespace E
 			if (str == "String")
 			{
 				int num3 = Convert.ToInt32(num);
-				if (sWertCode.Length <= num3)
+				if (sWertCode.Length <= num3 || num3 == 0)
 				{
 					return sWertCode;
 				}
@@ -815,7 +818,7 @@ namespace E
 			sWertCode = (!(aPRow.sWertCode != "") ? aPRow.sWertText : aPRow.sWertCode);
 			if (str == "Bool")
 			{
-				if (sWertCode == "1" || sWertCode == "true")
+				if (sWertCode == "1" || sWertCode == "true" || sWertCode == "True")
 				{
 					return "1";
 				}
@@ -824,18 +827,18 @@ namespace E
 			if (str == "Date")
 			{
 				DateTime dateTime = Convert.ToDateTime(sWertCode);
-				return string.Format("{0: yyyy-MM-dd}", dateTime);
+				return string.Format("{0:yyyy-MM-dd}", dateTime);
 			}
 			if (str == "Decimal")
 			{
 				decimal num1 = Convert.ToDecimal(sWertCode);
 				num1 = decimal.Round(num1, 2);
-				return num1.ToString();
+				return num1.ToString().Replace(",", ".");
 			}
 			if (str == "Int")
 			{
 				int num2 = Convert.ToInt32(num);
-				if (sWertCode.Length > num2)
+				if (sWertCode.Length > num2 && num2 != 0)
 				{
 					return "";
 				}
