@@ -23,6 +23,8 @@ namespace E
                 MessageBox.Show(res.GetMeldung(resenum.FEHLER.DateiKonnteNichtGespeichertWerden));
                 return "";
             }
+            try
+            {
             text = "*ALGE|";
             string Aufnahmedatum = TextSufrib2("", 15);
             string Aufnahmezeit = TextSufrib2("", 30);
@@ -494,7 +496,11 @@ namespace E
                 }
                 i++;
             }
-            fs_ziel.Close();
+            }
+            finally
+            {
+                fs_ziel.Close();
+            }
             return MyFileName;
         }
 
