@@ -155,6 +155,16 @@ namespace P.Tests
 			Assert.Equal("jpg", File.ReadAllText(Path.Combine(ziel, "U1F1.jpg")));
 		}
 
+		// Lage nur mit "bis": HI 4 schreibt sie einmal, der Datensatz bleibt so lang wie sonst
+		[Fact]
+		public void J8_Isybau2001_H_LageNurBis()
+		{
+			IsybauProjekt();
+			P.DB.db.T_FeststellungenISYBAU_2001[0].S_PositionsangabeNach = 3;
+			Assert.True(Export("ISYBAU-2001"));
+			Assert.EndsWith("  03", Lesen("U1bisU2.H").Split('\n')[5].TrimEnd('\r'));
+		}
+
 		[Fact]
 		public void J8_Isybau2001_WinCanV8()
 		{

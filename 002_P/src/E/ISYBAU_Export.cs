@@ -281,7 +281,10 @@ namespace E
 				int Zähler = 0;
 				for(int j = 0;j<DB.db.T_Video.Rows.Count;j++)
 				{
-					Zähler += DB.db.T_Video[j].S_LängeFrames;
+					if(DB.db.T_UntersuchungenISYBAU_2001[i].S_UntersuchungNr == DB.db.T_Video[j].S_UntersuchungNr)
+					{
+						Zähler += DB.db.T_Video[j].S_LängeFrames;
+					}
 				}
 				textWriter.WriteElementString("Ende",Convert.ToInt32(Zähler).ToString());	
 				textWriter.WriteEndElement();	
@@ -599,7 +602,6 @@ namespace E
 									else
 									{	
 										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
-										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 									}
 								}
 								else
@@ -811,7 +813,7 @@ namespace E
 
 								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
 								{
-									if(DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
+									if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull() && DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
 									{
 										Z+= "00";
 									}
@@ -824,7 +826,6 @@ namespace E
 									Z += strFormat(2, "");
 								sw.WriteLine(Z);
 							}
-							sw.WriteLine(Z);
 							
 						}
 					}
@@ -1083,7 +1084,6 @@ namespace E
 									else
 									{
 										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
-										Z += String.Format("{0:00}",DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach);
 									}
 								}
 								else
@@ -1266,7 +1266,7 @@ namespace E
 
 								if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeNachNull())
 								{
-									if(DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
+									if(!DB.db.T_FeststellungenISYBAU_2001[j].IsS_PositionsangabeVonNull() && DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeVon == DB.db.T_FeststellungenISYBAU_2001[j].S_PositionsangabeNach)
 									{
 										Z+= "00";
 									}
@@ -1279,7 +1279,6 @@ namespace E
 									Z += strFormat(2, "");
 								sw.WriteLine(Z);
 							}
-							sw.WriteLine(Z);
 							
 						}
 					}
