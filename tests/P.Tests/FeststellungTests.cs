@@ -125,6 +125,29 @@ namespace P.Tests
 			Assert.Equal(2, zeilen[1].S_FeststellungNr);
 		}
 
+		// eine Zahl zum vorigen Kürzel bleibt nicht stehen, wenn das gewählte Kürzel keine Zahl hat
+		[Fact]
+		public void Atv_ZahlDesVorigenKürzels_WirdNichtGespeichert()
+		{
+			using (Starten("ATVM143-1999"))
+			{
+				using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+				{
+					f.Show();
+					Wähle(f, "listBoxZS1", "R Riss");
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S Scheitel");
+					Feld<TextBox>(f, "textBoxNumZusatz2").Text = "3";
+					Wähle(f, "listBoxZS1", "A Abflusshindernis");
+					Wähle(f, "listBoxZS2", "H Hindernis");
+					Klick(f, "buttonOK_Click");
+				}
+				V.Combo.RecordStop();
+			}
+			Assert.True(P.DB.db.T_FeststellungenATVM143_1999[0].IsS_NumZusatzNull());
+		}
+
 		[Fact]
 		public void Kksp_SteuerkürzelAusKatalog_UndRissmodus_SchreibenZeilen()
 		{

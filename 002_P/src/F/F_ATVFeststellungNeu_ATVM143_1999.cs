@@ -64,8 +64,8 @@ namespace F
 		{
 			listBoxGruppePanelZustand.Visible = false;
 
-			g.FillRectangle(new SolidBrush(Color.LightGray), 0, yPosAblage, 25, WahlHöhe); 
-			g.FillRectangle(new SolidBrush(Color.LightGray), xPosAblage, yPosAblage, xVersatz*3, WahlHöhe);
+			g.FillRectangle(Brushes.LightGray, 0, yPosAblage, 25, WahlHöhe); 
+			g.FillRectangle(Brushes.LightGray, xPosAblage, yPosAblage, xVersatz*3, WahlHöhe);
 
 			string S1 = listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString() ;
 
@@ -120,7 +120,7 @@ namespace F
 
 		private void listBoxZS2_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			g.FillRectangle(new SolidBrush(Color.LightGray), xPosAblage + xVersatz, yPosAblage, xVersatz*2, WahlHöhe); 
+			g.FillRectangle(Brushes.LightGray, xPosAblage + xVersatz, yPosAblage, xVersatz*2, WahlHöhe); 
 
 			string S = listBoxZS2.Items[listBoxZS2.SelectedIndex].ToString() ;
 			string S1 = listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString().Substring(0,1) ;
@@ -183,7 +183,7 @@ namespace F
 
 		private void listBoxZS3_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			g.FillRectangle(new SolidBrush(Color.LightGray), xPosAblage + xVersatz*2, yPosAblage, xVersatz, WahlHöhe); 
+			g.FillRectangle(Brushes.LightGray, xPosAblage + xVersatz*2, yPosAblage, xVersatz, WahlHöhe); 
 
 			string S = listBoxZS3.Items[listBoxZS3.SelectedIndex].ToString() ;
 			string S1 = listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString().Substring(0,1) ;
@@ -293,7 +293,7 @@ namespace F
 			string[] F3;
             string[] F4;
 			AktKürzelListePos = -1 ;
-			g.FillRectangle(new SolidBrush(Color.LightGray), xPosAblage + xVersatz*3, yPosAblage, xVersatz*2, WahlHöhe); 
+			g.FillRectangle(Brushes.LightGray, xPosAblage + xVersatz*3, yPosAblage, xVersatz*2, WahlHöhe); 
 
 			string S = listBoxZS4.Items[listBoxZS4.SelectedIndex].ToString() ;
 			string S1 = listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString().Substring(0,1) ;
@@ -393,7 +393,10 @@ namespace F
 											{
 												MaxZähler1 = Convert.ToInt32(P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.ToString().Substring(6,1));
 												if(  MaxZähler == MaxZähler1) 
+												{
 													ZustandGesetzt = 1;
+													break;
+												}
 												else
 													ZustandGesetzt = 0;
 											}
@@ -436,6 +439,7 @@ namespace F
 			}
 			else
 			{
+				textBoxNumZusatz2.Text = "";
 				textBoxNumZusatz2.Visible = false;
 				labelNumZusatz2.Visible = false;
 				labelNumZusatzKommentar.Visible = false;	
