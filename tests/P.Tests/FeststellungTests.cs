@@ -184,6 +184,31 @@ namespace P.Tests
 			Assert.Equal("Riss längs (3), im Scheitel", zeilen[1].S_Langtext);
 		}
 
+		// Anfang und Ende eines Streckenschadens tragen ihre Nummer im Kürzel (Stelle 7)
+		[Fact]
+		public void Kksp_AnfangUndEnde_SchreibenNummer()
+		{
+			using (Starten("KKSP-2005"))
+			{
+				foreach (string s6 in new[] { "A=Anfang1", "E=Ende1" })
+				{
+					using (var f = new F.F_FeststellungAnlegenKKSP())
+					{
+						f.Show();
+						Wähle(f, "listBoxZS1", "R Riss");
+						Wähle(f, "listBoxZS2", "L längs");
+						Wähle(f, "listBoxZS3", "- keine Angabe");
+						Wähle(f, "listBoxZS4", "S im Scheitel");
+						Feld<ComboBox>(f, "comboBoxZustandskürzelS6").SelectedItem = s6;
+						Klick(f, "buttonOK_Click");
+					}
+				}
+				V.Combo.RecordStop();
+			}
+			Assert.Equal("RL-S A1", P.DB.db.T_FeststellungenKKSP_2005[0].S_SteuerZustandsKürzel);
+			Assert.Equal("RL-S E1", P.DB.db.T_FeststellungenKKSP_2005[1].S_SteuerZustandsKürzel);
+		}
+
 		// Rissbreite von der Kamera (0xb1 an COM1); das OK des Messfensters öffnet das Feststellungsfenster modal, wie das
 		// Programm es tut: ein Timer in dessen Schleife wählt den Riss und drückt dort OK
 		[Fact]

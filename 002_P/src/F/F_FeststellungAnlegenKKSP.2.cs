@@ -16,7 +16,9 @@ namespace F {
 
 		private void listBoxZS4_SelectedIndexChanged(object sender, System.EventArgs e) {
 			AktKürzelListePos=-1; //vorbesetzen
-			g.FillRectangle(new SolidBrush(Color.LightGray),xPosAblage+xVersatz*3,yPosAblage,xVersatz*2,WahlHöhe); //Platz für Steuerkürzel löschen
+			using (SolidBrush ablagePinsel = new SolidBrush(Color.LightGray)) {
+				g.FillRectangle(ablagePinsel,xPosAblage+xVersatz*3,yPosAblage,xVersatz*2,WahlHöhe); //Platz für Steuerkürzel löschen
+			}
 			// aktuelles Steuerkürzel holen und Position suchen
 			string Steuerkürzel=this.listBoxZS4.Items[this.listBoxZS4.SelectedIndex].ToString();
 			// da  erst einmal ein String holen. Danach soll über indexof die Steller gesucht werden die Kompatibel sind.
@@ -111,7 +113,7 @@ namespace F {
 							}
 						}
 					}
-					comboBoxZustandskürzelS6.Items.Add(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.LABELTEXT.AIstAnfang));
+					comboBoxZustandskürzelS6.Items.Add(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.LABELTEXT.AIstAnfang)+(Maxi+1).ToString());
 				} else if (K6Feld[i]=="E") {
 					// hier die ENDEwerte aufnehmen
 					int  MaxIstAnfangsBäh=0;
@@ -122,12 +124,14 @@ namespace F {
 							if (P.DB.db.T_FeststellungenKKSP_2005[k].S_SteuerZustandsKürzel.ToString().Substring(5,1)=="A") {
 								if (P.DB.db.T_FeststellungenKKSP_2005[k].S_SteuerZustandsKürzel.ToString().Substring(6,1)!=" "){
 									MaxIstAnfangsBäh=Convert.ToInt32(P.DB.db.T_FeststellungenKKSP_2005[k].S_SteuerZustandsKürzel.ToString().Substring(6,1)); //gewünschte Kürzelstelle im Vergangenheitsspeicher
+									MatchBäh=0;
 									for (int j=0;j<P.DB.db.T_FeststellungenKKSP_2005.Count;j++){ 
-										if (P.DB.db.T_FeststellungenKKSP_2005[j].S_SteuerZustandsKürzel.Length>=7) {
+										if (P.DB.db.T_FeststellungenKKSP_2005[j].S_UntersuchungNr==U.DB.AktUntersuchungNr && P.DB.db.T_FeststellungenKKSP_2005[j].S_SteuerZustandsKürzel.Length>=7) {
 											if (P.DB.db.T_FeststellungenKKSP_2005[j].S_SteuerZustandsKürzel.ToString().Substring(5,1)=="E" && P.DB.db.T_FeststellungenKKSP_2005[j].S_SteuerZustandsKürzel.ToString().Substring(6,1)!=" " ) {
 												MaxIstEndeBäh=Convert.ToInt32(P.DB.db.T_FeststellungenKKSP_2005[j].S_SteuerZustandsKürzel.ToString().Substring(6,1)); //gewünschte Kürzelstelle im Vergangenheitsspeicher
 												if (MaxIstAnfangsBäh == MaxIstEndeBäh) {
 													MatchBäh = 1;// match gefunden
+													break;
 												} else {
 													MatchBäh=0;
 												}
@@ -135,8 +139,8 @@ namespace F {
 										}
 									}
 								}
-								if (MatchBäh == 0) {
-									comboBoxZustandskürzelS6.Items.Add(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.LABELTEXT.EIstEnde));
+								if (MatchBäh == 0 && P.DB.db.T_FeststellungenKKSP_2005[k].S_SteuerZustandsKürzel.ToString().Substring(6,1)!=" ") {
+									comboBoxZustandskürzelS6.Items.Add(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.LABELTEXT.EIstEnde)+MaxIstAnfangsBäh.ToString());
 								}
 							}
 						}
@@ -315,15 +319,19 @@ namespace F {
 		private void button1_Click(object sender, System.EventArgs e) {
 		}
 		private void ZeichneTextNachOben(Graphics g, string myText, int x, int y, int Breite, int Höhe, int Fontgröße, Color FontColor, Color BackColor)  {
-			g.FillRectangle(new SolidBrush(BackColor),x,y-Breite,Höhe,Breite);  //Fläche hinter dem Text löschen
+			using (SolidBrush hintergrund = new SolidBrush(BackColor)) {
+				g.FillRectangle(hintergrund,x,y-Breite,Höhe,Breite);  //Fläche hinter dem Text löschen
+			}
 
-			Font drawFont = new Font("Arial",Fontgröße,FontStyle.Bold);
-			SizeF  sizef = g.MeasureString(myText,drawFont);
-			g.RotateTransform(-90,MatrixOrder.Append);
-			g.DrawString(myText, drawFont,
-				new SolidBrush(FontColor),
-				(y*-1)+(Breite-sizef.Width)/2,x+(Höhe-sizef.Height)/2);
-			g.RotateTransform(90,MatrixOrder.Append);
+			using (Font drawFont = new Font("Arial",Fontgröße,FontStyle.Bold))
+			using (SolidBrush textPinsel = new SolidBrush(FontColor)) {
+				SizeF  sizef = g.MeasureString(myText,drawFont);
+				g.RotateTransform(-90,MatrixOrder.Append);
+				g.DrawString(myText, drawFont,
+					textPinsel,
+					(y*-1)+(Breite-sizef.Width)/2,x+(Höhe-sizef.Height)/2);
+				g.RotateTransform(90,MatrixOrder.Append);
+			}
 
 		}
 		private void button2_Click(object sender, System.EventArgs e) {
@@ -418,7 +426,9 @@ namespace F {
 			int xMin, yMin, xMitte, yMitte, xMax, yMax;
 			int WindowsSiebenRand= Convert.ToInt32(W*0.8);
 
-			gi.DrawEllipse(new Pen(Color.Silver,3),W/2*-0.9f,H/2*-0.9f,W*0.9f,H*0.9f);
+			using (Pen randStift = new Pen(Color.Silver,3)) {
+				gi.DrawEllipse(randStift,W/2*-0.9f,H/2*-0.9f,W*0.9f,H*0.9f);
+			}
 			for (i=1;i<=12;i++){//1..12
 				//Achtung der Ursprung der Koordinatenachsen ist dieses Mal oben links!!!
 				w=i*30 ;
@@ -433,11 +443,15 @@ namespace F {
 				xMitte=Convert.ToInt32(Math.Sin(w*Math.PI/180) * rMax);
 				yMitte=Convert.ToInt32(Math.Cos(w*Math.PI/180) * rMax)*-1;  
 				//Line  zeichen
-				gi.DrawLine(new Pen(Color.Silver,3),xMin,yMin,xMax,yMax);
+				using (Pen linienStift = new Pen(Color.Silver,3)) {
+					gi.DrawLine(linienStift,xMin,yMin,xMax,yMax);
+				}
 				//Zahl schreiben		
 				ZeicheCenterText(ref gi,i.ToString(),xMitte,yMitte,16,Color.Black);
 				// Teil ausfüllen
-				gi.FillPie(new SolidBrush(Color.Silver),(int)((WindowsSiebenRand/2)*-1),(int)((WindowsSiebenRand/2)*-1),WindowsSiebenRand,WindowsSiebenRand,((i*30)-90)-10,20);
+				using (SolidBrush teilPinsel = new SolidBrush(Color.Silver)) {
+					gi.FillPie(teilPinsel,(int)((WindowsSiebenRand/2)*-1),(int)((WindowsSiebenRand/2)*-1),WindowsSiebenRand,WindowsSiebenRand,((i*30)-90)-10,20);
+				}
 			}
 		}
 		private void ZeichneUhrTortenstücke(){
@@ -471,7 +485,9 @@ namespace F {
 		private void ZeichneUhrZeitTortenstück(int Uhrzeit,Color farbe) {
 			int WindowsSiebenRand= Convert.ToInt32(W*0.8);
 			//Punkt 1,xPos,yPos, Punkt 2, Farbe,Uhrzahl
-			gi.FillPie(new SolidBrush(farbe),(int)((WindowsSiebenRand/2)*-1),(int)((WindowsSiebenRand/2)*-1),WindowsSiebenRand,WindowsSiebenRand,(Uhrzeit*30)-90-10,20);
+			using (SolidBrush stückPinsel = new SolidBrush(farbe)) {
+				gi.FillPie(stückPinsel,(int)((WindowsSiebenRand/2)*-1),(int)((WindowsSiebenRand/2)*-1),WindowsSiebenRand,WindowsSiebenRand,(Uhrzeit*30)-90-10,20);
+			}
 		}
 		private void panelUhr_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
 		}
@@ -495,14 +511,16 @@ namespace F {
 			return (int)w;
 		}
 		private void ZeicheCenterText(ref Graphics g, string myText, int x, int y, int Fontgröße, Color FontColor) {
-			Font drawFont = new Font("Arial Black",Fontgröße);
-			SizeF sizef = g.MeasureString(myText, drawFont);//Boundarie ermitteln
-			//Text zeichnen
-			g.DrawString(myText, drawFont,
-				new SolidBrush(FontColor),
-				x-(sizef.Width/2),
-				y-(sizef.Height/2)
-				);
+			using (Font drawFont = new Font("Arial Black",Fontgröße))
+			using (SolidBrush textPinsel = new SolidBrush(FontColor)) {
+				SizeF sizef = g.MeasureString(myText, drawFont);//Boundarie ermitteln
+				//Text zeichnen
+				g.DrawString(myText, drawFont,
+					textPinsel,
+					x-(sizef.Width/2),
+					y-(sizef.Height/2)
+					);
+			}
 		}
 		private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e) {
 			//Startzeit
