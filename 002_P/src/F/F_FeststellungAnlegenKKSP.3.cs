@@ -90,6 +90,7 @@ namespace F
 				{
 					if (listBoxSteuerkürzel.SelectedIndex == -1)
 					{
+						w.Close();
 						return;
 					}
 					if (textBoxNumZusatz.Visible)
@@ -101,6 +102,7 @@ namespace F
 						}
 						catch 
 						{
+							w.Close();
 							System.Windows.Forms.MessageBox.Show(string.Format(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.INFO.BitteWertEingeben_P0),labelNumZusatz.Text));
 							return;
 						};
@@ -180,6 +182,7 @@ namespace F
 				{
 					if (listBoxSteuerkürzel.SelectedIndex == -1)
 					{
+						w.Close();
 						return;
 					}
 					
@@ -192,6 +195,7 @@ namespace F
 						}
 						catch 
 						{
+							w.Close();
 							System.Windows.Forms.MessageBox.Show(string.Format(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.INFO.BitteWertEingeben_P0),labelNumZusatz.Text));
 							return;
 						};
