@@ -96,8 +96,8 @@ namespace F
        pAnlegen.Visible= false;
        listBoxGruppePanelZustand.Visible = false;
 
-       g.FillRectangle (new SolidBrush(Color.LightGray), 0, yPosAblage, 25 , WahlHöhe); 
-       g.FillRectangle (new SolidBrush(Color.LightGray), xPosAblage, yPosAblage, xVersatz*3 , WahlHöhe);
+       g.FillRectangle (Brushes.LightGray, 0, yPosAblage, 25 , WahlHöhe); 
+       g.FillRectangle (Brushes.LightGray, xPosAblage, yPosAblage, xVersatz*3 , WahlHöhe);
 
        string str= listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString();
        listBoxZS1.Visible= false;
@@ -179,7 +179,7 @@ namespace F
 
     private void listBoxZS2_SelectedIndexChanged(object sender, System.EventArgs e)
     {
-      g.FillRectangle (new SolidBrush(Color.LightGray), xPosAblage + xVersatz, yPosAblage, xVersatz*2, WahlHöhe); 
+      g.FillRectangle (Brushes.LightGray, xPosAblage + xVersatz, yPosAblage, xVersatz*2, WahlHöhe); 
       string str, str1,str2;
       str= listBoxZS2.Items[listBoxZS2.SelectedIndex].ToString();
       str1= listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString().Substring(0,1);
@@ -266,7 +266,7 @@ namespace F
 
       private void listBoxZS3_SelectedIndexChanged(object sender, System.EventArgs e)
       {
-      g.FillRectangle (new SolidBrush(Color.LightGray), xPosAblage + xVersatz*2, yPosAblage, xVersatz, WahlHöhe); 
+      g.FillRectangle (Brushes.LightGray, xPosAblage + xVersatz*2, yPosAblage, xVersatz, WahlHöhe); 
       string str;
       str= listBoxZS3.Items[listBoxZS3.SelectedIndex].ToString();
       string str1= listBoxZS1.Items[listBoxZS1.SelectedIndex].ToString().Substring(0,1);
