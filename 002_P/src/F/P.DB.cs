@@ -214,7 +214,7 @@ namespace F
 
             f.S_UntersuchungNr = U.DB.AktUntersuchungNr;
             f.S_FeststellungNr = MaxFeststellungNr + 1;
-            f.S_Stationierung = C.CAN.AktPosInMeter;
+            f.S_Stationierung = stationierung;
             f.S_TrackNummer = V.Combo.AktTrackNr;
             f.S_FrameNummer = V.Combo.AktRecordVideoFrameNr;
 
