@@ -123,8 +123,14 @@ public class HotKey : System.Windows.Forms.IMessageFilter
 		
 		short AtomID = GlobalAddAtom(HotKeyID);
 		
+		if (this.mHotKey != null)
+		{
+			UnregisterHotKey(this.mForm.Handle, this.mHotKey.AtomID);
+			GlobalDeleteAtom(this.mHotKey.AtomID);
+		}
 		this.mHotKeyID = HotKeyID;
 		this.mHotKey = new HotKey.HotKeyObject(KeyCode, Modifiers, HotKeyID);
+		this.mHotKey.AtomID = AtomID;
 		
 		// Регистрирует "горячие клавиши" для окна
 		//  OwnerForm.Handle: дескриптор окна, которое будет получать сообщения о событиях
@@ -137,7 +143,7 @@ public class HotKey : System.Windows.Forms.IMessageFilter
 	// Обработка сообщений Windows, реализуется интерфейс IMessageFilter из System.Windows.Forms
 	public bool PreFilterMessage(ref System.Windows.Forms.Message m)
 	{
-		if (m.Msg == WM_HOTKEY)
+		if (m.Msg == WM_HOTKEY && this.mHotKey != null && (short) m.WParam.ToInt64() == this.mHotKey.AtomID)
 		{
 			// Если "горячая клавиша" нажата, то HotKeyPressed пoсылает сообщение
 			if ((this.HotKeyPressed != null))
