@@ -30,7 +30,7 @@ namespace P
                 {
 
                     DialogResult wahl = MessageBox.Show(Res.res.GetMeldung(Res.resenum.INFO.BitteWechselplatteEinlegen), "", MessageBoxButtons.OKCancel);
-                    if (wahl != DialogResult.OK)
+                    if (wahl != DialogResult.OK || !System.IO.Directory.Exists(System.IO.Path.GetPathRoot(C.F_HauptForm.ZielLaufwerk)))
                         return;
                 }
                 V.Combo.MonitorHide();
@@ -54,6 +54,7 @@ namespace P
                             catch
                             {
                                 MessageBox.Show(string.Format(Res.res.GetMeldung(Res.resenum.FEHLER.Datei_P0_konnteNichtGelöschtWerden), QfInfon[i].Name));
+                                return;
                             }
                         }
                     }
