@@ -442,6 +442,7 @@ namespace P
             {
                 string deviceID = "C";
                 ManagementObject moDiskInfo = new ManagementObject(string.Concat(new object[] { "win32_logicaldisk.deviceid=\"", deviceID, ":\"" }));
+                moDiskInfo.Dispose();
                 long sektorenProCluster;
                 long bytesProSektor;
                 long freieCluster;
