@@ -14,12 +14,29 @@ namespace P
     /// <summary> Die Projektauswahl, Projekt löschen, hinzufügen, Auswerte-Zustand ansehen und ändern. </summary>
     public partial class F_ProjektWahl : System.Windows.Forms.Form
     {
+        // Gibt die untergeordneten Steuerelemente samt Bindungen und eigenen Schriften frei
+        private static void SteuerelementeFreigeben(Control parent)
+        {
+            for (int i = parent.Controls.Count - 1; i >= 0; i--)
+            {
+                Control c = parent.Controls[i];
+                SteuerelementeFreigeben(c);
+                c.DataBindings.Clear();
+                Font f = c.Font;
+                bool eigeneSchrift = !ReferenceEquals(f, parent.Font);
+                c.Dispose();
+                if (eigeneSchrift && f != null)
+                    f.Dispose();
+            }
+        }
+
         // Zeigt die Eigenschaften für das ausgewählte Projekt an
         private void ShowEigenschaften()
         {
 
             int PosY = 0, Anzahl = F_ProjektWahl.Anzahl;
 
+            SteuerelementeFreigeben((Control)tabPageEN_DWA);
             ((Control)tabPageEN_DWA).Controls.Clear();
 
             // Abteilungen
