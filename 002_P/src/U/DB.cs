@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using CamMobileProfi.Res;
@@ -552,8 +553,10 @@ namespace U
 		{
 			int untersuchungNr = UntersuchungNr;
 			double summe = 0.0;
-			while (untersuchungNr != -1)
+			List<int> besucht = new List<int>();
+			while (untersuchungNr != -1 && !besucht.Contains(untersuchungNr))
 			{
+				besucht.Add(untersuchungNr);
 				summe += DB.GetStationierungVorherigeLeitungAbzweig(untersuchungNr, out untersuchungNr);
 			}
 			return summe;
