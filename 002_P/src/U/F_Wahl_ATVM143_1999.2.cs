@@ -26,6 +26,8 @@ namespace U
 					foreBrush = new SolidBrush(System.Drawing.Color.Black);
 				}
 				base.Paint(g, bounds, Source, rowNum, backBrush, foreBrush, alignToRight);
+				backBrush.Dispose();
+				foreBrush.Dispose();
 			}
 		}
 
@@ -126,12 +128,14 @@ namespace U
 			gp.AddLine(690,0,800,0);
 			gp.AddLine(800,600,0,600);
 			Region=new Region(gp);
+			gp.Dispose();
 		}
 
 		private void bSchächte_Click(object sender, System.EventArgs e)
 		{SetPathVideo();
 			CamMobileProfi._2_Untersuchung.F_Schächte Schächte=new CamMobileProfi._2_Untersuchung.F_Schächte();
 			Schächte.ShowDialog();
+			Schächte.Dispose();
 		}
 	}
 }
