@@ -54,6 +54,9 @@ namespace V
             catch (Exception)
             {
                 MessageBox.Show(Res.res.GetMeldung(Res.resenum.FEHLER.FehlerVideoOpenPlayer));
+                if (Marshal.IsComObject(m_objFilterGraph))
+                    Marshal.ReleaseComObject(m_objFilterGraph);
+                m_objFilterGraph = null;
                 m_objVideoWindow = null;
                 return;
             }
