@@ -161,6 +161,7 @@ namespace V {
             if (hr < 0) MessageBox.Show("Fehler pJoinMultiplexerPlus GetPin Input");
             // Connect, unlike ConnectDirect, may insert intermediate filters to match formats.
             hr = pJoinGraph.Connect(pPin1, pPin0);
+            if (hr < 0) MessageBox.Show("Fehler pJoinDemultiplexer/pJoinMultiplexerPlus Connect");
 
             hr = DsUtils.GetPin(pJoinMultiplexerPlus, PinDirection.Output, 0, out pPin1);
             if (hr < 0) MessageBox.Show("Fehler pJoinMultiplexerPlus GetPin Output");
@@ -208,6 +209,7 @@ namespace V {
             Marshal.ReleaseComObject(pJoinSeek);
             Marshal.ReleaseComObject(pJoinControl);
             Marshal.ReleaseComObject(pJoinFileWriter);
+            Marshal.ReleaseComObject(pJoinMultiplexerPlus);
             Marshal.ReleaseComObject(pJoinDemultiplexer);
             Marshal.ReleaseComObject(pJoinSource);
             Marshal.ReleaseComObject(pJoinGraph);
@@ -215,6 +217,7 @@ namespace V {
             pJoinSeek = null;
             pJoinControl = null;
             pJoinFileWriter = null;
+            pJoinMultiplexerPlus = null;
             pJoinDemultiplexer = null;
             pJoinSource = null;
             pJoinGraph = null;
