@@ -63,7 +63,7 @@ namespace DirectShowFilterLib
             {
                 // The count is read before anything is removed, so n == 1 means the helper being
                 // removed is the last one.
-                int n = m_aEventSinkHelpers.Count;
+                int n = m_aEventSinkHelpers == null ? 0 : m_aEventSinkHelpers.Count;
                 for (int i = 0; i < n; i++)
                 {
                     DirectShowFilterLib._ISaveMPEGEvents_SinkHelper TempSinkHelper = (DirectShowFilterLib._ISaveMPEGEvents_SinkHelper)m_aEventSinkHelpers[i];
