@@ -207,7 +207,7 @@ namespace WIBUKEYLib
             {
                 // count is read before any removal, so a value of 1 after RemoveAt means the list
                 // has just become empty.
-                int count = this.m_aEventSinkHelpers.Count;
+                int count = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int i = 0; i < count; i++)
                 {
                     _WibukeyEvents_SinkHelper helper = (_WibukeyEvents_SinkHelper) this.m_aEventSinkHelpers[i];
