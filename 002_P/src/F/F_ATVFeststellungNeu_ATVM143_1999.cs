@@ -389,7 +389,7 @@ namespace F
 										MaxZähler = Convert.ToInt32(P.DB.db.T_FeststellungenATVM143_1999[i].S_SteuerZustandsKürzel.ToString().Substring(6,1));
 										for( int l = 0 ; l < P.DB.db.T_FeststellungenATVM143_1999.Count ; l++ )
 										{
-											if(  (P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.Length >= 7) && (P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.ToString().Substring(5,1) == "E") && ( P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.ToString().Substring(6,1) != " "))
+											if(  P.DB.db.T_FeststellungenATVM143_1999[l].S_UntersuchungNr == U.DB.AktUntersuchungNr && (P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.Length >= 7) && (P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.ToString().Substring(5,1) == "E") && ( P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.ToString().Substring(6,1) != " "))
 											{
 												MaxZähler1 = Convert.ToInt32(P.DB.db.T_FeststellungenATVM143_1999[l].S_SteuerZustandsKürzel.ToString().Substring(6,1));
 												if(  MaxZähler == MaxZähler1) 
