@@ -243,5 +243,30 @@ namespace P.Tests
 			Assert.Equal(12, zeile.S_NumZusatz);
 			Assert.Equal("Riss längs (12), im Scheitel", zeile.S_Langtext);
 		}
+
+		[Fact]
+		public void Kksp_ZahlDesVorigenKürzels_WirdNichtGespeichert()
+		{
+			using (Starten("KKSP-2005"))
+			{
+				using (var f = new F.F_FeststellungAnlegenKKSP())
+				{
+					f.Show();
+					Wähle(f, "listBoxZS1", "R Riss");
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S im Scheitel");
+					Feld<TextBox>(f, "textBoxNumZusatz2").Text = "3";
+					Wähle(f, "listBoxZS1", "W Wurzeln");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S im Scheitel");
+					Klick(f, "buttonOK_Click");
+				}
+				V.Combo.RecordStop();
+			}
+			var zeile = P.DB.db.T_FeststellungenKKSP_2005[0];
+			Assert.True(zeile.IsS_NumZusatzNull());
+			Assert.Equal("Wurzeleinwuchs, im Scheitel", zeile.S_Langtext);
+		}
 	}
 }

@@ -187,6 +187,7 @@ namespace F {
 					labelNumZusatz2.Visible=true;
 					labelNumZusatzKommentar.Visible=true;
 				} else {
+					textBoxNumZusatz2.Text="";
 					textBoxNumZusatz2.Visible=false;
 					labelNumZusatz2.Visible=false;
 					labelNumZusatzKommentar.Visible=false;
@@ -203,6 +204,7 @@ namespace F {
 					labelNumZusatz2.Visible=true;
 					labelNumZusatzKommentar.Visible=true;
 				} else {
+					textBoxNumZusatz2.Text="";
 					textBoxNumZusatz2.Visible=false;
 					labelNumZusatz2.Visible=false;
 					labelNumZusatzKommentar.Visible=false;
