@@ -124,13 +124,19 @@ namespace F
 
         private void ZeichneTextNachOben(Graphics g, string myText, int x, int y, int Breite, int Höhe, int Fontgröße, Color FontColor, Color BackColor)
         {
-            g.FillRectangle(new SolidBrush(BackColor), x, y - Breite, Höhe, Breite);
-            System.Drawing.Font drawFont = new System.Drawing.Font("Arial", Fontgröße, FontStyle.Bold);
-            SizeF strLength = g.MeasureString(myText, drawFont);
+            using (SolidBrush hintergrund = new SolidBrush(BackColor))
+            {
+                g.FillRectangle(hintergrund, x, y - Breite, Höhe, Breite);
+            }
+            using (System.Drawing.Font drawFont = new System.Drawing.Font("Arial", Fontgröße, FontStyle.Bold))
+            using (SolidBrush textPinsel = new SolidBrush(FontColor))
+            {
+                SizeF strLength = g.MeasureString(myText, drawFont);
 
-            g.RotateTransform(-90, System.Drawing.Drawing2D.MatrixOrder.Append);
-            g.DrawString(myText, drawFont, new System.Drawing.SolidBrush(FontColor), (y * -1) + (Breite - strLength.Width) / 2, x + (Höhe - strLength.Height) / 2);
-            g.RotateTransform(90, System.Drawing.Drawing2D.MatrixOrder.Append);
+                g.RotateTransform(-90, System.Drawing.Drawing2D.MatrixOrder.Append);
+                g.DrawString(myText, drawFont, textPinsel, (y * -1) + (Breite - strLength.Width) / 2, x + (Höhe - strLength.Height) / 2);
+                g.RotateTransform(90, System.Drawing.Drawing2D.MatrixOrder.Append);
+            }
         }
 
         private void button2_Click(object sender, EventArgs e)
@@ -232,8 +238,11 @@ namespace F
             int xStart, xEnd, xText, yStart, yEnd, yText;
             int PieceSize = Convert.ToInt32((W * 0.8));
 
-            gi.DrawEllipse(new Pen(System.Drawing.Color.Silver, 3), (float)((W / 2) * -0.9), (float)((H / 2) * -0.9),
-                   (float)(W * 0.9), (float)(H * 0.9));
+            using (Pen randStift = new Pen(System.Drawing.Color.Silver, 3))
+            {
+                gi.DrawEllipse(randStift, (float)((W / 2) * -0.9), (float)((H / 2) * -0.9),
+                       (float)(W * 0.9), (float)(H * 0.9));
+            }
 
             for (i = 1; i <= 12; i++)
             {
@@ -250,9 +259,12 @@ namespace F
                 xText = Convert.ToInt32(Math.Sin(Winkel * Math.PI / 180) * PieceLänge);
                 yText = (Convert.ToInt32(Math.Cos(Winkel * Math.PI / 180) * PieceLänge)) * -1;
 
-                gi.DrawLine(new Pen(System.Drawing.Color.Silver, 3), xStart, yStart, xEnd, yEnd);
+                using (Pen linienStift = new Pen(System.Drawing.Color.Silver, 3))
+                {
+                    gi.DrawLine(linienStift, xStart, yStart, xEnd, yEnd);
+                }
                 this.ZeicheCenterText(ref gi, i.ToString(), xText, yText, 16, System.Drawing.Color.Black);
-                gi.FillPie(new SolidBrush(System.Drawing.Color.Silver), (PieceSize / 2) * -1, (PieceSize / 2) * -1, PieceSize, PieceSize, (i * 30) - 90 - 10, 20);
+                gi.FillPie(Brushes.Silver, (PieceSize / 2) * -1, (PieceSize / 2) * -1, PieceSize, PieceSize, (i * 30) - 90 - 10, 20);
 
             }
 
@@ -292,7 +304,10 @@ namespace F
         private void ZeichneUhrZeitTortenstück(int Uhrzeit,Color farbe)
         {
             int PieceSize = Convert.ToInt32((W * 0.8));
-            gi.FillPie(new SolidBrush(farbe), (PieceSize / 2) * -1, (PieceSize / 2) * -1, PieceSize, PieceSize, (Uhrzeit * 30) - 90 - 10, 20);
+            using (SolidBrush stückPinsel = new SolidBrush(farbe))
+            {
+                gi.FillPie(stückPinsel, (PieceSize / 2) * -1, (PieceSize / 2) * -1, PieceSize, PieceSize, (Uhrzeit * 30) - 90 - 10, 20);
+            }
         }
 
         private void panelUhr_MouseDown(object sender, MouseEventArgs e)
@@ -319,9 +334,12 @@ namespace F
 
         private void ZeicheCenterText(ref Graphics g, string myText, int x, int y, int Fontgröße, Color FontColor)
         {
-            System.Drawing.Font drawFont = new System.Drawing.Font("Arial Black", Fontgröße);
-            SizeF strLength = g.MeasureString(myText, drawFont);
-            g.DrawString(myText, drawFont, new System.Drawing.SolidBrush(FontColor), x - (strLength.Width / 2), y - (strLength.Height / 2));
+            using (System.Drawing.Font drawFont = new System.Drawing.Font("Arial Black", Fontgröße))
+            using (SolidBrush textPinsel = new SolidBrush(FontColor))
+            {
+                SizeF strLength = g.MeasureString(myText, drawFont);
+                g.DrawString(myText, drawFont, textPinsel, x - (strLength.Width / 2), y - (strLength.Height / 2));
+            }
 
         }
 
@@ -402,7 +420,11 @@ namespace F
             }
             else if (panelSteuerkürzel.Visible)
             {
-                if (listBoxSteuerkürzel.SelectedIndex == -1) return;
+                if (listBoxSteuerkürzel.SelectedIndex == -1)
+                {
+                    f.Close();
+                    return;
+                }
 
                 if (textBoxNumZusatz.Visible)
                 {
@@ -413,6 +435,7 @@ namespace F
                     }
                     catch
                     {
+                        f.Close();
                         MessageBox.Show(string.Format(res.GetMeldung(resenum.INFO.BitteWertEingeben_P0), labelNumZusatz.Text));
                         return;
                     }
@@ -473,7 +496,11 @@ namespace F
             }
             else if (panelSteuerkürzel.Visible)
             {
-                if (listBoxSteuerkürzel.SelectedIndex == -1) return;
+                if (listBoxSteuerkürzel.SelectedIndex == -1)
+                {
+                    f.Close();
+                    return;
+                }
                 if (textBoxNumZusatz.Visible)
                 {
                     try
@@ -483,6 +510,7 @@ namespace F
                     }
                     catch
                     {
+                        f.Close();
                         MessageBox.Show(string.Format(res.GetMeldung(resenum.INFO.BitteWertEingeben_P0), labelNumZusatz.Text));
                         return;
                     }
