@@ -133,9 +133,9 @@ namespace LTMMLib
             try
             {
                 // The count is captured before the loop and tested after a removal, where it tells
-                // whether the removed sink was the only one. The list must exist here, which holds
-                // from the first add_ until the last sink has been removed.
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                // whether the removed sink was the only one. Before the first add_ and after the last
+                // removal the list is null, and the count is 0.
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -224,7 +224,7 @@ namespace LTMMLib
                 // Trace with a single sink: the count is 1 and index 0 matches, so the sink is
                 // removed and unadvised. The count test then fails, the connection point is
                 // released, and the loop stops because the index becomes 1.
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -293,7 +293,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -364,7 +364,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -436,7 +436,7 @@ namespace LTMMLib
                 // Example: with sinks [A, B, C], where B is a tracking-position handler, the count
                 // is 3 and index 1 matches. B is removed and unadvised, and since 3 > 1 the loop
                 // breaks with [A, C] left.
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -501,7 +501,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -569,7 +569,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -636,7 +636,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -703,7 +703,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -769,7 +769,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -836,7 +836,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -903,7 +903,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -970,7 +970,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
@@ -1037,7 +1037,7 @@ namespace LTMMLib
             Monitor.Enter(this);
             try
             {
-                int tmp_nCount = this.m_aEventSinkHelpers.Count;
+                int tmp_nCount = (this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count;
                 for (int tmp_i = 0; (tmp_i < tmp_nCount); tmp_i = (tmp_i + 1))
                 {
                     _IltmmPlayCtrlEvents_SinkHelper tmp_EvSink = ((_IltmmPlayCtrlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp_i]));
