@@ -298,6 +298,7 @@ namespace C
 			tOptionen.textBoxOut.Text = Wohin.Text;
 			if (tOptionen.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				Wohin.Text = AktText;
+			tOptionen.Dispose();
 		}
 
 		private void textBoxOutListe_SelectedIndexChanged(object sender, EventArgs e)
