@@ -436,8 +436,8 @@ namespace E
 					Z += "HI";
 					Z += " 3";
 					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungVonNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungBisNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "    "; // Baujahr
 					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
 					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
@@ -703,8 +703,8 @@ namespace E
 					Z += "HI";
 					Z += " 3";
 					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungVonNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(10, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungBisNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "    "; // Baujahr
 					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
 					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
@@ -928,8 +928,8 @@ namespace E
 					Z += "LI";
 					Z += " 3";
 					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungVonNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungBisNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "  "; // Baujahr
 					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
 					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
@@ -1166,8 +1166,8 @@ namespace E
 					Z += "LI";
 					Z += " 3";
 					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_Bezeichnung);
-					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
-					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungVonNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungVon);
+					Z += strFormat(14, DB.db.T_UntersuchungenISYBAU_2001[i].IsS_BezeichnungBisNull() ? "" : DB.db.T_UntersuchungenISYBAU_2001[i].S_BezeichnungBis);
 					Z += "  "; // Baujahr
 					Z += intFormat(2, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilart);
 					Z += intFormat(4, DB.db.T_UntersuchungenISYBAU_2001[i].S_Profilhöhe);
