@@ -9,7 +9,7 @@ using static P.Tests.UntersuchungTests;
 
 namespace P.Tests
 {
-	// J8: der Exportdialog P_Export (aus F_ProjektWahl.buttonExport_Click) ruft für das Format des geladenen
+	// Der Exportdialog P_Export (aus F_ProjektWahl.buttonExport_Click) ruft für das Format des geladenen
 	// Projekts die Exporte aus E auf; geprüft wird, was in den geschriebenen Dateien steht
 	public class ExportTests
 	{

@@ -7,7 +7,7 @@ using static P.Tests.UntersuchungTests;
 
 namespace P.Tests
 {
-	// J10, J11: Feststellungen aufnehmen (F.F_ATVFeststellungNeu_ATVM143_1999, F.F_FeststellungAnlegenKKSP, F.DB)
+	// Feststellungen aufnehmen (F.F_ATVFeststellungNeu_ATVM143_1999, F.F_FeststellungAnlegenKKSP, F.DB)
 	public class FeststellungTests
 	{
 		private static V.V_Monitor Starten(string format)

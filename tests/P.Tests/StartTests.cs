@@ -8,7 +8,7 @@ using static P.Tests.UntersuchungTests;
 
 namespace P.Tests
 {
-	// J1 Start (Einstellungen, Sprachtexte, Kataloge, Dongle), J7 Bildschirmtastatur
+	// Start (Einstellungen, Sprachtexte, Kataloge, Dongle) und Bildschirmtastatur
 	public class StartTests
 	{
 		// Führt aktion aus; eine Meldung, die dabei aufgeht, bekommt die antwort (sonst geschlossen) und wird gezählt (der Test bleibt nicht hängen).

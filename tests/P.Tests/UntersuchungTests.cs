@@ -8,7 +8,7 @@ using Xunit;
 
 namespace P.Tests
 {
-	// J9: Untersuchungen eines ATV-M 143-Projekts (U.DB und U.F_Wahl_ATVM143_1999), KKSP-Untersuchung über U.DB
+	// Untersuchungen eines ATV-M 143-Projekts (U.DB und U.F_Wahl_ATVM143_1999), KKSP-Untersuchung über U.DB
 	public class UntersuchungTests
 	{
 		internal static T Feld<T>(object form, string name)
