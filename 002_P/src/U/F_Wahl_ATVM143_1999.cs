@@ -1,375 +1,613 @@
-/*
- * Applies localised resource settings to the dialog's controls and wires their event handlers.
- */
 namespace U
 {
-    public partial class F_Wahl_ATVM143_1999 : System.Windows.Forms.Form
-    {
-        /// <summary>
-        /// Finishes by ending grid initialisation and resuming panel and form layout.
-        /// </summary>
-        private void InitializeComponentPart4()
-        {
-            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(U.F_Wahl_ATVM143_1999));
-            this.cbInnenschutzMerkmal3.Items.AddRange(new object[] {
-            resources.GetString("cbInnenschutzMerkmal3.Items"),
-            resources.GetString("cbInnenschutzMerkmal3.Items1"),
-            resources.GetString("cbInnenschutzMerkmal3.Items2"),
-            resources.GetString("cbInnenschutzMerkmal3.Items3")});
-            this.cbInnenschutzMerkmal3.Location = ((System.Drawing.Point)(resources.GetObject("cbInnenschutzMerkmal3.Location")));
-            this.cbInnenschutzMerkmal3.MaxDropDownItems = ((int)(resources.GetObject("cbInnenschutzMerkmal3.MaxDropDownItems")));
-            this.cbInnenschutzMerkmal3.MaxLength = ((int)(resources.GetObject("cbInnenschutzMerkmal3.MaxLength")));
-            this.cbInnenschutzMerkmal3.Name = "cbInnenschutzMerkmal3";
-            this.cbInnenschutzMerkmal3.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("cbInnenschutzMerkmal3.RightToLeft")));
-            this.cbInnenschutzMerkmal3.Size = ((System.Drawing.Size)(resources.GetObject("cbInnenschutzMerkmal3.Size")));
-            this.cbInnenschutzMerkmal3.TabIndex = ((int)(resources.GetObject("cbInnenschutzMerkmal3.TabIndex")));
-            this.cbInnenschutzMerkmal3.Text = resources.GetString("cbInnenschutzMerkmal3.Text");
-            this.cbInnenschutzMerkmal3.Visible = ((bool)(resources.GetObject("cbInnenschutzMerkmal3.Visible")));
-            this.cbInnenschutzMerkmal3.TextChanged += new System.EventHandler(this.cbInnenschutzMerkmal3_TextChanged);
-            this.tbInnenschutzMerkmal1.AccessibleDescription = resources.GetString("tbInnenschutzMerkmal1.AccessibleDescription");
-            this.tbInnenschutzMerkmal1.AccessibleName = resources.GetString("tbInnenschutzMerkmal1.AccessibleName");
-            this.tbInnenschutzMerkmal1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("tbInnenschutzMerkmal1.Anchor")));
-            this.tbInnenschutzMerkmal1.AutoSize = ((bool)(resources.GetObject("tbInnenschutzMerkmal1.AutoSize")));
-            this.tbInnenschutzMerkmal1.BackColor = System.Drawing.SystemColors.Window;
-            this.tbInnenschutzMerkmal1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tbInnenschutzMerkmal1.BackgroundImage")));
-            this.tbInnenschutzMerkmal1.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.tbInnenschutzMerkmal1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tbInnenschutzMerkmal1.Dock")));
-            this.tbInnenschutzMerkmal1.Enabled = ((bool)(resources.GetObject("tbInnenschutzMerkmal1.Enabled")));
-            this.tbInnenschutzMerkmal1.Font = ((System.Drawing.Font)(resources.GetObject("tbInnenschutzMerkmal1.Font")));
-            this.tbInnenschutzMerkmal1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tbInnenschutzMerkmal1.ImeMode")));
-            this.tbInnenschutzMerkmal1.Location = ((System.Drawing.Point)(resources.GetObject("tbInnenschutzMerkmal1.Location")));
-            this.tbInnenschutzMerkmal1.MaxLength = ((int)(resources.GetObject("tbInnenschutzMerkmal1.MaxLength")));
-            this.tbInnenschutzMerkmal1.Multiline = ((bool)(resources.GetObject("tbInnenschutzMerkmal1.Multiline")));
-            this.tbInnenschutzMerkmal1.Name = "tbInnenschutzMerkmal1";
-            this.tbInnenschutzMerkmal1.PasswordChar = ((char)(resources.GetObject("tbInnenschutzMerkmal1.PasswordChar")));
-            this.tbInnenschutzMerkmal1.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("tbInnenschutzMerkmal1.RightToLeft")));
-            this.tbInnenschutzMerkmal1.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("tbInnenschutzMerkmal1.ScrollBars")));
-            this.tbInnenschutzMerkmal1.Size = ((System.Drawing.Size)(resources.GetObject("tbInnenschutzMerkmal1.Size")));
-            this.tbInnenschutzMerkmal1.TabIndex = ((int)(resources.GetObject("tbInnenschutzMerkmal1.TabIndex")));
-            this.tbInnenschutzMerkmal1.Text = resources.GetString("tbInnenschutzMerkmal1.Text");
-            this.tbInnenschutzMerkmal1.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("tbInnenschutzMerkmal1.TextAlign")));
-            this.tbInnenschutzMerkmal1.Visible = ((bool)(resources.GetObject("tbInnenschutzMerkmal1.Visible")));
-            this.tbInnenschutzMerkmal1.WordWrap = ((bool)(resources.GetObject("tbInnenschutzMerkmal1.WordWrap")));
-            this.cbInnenschutzMerkmal2.AccessibleDescription = resources.GetString("cbInnenschutzMerkmal2.AccessibleDescription");
-            this.cbInnenschutzMerkmal2.AccessibleName = resources.GetString("cbInnenschutzMerkmal2.AccessibleName");
-            this.cbInnenschutzMerkmal2.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("cbInnenschutzMerkmal2.Anchor")));
-            this.cbInnenschutzMerkmal2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cbInnenschutzMerkmal2.BackgroundImage")));
-            this.cbInnenschutzMerkmal2.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cbInnenschutzMerkmal2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("cbInnenschutzMerkmal2.Dock")));
-            this.cbInnenschutzMerkmal2.DropDownWidth = 280;
-            this.cbInnenschutzMerkmal2.Enabled = ((bool)(resources.GetObject("cbInnenschutzMerkmal2.Enabled")));
-            this.cbInnenschutzMerkmal2.Font = ((System.Drawing.Font)(resources.GetObject("cbInnenschutzMerkmal2.Font")));
-            this.cbInnenschutzMerkmal2.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("cbInnenschutzMerkmal2.ImeMode")));
-            this.cbInnenschutzMerkmal2.IntegralHeight = ((bool)(resources.GetObject("cbInnenschutzMerkmal2.IntegralHeight")));
-            this.cbInnenschutzMerkmal2.ItemHeight = ((int)(resources.GetObject("cbInnenschutzMerkmal2.ItemHeight")));
-            this.cbInnenschutzMerkmal2.Items.AddRange(new object[] {
-            resources.GetString("cbInnenschutzMerkmal2.Items"),
-            resources.GetString("cbInnenschutzMerkmal2.Items1"),
-            resources.GetString("cbInnenschutzMerkmal2.Items2"),
-            resources.GetString("cbInnenschutzMerkmal2.Items3"),
-            resources.GetString("cbInnenschutzMerkmal2.Items4"),
-            resources.GetString("cbInnenschutzMerkmal2.Items5")});
-            this.cbInnenschutzMerkmal2.Location = ((System.Drawing.Point)(resources.GetObject("cbInnenschutzMerkmal2.Location")));
-            this.cbInnenschutzMerkmal2.MaxDropDownItems = ((int)(resources.GetObject("cbInnenschutzMerkmal2.MaxDropDownItems")));
-            this.cbInnenschutzMerkmal2.MaxLength = ((int)(resources.GetObject("cbInnenschutzMerkmal2.MaxLength")));
-            this.cbInnenschutzMerkmal2.Name = "cbInnenschutzMerkmal2";
-            this.cbInnenschutzMerkmal2.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("cbInnenschutzMerkmal2.RightToLeft")));
-            this.cbInnenschutzMerkmal2.Size = ((System.Drawing.Size)(resources.GetObject("cbInnenschutzMerkmal2.Size")));
-            this.cbInnenschutzMerkmal2.TabIndex = ((int)(resources.GetObject("cbInnenschutzMerkmal2.TabIndex")));
-            this.cbInnenschutzMerkmal2.Text = resources.GetString("cbInnenschutzMerkmal2.Text");
-            this.cbInnenschutzMerkmal2.Visible = ((bool)(resources.GetObject("cbInnenschutzMerkmal2.Visible")));
-            this.cbInnenschutzMerkmal2.TextChanged += new System.EventHandler(this.cbInnenschutzMerkmal2_TextChanged);
-            this.cbInnenschutzMerkmal1.AccessibleDescription = resources.GetString("cbInnenschutzMerkmal1.AccessibleDescription");
-            this.cbInnenschutzMerkmal1.AccessibleName = resources.GetString("cbInnenschutzMerkmal1.AccessibleName");
-            this.cbInnenschutzMerkmal1.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("cbInnenschutzMerkmal1.Anchor")));
-            this.cbInnenschutzMerkmal1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("cbInnenschutzMerkmal1.BackgroundImage")));
-            this.cbInnenschutzMerkmal1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.cbInnenschutzMerkmal1.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("cbInnenschutzMerkmal1.Dock")));
-            this.cbInnenschutzMerkmal1.DropDownWidth = 300;
-            this.cbInnenschutzMerkmal1.Enabled = ((bool)(resources.GetObject("cbInnenschutzMerkmal1.Enabled")));
-            this.cbInnenschutzMerkmal1.Font = ((System.Drawing.Font)(resources.GetObject("cbInnenschutzMerkmal1.Font")));
-            this.cbInnenschutzMerkmal1.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("cbInnenschutzMerkmal1.ImeMode")));
-            this.cbInnenschutzMerkmal1.IntegralHeight = ((bool)(resources.GetObject("cbInnenschutzMerkmal1.IntegralHeight")));
-            this.cbInnenschutzMerkmal1.ItemHeight = ((int)(resources.GetObject("cbInnenschutzMerkmal1.ItemHeight")));
-            this.cbInnenschutzMerkmal1.Items.AddRange(new object[] {
-            resources.GetString("cbInnenschutzMerkmal1.Items"),
-            resources.GetString("cbInnenschutzMerkmal1.Items1"),
-            resources.GetString("cbInnenschutzMerkmal1.Items2")});
-            this.cbInnenschutzMerkmal1.Location = ((System.Drawing.Point)(resources.GetObject("cbInnenschutzMerkmal1.Location")));
-            this.cbInnenschutzMerkmal1.MaxDropDownItems = ((int)(resources.GetObject("cbInnenschutzMerkmal1.MaxDropDownItems")));
-            this.cbInnenschutzMerkmal1.MaxLength = ((int)(resources.GetObject("cbInnenschutzMerkmal1.MaxLength")));
-            this.cbInnenschutzMerkmal1.Name = "cbInnenschutzMerkmal1";
-            this.cbInnenschutzMerkmal1.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("cbInnenschutzMerkmal1.RightToLeft")));
-            this.cbInnenschutzMerkmal1.Size = ((System.Drawing.Size)(resources.GetObject("cbInnenschutzMerkmal1.Size")));
-            this.cbInnenschutzMerkmal1.TabIndex = ((int)(resources.GetObject("cbInnenschutzMerkmal1.TabIndex")));
-            this.cbInnenschutzMerkmal1.Text = resources.GetString("cbInnenschutzMerkmal1.Text");
-            this.cbInnenschutzMerkmal1.Visible = ((bool)(resources.GetObject("cbInnenschutzMerkmal1.Visible")));
-            this.cbInnenschutzMerkmal1.TextChanged += new System.EventHandler(this.cbInnenschutzMerkmal1_TextChanged);
-            this.tbInnenschutzMerkmal3.AccessibleDescription = resources.GetString("tbInnenschutzMerkmal3.AccessibleDescription");
-            this.tbInnenschutzMerkmal3.AccessibleName = resources.GetString("tbInnenschutzMerkmal3.AccessibleName");
-            this.tbInnenschutzMerkmal3.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("tbInnenschutzMerkmal3.Anchor")));
-            this.tbInnenschutzMerkmal3.AutoSize = ((bool)(resources.GetObject("tbInnenschutzMerkmal3.AutoSize")));
-            this.tbInnenschutzMerkmal3.BackColor = System.Drawing.SystemColors.Window;
-            this.tbInnenschutzMerkmal3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tbInnenschutzMerkmal3.BackgroundImage")));
-            this.tbInnenschutzMerkmal3.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.tbInnenschutzMerkmal3.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tbInnenschutzMerkmal3.Dock")));
-            this.tbInnenschutzMerkmal3.Enabled = ((bool)(resources.GetObject("tbInnenschutzMerkmal3.Enabled")));
-            this.tbInnenschutzMerkmal3.Font = ((System.Drawing.Font)(resources.GetObject("tbInnenschutzMerkmal3.Font")));
-            this.tbInnenschutzMerkmal3.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tbInnenschutzMerkmal3.ImeMode")));
-            this.tbInnenschutzMerkmal3.Location = ((System.Drawing.Point)(resources.GetObject("tbInnenschutzMerkmal3.Location")));
-            this.tbInnenschutzMerkmal3.MaxLength = ((int)(resources.GetObject("tbInnenschutzMerkmal3.MaxLength")));
-            this.tbInnenschutzMerkmal3.Multiline = ((bool)(resources.GetObject("tbInnenschutzMerkmal3.Multiline")));
-            this.tbInnenschutzMerkmal3.Name = "tbInnenschutzMerkmal3";
-            this.tbInnenschutzMerkmal3.PasswordChar = ((char)(resources.GetObject("tbInnenschutzMerkmal3.PasswordChar")));
-            this.tbInnenschutzMerkmal3.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("tbInnenschutzMerkmal3.RightToLeft")));
-            this.tbInnenschutzMerkmal3.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("tbInnenschutzMerkmal3.ScrollBars")));
-            this.tbInnenschutzMerkmal3.Size = ((System.Drawing.Size)(resources.GetObject("tbInnenschutzMerkmal3.Size")));
-            this.tbInnenschutzMerkmal3.TabIndex = ((int)(resources.GetObject("tbInnenschutzMerkmal3.TabIndex")));
-            this.tbInnenschutzMerkmal3.Text = resources.GetString("tbInnenschutzMerkmal3.Text");
-            this.tbInnenschutzMerkmal3.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("tbInnenschutzMerkmal3.TextAlign")));
-            this.tbInnenschutzMerkmal3.Visible = ((bool)(resources.GetObject("tbInnenschutzMerkmal3.Visible")));
-            this.tbInnenschutzMerkmal3.WordWrap = ((bool)(resources.GetObject("tbInnenschutzMerkmal3.WordWrap")));
-            this.tbInnenschutzMerkmal2.AccessibleDescription = resources.GetString("tbInnenschutzMerkmal2.AccessibleDescription");
-            this.tbInnenschutzMerkmal2.AccessibleName = resources.GetString("tbInnenschutzMerkmal2.AccessibleName");
-            this.tbInnenschutzMerkmal2.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("tbInnenschutzMerkmal2.Anchor")));
-            this.tbInnenschutzMerkmal2.AutoSize = ((bool)(resources.GetObject("tbInnenschutzMerkmal2.AutoSize")));
-            this.tbInnenschutzMerkmal2.BackColor = System.Drawing.SystemColors.Window;
-            this.tbInnenschutzMerkmal2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tbInnenschutzMerkmal2.BackgroundImage")));
-            this.tbInnenschutzMerkmal2.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.tbInnenschutzMerkmal2.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tbInnenschutzMerkmal2.Dock")));
-            this.tbInnenschutzMerkmal2.Enabled = ((bool)(resources.GetObject("tbInnenschutzMerkmal2.Enabled")));
-            this.tbInnenschutzMerkmal2.Font = ((System.Drawing.Font)(resources.GetObject("tbInnenschutzMerkmal2.Font")));
-            this.tbInnenschutzMerkmal2.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tbInnenschutzMerkmal2.ImeMode")));
-            this.tbInnenschutzMerkmal2.Location = ((System.Drawing.Point)(resources.GetObject("tbInnenschutzMerkmal2.Location")));
-            this.tbInnenschutzMerkmal2.MaxLength = ((int)(resources.GetObject("tbInnenschutzMerkmal2.MaxLength")));
-            this.tbInnenschutzMerkmal2.Multiline = ((bool)(resources.GetObject("tbInnenschutzMerkmal2.Multiline")));
-            this.tbInnenschutzMerkmal2.Name = "tbInnenschutzMerkmal2";
-            this.tbInnenschutzMerkmal2.PasswordChar = ((char)(resources.GetObject("tbInnenschutzMerkmal2.PasswordChar")));
-            this.tbInnenschutzMerkmal2.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("tbInnenschutzMerkmal2.RightToLeft")));
-            this.tbInnenschutzMerkmal2.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("tbInnenschutzMerkmal2.ScrollBars")));
-            this.tbInnenschutzMerkmal2.Size = ((System.Drawing.Size)(resources.GetObject("tbInnenschutzMerkmal2.Size")));
-            this.tbInnenschutzMerkmal2.TabIndex = ((int)(resources.GetObject("tbInnenschutzMerkmal2.TabIndex")));
-            this.tbInnenschutzMerkmal2.Text = resources.GetString("tbInnenschutzMerkmal2.Text");
-            this.tbInnenschutzMerkmal2.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("tbInnenschutzMerkmal2.TextAlign")));
-            this.tbInnenschutzMerkmal2.Visible = ((bool)(resources.GetObject("tbInnenschutzMerkmal2.Visible")));
-            this.tbInnenschutzMerkmal2.WordWrap = ((bool)(resources.GetObject("tbInnenschutzMerkmal2.WordWrap")));
-            this.lUntersuchteLänge.AccessibleDescription = resources.GetString("lUntersuchteLänge.AccessibleDescription");
-            this.lUntersuchteLänge.AccessibleName = resources.GetString("lUntersuchteLänge.AccessibleName");
-            this.lUntersuchteLänge.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("lUntersuchteLänge.Anchor")));
-            this.lUntersuchteLänge.AutoSize = ((bool)(resources.GetObject("lUntersuchteLänge.AutoSize")));
-            this.lUntersuchteLänge.BackColor = System.Drawing.Color.Thistle;
-            this.lUntersuchteLänge.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            this.lUntersuchteLänge.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("lUntersuchteLänge.Dock")));
-            this.lUntersuchteLänge.Enabled = ((bool)(resources.GetObject("lUntersuchteLänge.Enabled")));
-            this.lUntersuchteLänge.Font = ((System.Drawing.Font)(resources.GetObject("lUntersuchteLänge.Font")));
-            this.lUntersuchteLänge.ForeColor = System.Drawing.Color.Black;
-            this.lUntersuchteLänge.Image = ((System.Drawing.Image)(resources.GetObject("lUntersuchteLänge.Image")));
-            this.lUntersuchteLänge.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lUntersuchteLänge.ImageAlign")));
-            this.lUntersuchteLänge.ImageIndex = ((int)(resources.GetObject("lUntersuchteLänge.ImageIndex")));
-            this.lUntersuchteLänge.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("lUntersuchteLänge.ImeMode")));
-            this.lUntersuchteLänge.Location = ((System.Drawing.Point)(resources.GetObject("lUntersuchteLänge.Location")));
-            this.lUntersuchteLänge.Name = "lUntersuchteLänge";
-            this.lUntersuchteLänge.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("lUntersuchteLänge.RightToLeft")));
-            this.lUntersuchteLänge.Size = ((System.Drawing.Size)(resources.GetObject("lUntersuchteLänge.Size")));
-            this.lUntersuchteLänge.TabIndex = ((int)(resources.GetObject("lUntersuchteLänge.TabIndex")));
-            this.lUntersuchteLänge.Text = resources.GetString("lUntersuchteLänge.Text");
-            this.lUntersuchteLänge.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("lUntersuchteLänge.TextAlign")));
-            this.lUntersuchteLänge.Visible = ((bool)(resources.GetObject("lUntersuchteLänge.Visible")));
-            this.bUntersuchteLänge.AccessibleDescription = resources.GetString("bUntersuchteLänge.AccessibleDescription");
-            this.bUntersuchteLänge.AccessibleName = resources.GetString("bUntersuchteLänge.AccessibleName");
-            this.bUntersuchteLänge.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("bUntersuchteLänge.Anchor")));
-            this.bUntersuchteLänge.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bUntersuchteLänge.BackgroundImage")));
-            this.bUntersuchteLänge.BorderColor = System.Drawing.Color.LightGray;
-            this.bUntersuchteLänge.BorderHighlightColor = System.Drawing.Color.Silver;
-            this.bUntersuchteLänge.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("bUntersuchteLänge.Dock")));
-            this.bUntersuchteLänge.Enabled = ((bool)(resources.GetObject("bUntersuchteLänge.Enabled")));
-            this.bUntersuchteLänge.Font = ((System.Drawing.Font)(resources.GetObject("bUntersuchteLänge.Font")));
-            this.bUntersuchteLänge.HighlightColor = System.Drawing.Color.Silver;
-            this.bUntersuchteLänge.Image = (System.Drawing.Image)(((System.Drawing.Image)(resources.GetObject("bUntersuchteLänge.Image"))));
-            this.bUntersuchteLänge.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("bUntersuchteLänge.ImeMode")));
-            this.bUntersuchteLänge.Location = ((System.Drawing.Point)(resources.GetObject("bUntersuchteLänge.Location")));
-            this.bUntersuchteLänge.Name = "bUntersuchteLänge";
-            this.bUntersuchteLänge.PressedColor = System.Drawing.Color.LightGray;
-            this.bUntersuchteLänge.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("bUntersuchteLänge.RightToLeft")));
-            this.bUntersuchteLänge.Shape = NineRays.Windows.Forms.Magnetic.ShapeKinds.Rectangle;
-            this.bUntersuchteLänge.Size = ((System.Drawing.Size)(resources.GetObject("bUntersuchteLänge.Size")));
-            this.bUntersuchteLänge.TabIndex = ((int)(resources.GetObject("bUntersuchteLänge.TabIndex")));
-            this.bUntersuchteLänge.Text = resources.GetString("bUntersuchteLänge.Text");
-            this.bUntersuchteLänge.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(true, true, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-            this.bUntersuchteLänge.Visible = ((bool)(resources.GetObject("bUntersuchteLänge.Visible")));
-            this.bUntersuchteLänge.Click += new System.EventHandler(this.bUntersuchteLänge_Click);
-            this.tbUntersuchteLänge.AccessibleDescription = resources.GetString("tbUntersuchteLänge.AccessibleDescription");
-            this.tbUntersuchteLänge.AccessibleName = resources.GetString("tbUntersuchteLänge.AccessibleName");
-            this.tbUntersuchteLänge.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("tbUntersuchteLänge.Anchor")));
-            this.tbUntersuchteLänge.AutoSize = ((bool)(resources.GetObject("tbUntersuchteLänge.AutoSize")));
-            this.tbUntersuchteLänge.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("tbUntersuchteLänge.BackgroundImage")));
-            this.tbUntersuchteLänge.Cursor = System.Windows.Forms.Cursors.IBeam;
-            this.tbUntersuchteLänge.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("tbUntersuchteLänge.Dock")));
-            this.tbUntersuchteLänge.Enabled = ((bool)(resources.GetObject("tbUntersuchteLänge.Enabled")));
-            this.tbUntersuchteLänge.Font = ((System.Drawing.Font)(resources.GetObject("tbUntersuchteLänge.Font")));
-            this.tbUntersuchteLänge.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("tbUntersuchteLänge.ImeMode")));
-            this.tbUntersuchteLänge.Location = ((System.Drawing.Point)(resources.GetObject("tbUntersuchteLänge.Location")));
-            this.tbUntersuchteLänge.MaxLength = ((int)(resources.GetObject("tbUntersuchteLänge.MaxLength")));
-            this.tbUntersuchteLänge.Multiline = ((bool)(resources.GetObject("tbUntersuchteLänge.Multiline")));
-            this.tbUntersuchteLänge.Name = "tbUntersuchteLänge";
-            this.tbUntersuchteLänge.PasswordChar = ((char)(resources.GetObject("tbUntersuchteLänge.PasswordChar")));
-            this.tbUntersuchteLänge.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("tbUntersuchteLänge.RightToLeft")));
-            this.tbUntersuchteLänge.ScrollBars = ((System.Windows.Forms.ScrollBars)(resources.GetObject("tbUntersuchteLänge.ScrollBars")));
-            this.tbUntersuchteLänge.Size = ((System.Drawing.Size)(resources.GetObject("tbUntersuchteLänge.Size")));
-            this.tbUntersuchteLänge.TabIndex = ((int)(resources.GetObject("tbUntersuchteLänge.TabIndex")));
-            this.tbUntersuchteLänge.Text = resources.GetString("tbUntersuchteLänge.Text");
-            this.tbUntersuchteLänge.TextAlign = ((System.Windows.Forms.HorizontalAlignment)(resources.GetObject("tbUntersuchteLänge.TextAlign")));
-            this.tbUntersuchteLänge.Visible = ((bool)(resources.GetObject("tbUntersuchteLänge.Visible")));
-            this.tbUntersuchteLänge.WordWrap = ((bool)(resources.GetObject("tbUntersuchteLänge.WordWrap")));
-            this.buttonLöschen.AccessibleDescription = resources.GetString("buttonLöschen.AccessibleDescription");
-            this.buttonLöschen.AccessibleName = resources.GetString("buttonLöschen.AccessibleName");
-            this.buttonLöschen.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("buttonLöschen.Anchor")));
-            this.buttonLöschen.BackColor = System.Drawing.Color.Thistle;
-            this.buttonLöschen.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonLöschen.BackgroundImage")));
-            this.buttonLöschen.BorderColor = System.Drawing.Color.LightGray;
-            this.buttonLöschen.BorderHighlightColor = System.Drawing.Color.Silver;
-            this.buttonLöschen.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("buttonLöschen.Dock")));
-            this.buttonLöschen.Enabled = ((bool)(resources.GetObject("buttonLöschen.Enabled")));
-            this.buttonLöschen.Font = ((System.Drawing.Font)(resources.GetObject("buttonLöschen.Font")));
-            this.buttonLöschen.HighlightColor = System.Drawing.Color.Silver;
-            this.buttonLöschen.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("buttonLöschen.ImeMode")));
-            this.buttonLöschen.Location = ((System.Drawing.Point)(resources.GetObject("buttonLöschen.Location")));
-            this.buttonLöschen.Name = "buttonLöschen";
-            this.buttonLöschen.PressedColor = System.Drawing.Color.LightGray;
-            this.buttonLöschen.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("buttonLöschen.RightToLeft")));
-            this.buttonLöschen.Shape = NineRays.Windows.Forms.Magnetic.ShapeKinds.Rectangle;
-            this.buttonLöschen.Size = ((System.Drawing.Size)(resources.GetObject("buttonLöschen.Size")));
-            this.buttonLöschen.TabIndex = ((int)(resources.GetObject("buttonLöschen.TabIndex")));
-            this.buttonLöschen.TabStop = false;
-            this.buttonLöschen.Text = resources.GetString("buttonLöschen.Text");
-            this.buttonLöschen.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(true, true, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-            this.buttonLöschen.Visible = ((bool)(resources.GetObject("buttonLöschen.Visible")));
-            this.buttonLöschen.Click += new System.EventHandler(this.buttonLöschen_Click);
-            this.buttonNeu.AccessibleDescription = resources.GetString("buttonNeu.AccessibleDescription");
-            this.buttonNeu.AccessibleName = resources.GetString("buttonNeu.AccessibleName");
-            this.buttonNeu.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("buttonNeu.Anchor")));
-            this.buttonNeu.BackColor = System.Drawing.Color.Thistle;
-            this.buttonNeu.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonNeu.BackgroundImage")));
-            this.buttonNeu.BorderColor = System.Drawing.Color.LightGray;
-            this.buttonNeu.BorderHighlightColor = System.Drawing.Color.Silver;
-            this.buttonNeu.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("buttonNeu.Dock")));
-            this.buttonNeu.Enabled = ((bool)(resources.GetObject("buttonNeu.Enabled")));
-            this.buttonNeu.Font = ((System.Drawing.Font)(resources.GetObject("buttonNeu.Font")));
-            this.buttonNeu.HighlightColor = System.Drawing.Color.Silver;
-            this.buttonNeu.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("buttonNeu.ImeMode")));
-            this.buttonNeu.Location = ((System.Drawing.Point)(resources.GetObject("buttonNeu.Location")));
-            this.buttonNeu.Name = "buttonNeu";
-            this.buttonNeu.PressedColor = System.Drawing.Color.LightGray;
-            this.buttonNeu.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("buttonNeu.RightToLeft")));
-            this.buttonNeu.Shape = NineRays.Windows.Forms.Magnetic.ShapeKinds.Rectangle;
-            this.buttonNeu.Size = ((System.Drawing.Size)(resources.GetObject("buttonNeu.Size")));
-            this.buttonNeu.TabIndex = ((int)(resources.GetObject("buttonNeu.TabIndex")));
-            this.buttonNeu.Text = resources.GetString("buttonNeu.Text");
-            this.buttonNeu.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(true, true, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-            this.buttonNeu.Visible = ((bool)(resources.GetObject("buttonNeu.Visible")));
-            this.buttonNeu.Click += new System.EventHandler(this.buttonNeu_Click);
-            this.buttonClose.AccessibleDescription = resources.GetString("buttonClose.AccessibleDescription");
-            this.buttonClose.AccessibleName = resources.GetString("buttonClose.AccessibleName");
-            this.buttonClose.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("buttonClose.Anchor")));
-            this.buttonClose.BackColor = System.Drawing.Color.Thistle;
-            this.buttonClose.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("buttonClose.BackgroundImage")));
-            this.buttonClose.BorderColor = System.Drawing.Color.LightGray;
-            this.buttonClose.BorderHighlightColor = System.Drawing.Color.Silver;
-            this.buttonClose.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("buttonClose.Dock")));
-            this.buttonClose.Enabled = ((bool)(resources.GetObject("buttonClose.Enabled")));
-            this.buttonClose.Font = ((System.Drawing.Font)(resources.GetObject("buttonClose.Font")));
-            this.buttonClose.HighlightColor = System.Drawing.Color.Silver;
-            this.buttonClose.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("buttonClose.ImeMode")));
-            this.buttonClose.Location = ((System.Drawing.Point)(resources.GetObject("buttonClose.Location")));
-            this.buttonClose.Name = "buttonClose";
-            this.buttonClose.PressedColor = System.Drawing.Color.LightGray;
-            this.buttonClose.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("buttonClose.RightToLeft")));
-            this.buttonClose.Shape = NineRays.Windows.Forms.Magnetic.ShapeKinds.GraduatedRectangle;
-            this.buttonClose.Size = ((System.Drawing.Size)(resources.GetObject("buttonClose.Size")));
-            this.buttonClose.TabIndex = ((int)(resources.GetObject("buttonClose.TabIndex")));
-            this.buttonClose.TabStop = false;
-            this.buttonClose.Text = resources.GetString("buttonClose.Text");
-            this.buttonClose.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(true, true, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-            this.buttonClose.Visible = ((bool)(resources.GetObject("buttonClose.Visible")));
-            this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
-            this.panelUntersungUnten.AccessibleDescription = resources.GetString("panelUntersungUnten.AccessibleDescription");
-            this.panelUntersungUnten.AccessibleName = resources.GetString("panelUntersungUnten.AccessibleName");
-            this.panelUntersungUnten.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panelUntersungUnten.Anchor")));
-            this.panelUntersungUnten.AutoScroll = ((bool)(resources.GetObject("panelUntersungUnten.AutoScroll")));
-            this.panelUntersungUnten.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("panelUntersungUnten.AutoScrollMargin")));
-            this.panelUntersungUnten.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panelUntersungUnten.AutoScrollMinSize")));
-            this.panelUntersungUnten.BackColor = System.Drawing.Color.Thistle;
-            this.panelUntersungUnten.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelUntersungUnten.BackgroundImage")));
-            this.panelUntersungUnten.Controls.Add(this.buttonLöschen);
-            this.panelUntersungUnten.Controls.Add(this.buttonNeu);
-            this.panelUntersungUnten.Controls.Add(this.buttonClose);
-            this.panelUntersungUnten.Controls.Add(this.bSchächte);
-            this.panelUntersungUnten.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panelUntersungUnten.Dock")));
-            this.panelUntersungUnten.Enabled = ((bool)(resources.GetObject("panelUntersungUnten.Enabled")));
-            this.panelUntersungUnten.Font = ((System.Drawing.Font)(resources.GetObject("panelUntersungUnten.Font")));
-            this.panelUntersungUnten.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("panelUntersungUnten.ImeMode")));
-            this.panelUntersungUnten.Location = ((System.Drawing.Point)(resources.GetObject("panelUntersungUnten.Location")));
-            this.panelUntersungUnten.Name = "panelUntersungUnten";
-            this.panelUntersungUnten.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("panelUntersungUnten.RightToLeft")));
-            this.panelUntersungUnten.Size = ((System.Drawing.Size)(resources.GetObject("panelUntersungUnten.Size")));
-            this.panelUntersungUnten.TabIndex = ((int)(resources.GetObject("panelUntersungUnten.TabIndex")));
-            this.panelUntersungUnten.Text = resources.GetString("panelUntersungUnten.Text");
-            this.panelUntersungUnten.Visible = ((bool)(resources.GetObject("panelUntersungUnten.Visible")));
-            this.bSchächte.AccessibleDescription = resources.GetString("bSchächte.AccessibleDescription");
-            this.bSchächte.AccessibleName = resources.GetString("bSchächte.AccessibleName");
-            this.bSchächte.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("bSchächte.Anchor")));
-            this.bSchächte.BackColor = System.Drawing.Color.Thistle;
-            this.bSchächte.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("bSchächte.BackgroundImage")));
-            this.bSchächte.BorderColor = System.Drawing.Color.LightGray;
-            this.bSchächte.BorderHighlightColor = System.Drawing.Color.Silver;
-            this.bSchächte.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("bSchächte.Dock")));
-            this.bSchächte.Enabled = ((bool)(resources.GetObject("bSchächte.Enabled")));
-            this.bSchächte.Font = ((System.Drawing.Font)(resources.GetObject("bSchächte.Font")));
-            this.bSchächte.HighlightColor = System.Drawing.Color.Silver;
-            this.bSchächte.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("bSchächte.ImeMode")));
-            this.bSchächte.Location = ((System.Drawing.Point)(resources.GetObject("bSchächte.Location")));
-            this.bSchächte.Name = "bSchächte";
-            this.bSchächte.PressedColor = System.Drawing.Color.LightGray;
-            this.bSchächte.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("bSchächte.RightToLeft")));
-            this.bSchächte.Shape = NineRays.Windows.Forms.Magnetic.ShapeKinds.Rectangle;
-            this.bSchächte.Size = ((System.Drawing.Size)(resources.GetObject("bSchächte.Size")));
-            this.bSchächte.TabIndex = ((int)(resources.GetObject("bSchächte.TabIndex")));
-            this.bSchächte.TabStop = false;
-            this.bSchächte.Text = resources.GetString("bSchächte.Text");
-            this.bSchächte.Text3D = new NineRays.Windows.Forms.Magnetic.Text3D(true, true, System.Drawing.Color.DarkGray, System.Drawing.Color.White);
-            this.bSchächte.Visible = ((bool)(resources.GetObject("bSchächte.Visible")));
-            this.bSchächte.Click += new System.EventHandler(this.bSchächte_Click);
-            this.AccessibleDescription = resources.GetString("$this.AccessibleDescription");
-            this.AccessibleName = resources.GetString("$this.AccessibleName");
-            this.AutoScaleBaseSize = ((System.Drawing.Size)(resources.GetObject("$this.AutoScaleBaseSize")));
-            this.AutoScroll = ((bool)(resources.GetObject("$this.AutoScroll")));
-            this.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("$this.AutoScrollMargin")));
-            this.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("$this.AutoScrollMinSize")));
-            this.BackColor = System.Drawing.Color.Black;
-            this.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("$this.BackgroundImage")));
-            this.ClientSize = ((System.Drawing.Size)(resources.GetObject("$this.ClientSize")));
-            this.Controls.Add(this.panelUntersungUnten);
-            this.Controls.Add(this.panelUntersuchungRechts);
-            this.Controls.Add(this.panelMitte);
-            this.Enabled = ((bool)(resources.GetObject("$this.Enabled")));
-            this.Font = ((System.Drawing.Font)(resources.GetObject("$this.Font")));
-            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
-            this.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("$this.ImeMode")));
-            this.Location = ((System.Drawing.Point)(resources.GetObject("$this.Location")));
-            this.MaximumSize = ((System.Drawing.Size)(resources.GetObject("$this.MaximumSize")));
-            this.MinimumSize = ((System.Drawing.Size)(resources.GetObject("$this.MinimumSize")));
-            this.Name = "F_Wahl_ATVM143_1999";
-            this.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("$this.RightToLeft")));
-            this.StartPosition = ((System.Windows.Forms.FormStartPosition)(resources.GetObject("$this.StartPosition")));
-            this.Text = resources.GetString("$this.Text");
-            this.Load += new System.EventHandler(this.UntersuchungAuswahl_Load);
-            this.TextChanged += new System.EventHandler(this.F_Wahl_ATVM143_1999_TextChanged);
-            this.panelUntersuchungRechts.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridUntersuchungen)).EndInit();
-            this.panelMitte.ResumeLayout(false);
-            this.panelUntersungUnten.ResumeLayout(false);
-            this.ResumeLayout(false);
-        }
-    }
+	using System;
+	using System.ComponentModel;
+	using System.Drawing.Drawing2D;
+	using System.IO;
+	using System.Windows.Forms;
+
+	public partial class F_Wahl_ATVM143_1999 : System.Windows.Forms.Form
+	{
+		private void UntersuchungAuswahl_Load(object sender, EventArgs e)
+		{
+			aktIDSicherung = DB.aktID;
+
+			System.Windows.Forms.DataGridTableStyle _DataGridTableStyle;
+			_DataGridTableStyle = new System.Windows.Forms.DataGridTableStyle();
+
+			_DataGridTableStyle.MappingName = P.DB.db.T_UntersuchungenATVM143_1999.TableName;
+			_DataGridTableStyle.PreferredRowHeight = 30;
+			_DataGridTableStyle.RowHeadersVisible = false;
+
+			System.Windows.Forms.DataGridTextBoxColumn _DataGridColumn;
+
+			_DataGridColumn = new ExtDataGridTextBoxColumn();
+			_DataGridColumn.HeaderText = "Nr.";
+			_DataGridColumn.MappingName = P.DB.db.T_UntersuchungenATVM143_1999.S_UntersuchungNrColumn.ColumnName;
+			_DataGridColumn.Width = 30;
+			_DataGridColumn.ReadOnly = true;
+			_DataGridTableStyle.GridColumnStyles.Add(_DataGridColumn);
+
+			_DataGridColumn = new ExtDataGridTextBoxColumn();
+			_DataGridColumn.HeaderText = "Haltungsbez.";
+			_DataGridColumn.MappingName = P.DB.db.T_UntersuchungenATVM143_1999.S_HaltungBezeichnungColumn.ColumnName;
+			_DataGridColumn.Width = 148 - 12;
+			_DataGridColumn.ReadOnly = true;
+			_DataGridTableStyle.GridColumnStyles.Add(_DataGridColumn);
+
+			dataGridUntersuchungen.TableStyles.Add(_DataGridTableStyle);
+
+			dataGridUntersuchungen.DataSource = P.DB.db.T_UntersuchungenATVM143_1999;
+			dataGridUntersuchungen.CaptionVisible = false;
+			dataGridUntersuchungen.ColumnHeadersVisible = false;
+
+			if(DB.aktID >= 0)
+			{
+				dataGridUntersuchungen.CurrentRowIndex = DB.aktID;
+			}
+
+			//	Datenbank mit TextBox verknüpfen
+
+			SetBindings();
+			bo = this.tbHaltungBezeichnung.DataBindings["Text"];
+
+			if(P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count == 0)
+			{
+				this.buttonLöschen.Visible = false;
+				panelMitte.Visible = false;
+				buttonOK.Visible = false;
+				dataGridUntersuchungen.Visible = false;   // Mono: ein leeres DataGrid darf den Fokus nicht bekommen
+			}
+
+		}
+
+		private void InitTreeView()
+		{
+			for(int i=0; i < P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count; i++)
+			{
+				bool Untersucht = false;
+
+				for(int j=0; j < P.DB.db.T_FeststellungenATVM143_1999.Rows.Count; j++)
+				{
+					if(P.DB.db.T_FeststellungenATVM143_1999[j].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[i].S_UntersuchungNr)
+					{
+						if(!P.DB.db.T_FeststellungenATVM143_1999[j].IsS_KnotenpunktIdNull() && P.DB.db.T_FeststellungenATVM143_1999[j].S_KnotenpunktId != "")
+						{
+							Untersucht = true;
+						}
+					}
+				}
+			}
+		}
+
+		private void SetBindings()
+		{
+			this.tbPlanUnterlagen.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_PlanUnterlagenColumn.ColumnName);
+			this.tbDatumDerUntersuchung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_DatumDerUntersuchungColumn.ColumnName);
+			this.tbWetter.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_WetterColumn.ColumnName);
+			this.tbKamerasystem.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_KamerasystemColumn.ColumnName);
+			this.tbUntersuchungsrichtung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_UntersuchungsrichtungColumn.ColumnName);
+			this.tbHaltungBezeichnung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_HaltungBezeichnungColumn.ColumnName);
+			this.tbHaltungVon.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_HaltungVonColumn.ColumnName);
+			this.tbHaltungBis.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_HaltungBisColumn.ColumnName);
+			this.tbStraßennameStandortbezeichnung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_StraßennameStandortbezeichnungColumn.ColumnName);
+			this.tbArtDesKanals.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ArtDesKanalsColumn.ColumnName);
+			this.tbProfilart.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilartColumn.ColumnName);
+			this.tbProfilhöhe.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilhöheColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
+			this.tbProfilbreite.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_ProfilbreiteColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
+			this.tbMaterialKurzbezeichnung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_MaterialKurzbezeichnungColumn.ColumnName);
+			this.tbInnenschutzMerkmal1.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_InnenschutzMerkmal1Column.ColumnName);
+			this.tbInnenschutzMerkmal2.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_InnenschutzMerkmal2Column.ColumnName);
+			this.tbInnenschutzMerkmal3.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_InnenschutzMerkmal3Column.ColumnName);
+			this.tbBaujahr.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_BaujahrColumn.ColumnName);
+			this.tbBemerkung.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_BemerkungColumn.ColumnName);
+			this.tbUntersuchteLänge.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_UntersuchteLängeColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
+			this.tbGesamteLänge.DataBindings.Add("Text", P.DB.db.T_UntersuchungenATVM143_1999, P.DB.db.T_UntersuchungenATVM143_1999.S_GesamteLängeColumn.ColumnName, true, DataSourceUpdateMode.OnPropertyChanged);
+		}
+
+		private void ClearBindings()
+		{
+			this.tbPlanUnterlagen.DataBindings.Clear();
+			this.tbDatumDerUntersuchung.DataBindings.Clear();
+			this.tbWetter.DataBindings.Clear();
+			this.tbKamerasystem.DataBindings.Clear();
+			this.tbUntersuchungsrichtung.DataBindings.Clear();
+			this.tbHaltungBezeichnung.DataBindings.Clear();
+			this.tbHaltungVon.DataBindings.Clear();
+			this.tbHaltungBis.DataBindings.Clear();
+			this.tbStraßennameStandortbezeichnung.DataBindings.Clear();
+			this.tbArtDesKanals.DataBindings.Clear();
+			this.tbProfilart.DataBindings.Clear();
+			this.tbProfilhöhe.DataBindings.Clear();
+			this.tbProfilbreite.DataBindings.Clear();
+			this.tbMaterialKurzbezeichnung.DataBindings.Clear();
+			this.tbInnenschutzMerkmal1.DataBindings.Clear();
+			this.tbInnenschutzMerkmal2.DataBindings.Clear();
+			this.tbInnenschutzMerkmal3.DataBindings.Clear();
+			this.tbBaujahr.DataBindings.Clear();
+			this.tbBemerkung.DataBindings.Clear();
+			this.tbUntersuchteLänge.DataBindings.Clear();
+			this.tbGesamteLänge.DataBindings.Clear();
+		}
+
+		private void buttonOK_Click(object sender, EventArgs e)
+		{
+			if(tbHaltungBezeichnung.Text == "")
+			{
+				MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.DasFeldHaltungsbezeichnungDarfNichtLeerSein));
+				return;
+			}
+
+			if(tbHaltungVon.Text == "")
+			{
+				MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.DasFeldVonPunktDarfNichtLeerSein));
+				return;
+			}
+
+			if(tbHaltungBis.Text == "")
+			{
+				MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.DasFeldBisPunktDarfNichtLeerSein));
+				return;
+			}
+
+			if(tbProfilart.Text == "")
+			{
+				MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.DasFeldProfilartDarfNichtLeerSein));
+				return;
+			}
+
+			if(tbProfilhöhe.Text == "")
+			{
+				MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.DasFeldHöheDarfNichtLeerSein));
+				return;
+			}
+
+			if(tbMaterialKurzbezeichnung.Text == "")
+			{
+				MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.DasFeldMaterialDarfNichtLeerSein));
+				return;
+			}
+
+			if(tbUntersuchungsrichtung.Text == "")
+			{
+				MessageBox.Show(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.DasFeldRichtungDarfNichtLeerSein));
+				return;
+			}
+
+			bool gegen = false;
+
+			for(int i=0; i < P.DB.db.T_FeststellungenATVM143_1999.Rows.Count; i++)
+			{
+				if(P.DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_UntersuchungNr &&
+					P.DB.db.T_FeststellungenATVM143_1999[i].S_SteuerZustandsKürzel == "IG")
+				{
+					gegen = true;
+				}
+			}
+
+			if(gegen == true)
+			{
+				if(MessageBox.Show("Gegeninspektion durchführen?", "Gegeninspektion", MessageBoxButtons.YesNo) == DialogResult.Yes)
+				{
+					C.CAN.AktIsGegeninspektion = true;
+				}
+				else
+				{
+					C.CAN.AktIsGegeninspektion = false;
+				}
+			}
+
+			DB.aktID = dataGridUntersuchungen.CurrentRowIndex;
+			bo.Control.Refresh();
+			P.DB.Save();
+			Close();
+		}
+
+		private void buttonClose_Click(object sender, EventArgs e)
+		{
+			P.DB.Init();
+			DB.aktID = -1;
+			Close();
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			MessageBox.Show(P.DB.AktProjektPfad);
+		}
+
+		private void dataGridUntersuchungen_CurrentCellChanged(object sender, EventArgs e)
+		{
+			if(neueUntersuchung == true)
+			{
+				C.CAN.AktPosInMeter = C.CAN.AktPosInMeter - DB.GetStationierungVorherigeLeitungenAbzweigGesamt(P.DB.db.T_UntersuchungenATVM143_1999[dataGridUntersuchungen.CurrentRowIndex].S_UntersuchungNr);
+				neueUntersuchung = false;
+			}
+			else if(DB.aktID != dataGridUntersuchungen.CurrentRowIndex)
+			{
+				if(DB.aktID < P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count)
+				{
+					C.CAN.AktPosInMeter = C.CAN.AktPosInMeter + DB.GetStationierungVorherigeLeitungenAbzweigGesamt(P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_UntersuchungNr);
+				}
+				
+				C.CAN.AktPosInMeter = C.CAN.AktPosInMeter - DB.GetStationierungVorherigeLeitungenAbzweigGesamt(P.DB.db.T_UntersuchungenATVM143_1999[dataGridUntersuchungen.CurrentRowIndex].S_UntersuchungNr);
+			}
+
+			DB.aktID = dataGridUntersuchungen.CurrentRowIndex;
+		}
+
+		private void buttonNeu_Click(object sender, System.EventArgs e)
+		{
+			this.dataGridUntersuchungen.Visible = false;
+			this.panelMitte.Visible = false;
+			this.panelUntersungUnten.Visible = false;
+			this.panelUntersuchungRechts.Visible = false;
+
+			//Anlegen einer neuen Untersuchung
+
+			// Monos DataGrid folgt keiner Zeile mehr, die an eine gebundene leere Tabelle angefügt wurde: ungebunden anlegen
+			this.dataGridUntersuchungen.DataSource = null;
+			DB.NeueAnlegenATVM143_1999();
+
+			//Material setzen
+			string s;
+			s = CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.COMBOLISTEINTRÄGE.Material);
+			s.Split(';');
+			int i;
+
+			string[] texte;
+
+			s = "";
+			for(i=0; i < 5; i++)
+			{
+				if(s == "")
+				{
+					s = C.DB.db_ATVM143_1999.T_Material[i].S_Kurzbezeichnung + "=" + C.DB.db_ATVM143_1999.T_Material[i].S_Beschreibung;
+				}
+				else
+				{
+					s = s + ";" + C.DB.db_ATVM143_1999.T_Material[i].S_Kurzbezeichnung + "=" + C.DB.db_ATVM143_1999.T_Material[i].S_Beschreibung;
+				}
+			}
+
+			s = C.PopUp.Show(s);
+
+			if(s != CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.BUTTONTEXT.Abbruch))
+			{
+				texte = s.Split('=');
+				P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_MaterialKurzbezeichnung = texte[0];
+
+				//Durchmesser setzen
+				s = "";
+				int i1;
+				for(i1=0; i1 < C.DB.db_ATVM143_1999.T_Durchmesser.Rows.Count; i1++)
+				{
+					if(s == "")
+					{
+						s = C.DB.db_ATVM143_1999.T_Durchmesser[i1].S_Durchmesser;
+					}
+					else
+					{
+						s = s + ";" + C.DB.db_ATVM143_1999.T_Durchmesser[i1].S_Durchmesser;
+					}
+				}
+
+				s = C.PopUp.Show(s);
+			
+				if(s != CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.BUTTONTEXT.Abbruch))
+				{
+					P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Profilhöhe = Convert.ToInt32(s);
+
+					bool abbruch = false;
+
+					if(C.CAN.istAbbiegbar == true)
+					{
+						P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Untersuchungsrichtung = "U";
+					}
+					else
+					{
+						//Untersuchungsrichtung setzen
+						s = "";
+						int i2;
+						for(i2=0; i2 < C.DB.db_ATVM143_1999.T_UntersuchnungsRichtung.Rows.Count; i2++)
+						{
+							if(s == "")
+							{
+								s = C.DB.db_ATVM143_1999.T_UntersuchnungsRichtung[i2].S_Kürzel + "=" + C.DB.db_ATVM143_1999.T_UntersuchnungsRichtung[i2].S_Beschreibung;
+							}
+							else
+							{
+								s = s + ";" + C.DB.db_ATVM143_1999.T_UntersuchnungsRichtung[i2].S_Kürzel + "=" + C.DB.db_ATVM143_1999.T_UntersuchnungsRichtung[i2].S_Beschreibung;
+							}
+						}
+
+						s = C.PopUp.Show(s);
+
+						if(s == "Abbruch")
+						{
+							abbruch = true;
+						}
+						else
+						{
+							P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Untersuchungsrichtung = s.Substring(0,1);
+						}
+					}
+
+					if(abbruch == false)
+					{
+						//Profilart setzen
+						P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Profilart = "Kreisprofil";
+
+						//Kanalart setzen
+						s = C.PopUp.Show("Regenwasser;Schmutzwasser;Mischwasser;Andere Abwässer");
+
+						if(s != "Abbruch")
+						{
+							string strK = "";
+
+							if(s == "Regenwasser")
+							{
+								strK = "KR";
+							}
+
+							if(s == "Schmutzwasser")
+							{
+								strK = "KS";
+							}
+
+							if(s == "Mischwasser")
+							{
+								strK = "KM";
+							}
+
+							if(s == "Andere Abwässer")
+							{
+								strK = "KA";
+							}
+
+							P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_ArtDesKanals = strK;
+
+							//Von-Schacht setzen	
+							string b5s = "";
+							b5s = C.TextTas.TastaturZeigen(b5s, this.lHaltungVon.Text);
+							P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_HaltungVon = b5s;
+
+							if(P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Untersuchungsrichtung == "O")
+							{
+								P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_HaltungBezeichnung = b5s;
+							}
+
+
+							//Bis-Schacht setzen		
+							b5s = "";
+							b5s = C.TextTas.TastaturZeigen(b5s, this.lHaltungBis.Text);
+							P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_HaltungBis = b5s;
+
+							if(P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Untersuchungsrichtung == "U")
+							{
+								P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_HaltungBezeichnung = b5s;
+							}
+
+							//Straßenname, Wetter und Kamerasystem aus letzter Untersuchung übernehmen
+							if(P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count > 1)
+							{
+								s = C.PopUp.Show("Daten aus letzter Untersuchung übernehmen");
+
+								if(s != CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.BUTTONTEXT.Abbruch))
+								{
+									if(!P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID - 1].IsS_StraßennameStandortbezeichnungNull())
+									{
+										P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_StraßennameStandortbezeichnung = P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID - 1].S_StraßennameStandortbezeichnung;
+									}
+
+									if(!P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID - 1].IsS_WetterNull())
+									{
+										P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Wetter = P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID - 1].S_Wetter;
+									}
+
+									if(!P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID - 1].IsS_KamerasystemNull())
+									{
+										P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_Kamerasystem = P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID - 1].S_Kamerasystem;
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+
+			this.dataGridUntersuchungen.DataSource = P.DB.db.T_UntersuchungenATVM143_1999;
+			this.dataGridUntersuchungen.CurrentRowIndex = DB.aktID;
+			this.dataGridUntersuchungen.Visible = true;
+			this.panelUntersungUnten.Visible = true;
+			this.panelUntersuchungRechts.Visible = true;
+
+			this.tbStraßennameStandortbezeichnung.Focus();
+
+			P.DB.Save();
+
+			if(P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count > 0)
+			{
+				this.buttonLöschen.Visible = true;
+				this.panelMitte.Visible = true;
+				buttonOK.Visible = true;
+			}
+		}
+
+		private void buttonLöschen_Click(object sender, System.EventArgs e)
+		{
+			string s;
+			int i;
+
+			s = C.PopUp.Show("Untersuchung löschen");
+
+			if(s == "Abbruch")
+			{
+				return;
+			}
+
+			// die Video/OSD-Schleife liest die Projektdaten unter dieser Sperre: sie sieht keine halb gelöschte Untersuchung
+			System.Threading.Monitor.Enter(P.DB.db);
+			try
+			{
+				if(Directory.Exists(DB.DatabaseDir) == true)
+				{
+					try
+					{
+						Directory.Delete(DB.DatabaseDir, true);
+					}
+					catch
+					{
+						MessageBox.Show(String.Format(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.FEHLER.Ordner_P0_KonnteNichtGelöschtWerden), DB.DatabaseDir));
+					}
+				}
+
+				do
+				{
+					i = 0;
+
+					for(int i1=0; i1 < P.DB.db.T_Video.Rows.Count; i1++)
+					{
+						if(P.DB.db.T_Video[i1].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_UntersuchungNr)
+						{
+							P.DB.db.T_Video[i1].Delete();
+							P.DB.db.AcceptChanges();
+							i = 1;
+						}
+					}
+				}
+				while(i != 0);
+
+				do
+				{
+					i = 0;
+
+					for(int i1=0; i1 < P.DB.db.T_PosVideo.Rows.Count; i1++)
+					{
+						if(P.DB.db.T_PosVideo[i1].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_UntersuchungNr)
+						{
+							P.DB.db.T_PosVideo[i1].Delete();
+							P.DB.db.AcceptChanges();
+							i = 1;
+						}
+					}
+				}
+				while(i != 0);
+				
+				do
+				{
+					i = 0;
+
+					for(int i1=0; i1 < P.DB.db.T_FeststellungenATVM143_1999.Rows.Count; i1++)
+					{
+						if(P.DB.db.T_FeststellungenATVM143_1999[i1].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_UntersuchungNr)
+						{
+							P.DB.db.T_FeststellungenATVM143_1999[i1].Delete();
+							P.DB.db.AcceptChanges();
+							i = 1;
+						}
+					}
+				}
+				while(i != 0);
+
+				P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].Delete();
+				P.DB.db.AcceptChanges();				
+				dataGridUntersuchungen.Refresh();
+				DB.aktID = BindingContext[P.DB.db.T_UntersuchungenATVM143_1999].Position;
+				P.DB.Save();
+
+				if(P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count == 0)
+				{
+					this.buttonLöschen.Visible = false;
+					panelMitte.Visible = false;
+					buttonOK.Visible = false;
+					dataGridUntersuchungen.Visible = false;
+				}
+			}
+			catch
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(P.DB.db);
+			}
+		}
+
+		private void cbDatumDerUntersuchung_ValueChanged(object sender, System.EventArgs e)
+		{
+			this.tbDatumDerUntersuchung.Text = this.cbDatumDerUntersuchung.Text;
+			this.tbDatumDerUntersuchung.Focus();
+		}
+
+		private void bBaujahr_Click(object sender, System.EventArgs e)
+		{
+			this.tbBaujahr.Text = C.TextTas.TastaturZeigen(this.tbBaujahr.Text, this.lBaujahr.Text);
+			this.tbBaujahr.Focus();
+		}
+
+		private void bHaltungVon_Click(object sender, System.EventArgs e)
+		{
+			this.tbHaltungVon.Text = C.TextTas.TastaturZeigen(this.tbHaltungVon.Text, this.lHaltungVon.Text);
+			this.tbHaltungVon.Focus();
+
+			if(this.tbUntersuchungsrichtung.Text == "O")
+			{
+				this.tbHaltungBezeichnung.Text = this.tbHaltungVon.Text;
+				this.tbHaltungBezeichnung.Focus();
+			}
+		}
+
+		private void bStraßennameStandortbezeichnung_Click(object sender, System.EventArgs e)
+		{
+			this.tbStraßennameStandortbezeichnung.Text = C.TextTas.TastaturZeigen( this.tbStraßennameStandortbezeichnung.Text, this.lStraßennameStandortbezeichnung.Text);
+			this.tbStraßennameStandortbezeichnung.Focus();
+		}
+
+		private void bHaltungBis_Click(object sender, System.EventArgs e)
+		{
+			this.tbHaltungBis.Text = C.TextTas.TastaturZeigen(this.tbHaltungBis.Text, this.lHaltungBis.Text);
+			this.tbHaltungBis.Focus();
+
+			if(this.tbUntersuchungsrichtung.Text == "U")
+			{
+				this.tbHaltungBezeichnung.Text = this.tbHaltungBis.Text;
+				this.tbHaltungBezeichnung.Focus();
+			}
+		}
+
+		private void bPlanUnterlagen_Click(object sender, System.EventArgs e)
+		{
+			this.tbPlanUnterlagen.Text = C.TextTas.TastaturZeigen(this.tbPlanUnterlagen.Text, this.lPlanUnterlagen.Text);
+			this.tbPlanUnterlagen.Focus();
+		}
+
+		private void bHaltungBezeichnung_Click(object sender, System.EventArgs e)
+		{
+			this.tbHaltungBezeichnung.Text = C.TextTas.TastaturZeigen(this.tbHaltungBezeichnung.Text, this.lHaltungBezeichnung.Text);
+			this.tbHaltungBezeichnung.Focus();
+		}
+
+		private void bKamerasystem_Click(object sender, System.EventArgs e)
+		{
+			this.tbKamerasystem.Text = C.TextTas.TastaturZeigen(this.tbKamerasystem.Text, this.lKamerasystem.Text);
+			this.tbKamerasystem.Focus();
+		}
+
+		private void bWetter_Click(object sender, System.EventArgs e)
+		{
+			this.tbWetter.Text = C.TextTas.TastaturZeigen(this.tbWetter.Text, this.lWetter.Text);
+			this.tbWetter.Focus();
+		}
+
+		private void bBemerkung_Click(object sender, System.EventArgs e)
+		{
+			this.tbBemerkung.Text = C.TextTas.TastaturZeigen(this.tbBemerkung.Text, this.lBemerkung.Text);
+			this.tbBemerkung.Focus();
+		}
+
+		private void cbArtDesKanals_TextChanged(object sender, System.EventArgs e)
+		{
+			this.tbArtDesKanals.Text = this.cbArtDesKanals.Text.Substring(0,2);			
+			this.tbArtDesKanals.Focus();
+		}
+	}
 }
