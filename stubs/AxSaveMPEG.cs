@@ -1,5 +1,5 @@
 // Stand-in for AxDirectShowFilterLib.AxSaveMPEG, the ActiveX MPEG recorder filter (its DirectShow runtime and an
-// AxHost can't run under Mono). A plain, invisible Control with the members V/Combo.cs and V/Module1_1.cs use.
+// AxHost can't run under Mono). A plain, invisible Control with the members V/Combo.cs and V/DB.cs use.
 // While recording it writes the file it was told to at 25 frames per second, taking each frame from the capture
 // control on the same form (else the capture control created last); AktRecordPosFrame and AktRecordFileSizeKB grow
 // while recording and start from 0 for each new file name. The file is a stand-in stream, not MPEG (see StubVideo);

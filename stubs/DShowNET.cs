@@ -1,4 +1,4 @@
-// Stand-in for DShowNET, the managed DirectShow wrapper that V/Capture.cs and V.JoinDSlib (V/Module1_1.cs) build
+// Stand-in for DShowNET, the managed DirectShow wrapper that V/Capture.cs and V.JoinDSlib (V/DB.cs) build
 // filter graphs with: the interfaces with the members they call, PinDirection, Clsid and the DsUtils pin helpers.
 // The filters themselves are COM objects (created through Activator/Type.GetTypeFromCLSID, which aborts Mono), so
 // neither path can run here; nothing in the program calls them. The CLSIDs of the two third-party filters are not
