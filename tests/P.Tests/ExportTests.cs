@@ -139,7 +139,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Isybau2001_ZfHLhUndFotos()
+		public void Isybau2001_ZfHLhUndFotos()
 		{
 			IsybauProjekt();
 			Assert.True(Export("ISYBAU-2001"));
@@ -166,7 +166,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Isybau2001_WinCanV8()
+		public void Isybau2001_WinCanV8()
 		{
 			IsybauProjekt();
 			Assert.True(Export("WinCan V8"));
@@ -177,7 +177,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Atv_Dwa1999UndFotos()
+		public void Atv_Dwa1999UndFotos()
 		{
 			AtvProjekt();
 			Assert.True(Export("ATVM143-1999"));
@@ -203,7 +203,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Atv_WinCanV8()
+		public void Atv_WinCanV8()
 		{
 			AtvProjekt();
 			Assert.True(Export("WinCan V8"));
@@ -214,7 +214,7 @@ namespace P.Tests
 
 		// Projekt-Exportdatei (E.DB.ExportProjekt): wieder in ein P.DS lesbar, mit Filmnamen
 		[Fact]
-		public void J8_ProjektExportdatei_LiestSichInPDS()
+		public void ProjektExportdatei_LiestSichInPDS()
 		{
 			IsybauProjekt();
 			Assert.True(Export("ISYBAU-2001", true));
@@ -228,7 +228,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_DwaM149()
+		public void DwaM149()
 		{
 			DwaProjekt("Leitung", "DWA-M 149-2");
 			Assert.True(Export("DWA-M 149-2"));
@@ -240,7 +240,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Isybau2006()
+		public void Isybau2006()
 		{
 			DwaProjekt("Leitung06", "Isybau 2006 Leitung");
 			Assert.True(Export("Isybau 2006 Leitung"));
@@ -265,7 +265,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Sufrib2()
+		public void Sufrib2()
 		{
 			DwaProjekt("Strasse", "Sufrib2");
 			Assert.True(Export("Sufrib2"));
@@ -277,7 +277,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J8_Kksp2005_Fotos()
+		public void Kksp2005_Fotos()
 		{
 			Projekt("Kanal", "KKSP-2005");
 			U.DB.NeueAnlegenKKSP_2005();
@@ -289,7 +289,7 @@ namespace P.Tests
 
 		// Formate ohne Export im Code: der Dialog sagt es, geschrieben wird nichts
 		[Fact]
-		public void J8_EN13508_OhneExport()
+		public void EN13508_OhneExport()
 		{
 			Projekt("Europa", "EN13508-2003");
 			var f = new P_Export();

@@ -19,7 +19,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J2_ListeZeigtOrdner_WahlLaedtProjekt_SchliessenStelltZurueck_OkMerkt()
+		public void ListeZeigtOrdner_WahlLaedtProjekt_SchliessenStelltZurueck_OkMerkt()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Nord", "ATVM143-1999", "de-DE");
@@ -54,7 +54,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J3_DwaProjekt_EditorenSchreibenEigenschaften_OkSpeichert()
+		public void DwaProjekt_EditorenSchreibenEigenschaften_OkSpeichert()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Leitung", "DWA-M 149-2", "de-DE");
@@ -77,7 +77,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J4_ZweiDemoProjekte_ObtaLin1Und2()
+		public void ZweiDemoProjekte_ObtaLin1Und2()
 		{
 			TestStart.Init();
 			for (int i = 1; i <= 2; i++)
@@ -94,7 +94,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J5_Loeschen_NachJa_OrdnerWegUndNichtMehrInListe()
+		public void Loeschen_NachJa_OrdnerWegUndNichtMehrInListe()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Alt", "ATVM143-1999", "de-DE");
@@ -108,7 +108,7 @@ namespace P.Tests
 		}
 
 		[Fact]
-		public void J6_KkspFelderAusKatalog_AtvKopffeldBearbeitet_OkSpeichert()
+		public void KkspFelderAusKatalog_AtvKopffeldBearbeitet_OkSpeichert()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Kanal", "KKSP-2005", "de-DE");
