@@ -10,9 +10,9 @@
 #   scripts/ports.sh power-fail     send 'A' (mains failure) on COM2
 #   scripts/ports.sh osd            print the OSD commands the program writes on COM1 (Ctrl-C ends)
 #   scripts/ports.sh stop           end the socat processes started by 'start'
-# <dir> is 002_P/bin/Debug/net48 of this checkout, or $PORTS_DIR.
+# <dir> is P/bin/Debug/net48 of this checkout, or $PORTS_DIR.
 set -eu
-DIR=${PORTS_DIR:-$(cd "$(dirname "$0")/.." && pwd)/002_P/bin/Debug/net48}
+DIR=${PORTS_DIR:-$(cd "$(dirname "$0")/.." && pwd)/P/bin/Debug/net48}
 # each frame in one write (dd writes the whole block it read), so C.CAN never waits between its bytes
 send() { local f=$1 s=""; shift; for b in "$@"; do s+="\\x$(printf %02x "$b")"; done; printf "$s" | dd of="$f" bs=256 iflag=fullblock conv=notrunc status=none; }
 case "${1:-}" in
