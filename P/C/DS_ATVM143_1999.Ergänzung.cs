@@ -67,18 +67,18 @@ namespace C
 		{
 			private DataColumn columnS_Kürzel;
 			private DataColumn columnS_Text;
-			private T_K2RowChangeEventHandler fu;
-			private T_K2RowChangeEventHandler fv;
-			private T_K2RowChangeEventHandler fw;
-			private T_K2RowChangeEventHandler fx;
+			private T_K2RowChangeEventHandler rowChangedHandler;
+			private T_K2RowChangeEventHandler rowChangingHandler;
+			private T_K2RowChangeEventHandler rowDeletedHandler;
+			private T_K2RowChangeEventHandler rowDeletingHandler;
 
 			internal T_K2DataTable() : base("T_K2") { InitClass(); }
 		}
 
 		public partial class T_K5DataTable
 		{
-			public event T_K5RowChangeEventHandler T_K5RowDeleted { add { gj += value; } remove { gj -= value; } }
-			public event T_K5RowChangeEventHandler T_K5RowDeleting { add { gk += value; } remove { gk -= value; } }
+			public event T_K5RowChangeEventHandler T_K5RowDeleted { add { rowDeletedHandler += value; } remove { rowDeletedHandler -= value; } }
+			public event T_K5RowChangeEventHandler T_K5RowDeleting { add { rowDeletingHandler += value; } remove { rowDeletingHandler -= value; } }
 
 			public IEnumerator GetEnumerator() { return Rows.GetEnumerator(); }
 
@@ -96,25 +96,25 @@ namespace C
 			protected override void OnRowChanged(DataRowChangeEventArgs e)
 			{
 				base.OnRowChanged(e);
-				if (gg != null) gg(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
+				if (rowChangedHandler != null) rowChangedHandler(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
 			}
 
 			protected override void OnRowChanging(DataRowChangeEventArgs e)
 			{
 				base.OnRowChanging(e);
-				if (gh != null) gh(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
+				if (rowChangingHandler != null) rowChangingHandler(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
 			}
 
 			protected override void OnRowDeleted(DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleted(e);
-				if (gj != null) gj(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
+				if (rowDeletedHandler != null) rowDeletedHandler(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
 			}
 
 			protected override void OnRowDeleting(DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleting(e);
-				if (gk != null) gk(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
+				if (rowDeletingHandler != null) rowDeletingHandler(this, new T_K5RowChangeEvent((T_K5Row)e.Row, e.Action));
 			}
 		}
 

@@ -52,26 +52,26 @@ namespace C
 
             public event T_K2RowChangeEventHandler T_K2RowChanged
             {
-                add { fu += value; }
-                remove { fu -= value; }
+                add { rowChangedHandler += value; }
+                remove { rowChangedHandler -= value; }
             }
 
             public event T_K2RowChangeEventHandler T_K2RowChanging
             {
-                add { fv += value; }
-                remove { fv -= value; }
+                add { rowChangingHandler += value; }
+                remove { rowChangingHandler -= value; }
             }
 
             public event T_K2RowChangeEventHandler T_K2RowDeleted
             {
-                add { fw += value; }
-                remove { fw -= value; }
+                add { rowDeletedHandler += value; }
+                remove { rowDeletedHandler -= value; }
             }
 
             public event T_K2RowChangeEventHandler T_K2RowDeleting
             {
-                add { fx += value; }
-                remove { fx -= value; }
+                add { rowDeletingHandler += value; }
+                remove { rowDeletingHandler -= value; }
             }
 
             public void AddT_K2Row(T_K2Row row)
@@ -136,36 +136,36 @@ namespace C
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.fu != null)
+                if (this.rowChangedHandler != null)
                 {
-                    this.fu(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
+                    this.rowChangedHandler(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.fv != null)
+                if (this.rowChangingHandler != null)
                 {
-                    this.fv(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
+                    this.rowChangingHandler(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.fw != null)
+                if (this.rowDeletedHandler != null)
                 {
-                    this.fw(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
+                    this.rowDeletedHandler(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.fx != null)
+                if (this.rowDeletingHandler != null)
                 {
-                    this.fx(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
+                    this.rowDeletingHandler(this, new T_K2RowChangeEvent(((T_K2Row)(e.Row)), e.Action));
                 }
             }
 
@@ -793,10 +793,10 @@ namespace C
         {
             private DataColumn columnS_Kürzel;
             private DataColumn columnS_Text;
-            private T_K5RowChangeEventHandler gg;
-            private T_K5RowChangeEventHandler gh;
-            private T_K5RowChangeEventHandler gj;
-            private T_K5RowChangeEventHandler gk;
+            private T_K5RowChangeEventHandler rowChangedHandler;
+            private T_K5RowChangeEventHandler rowChangingHandler;
+            private T_K5RowChangeEventHandler rowDeletedHandler;
+            private T_K5RowChangeEventHandler rowDeletingHandler;
 
             internal T_K5DataTable() : base("T_K5")
             {
@@ -845,14 +845,14 @@ namespace C
 
             public event T_K5RowChangeEventHandler T_K5RowChanged
             {
-                add { gg += value; }
-                remove { gg -= value; }
+                add { rowChangedHandler += value; }
+                remove { rowChangedHandler -= value; }
             }
 
             public event T_K5RowChangeEventHandler T_K5RowChanging
             {
-                add { gh += value; }
-                remove { gh -= value; }
+                add { rowChangingHandler += value; }
+                remove { rowChangingHandler -= value; }
             }
         }
     }

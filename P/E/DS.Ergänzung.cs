@@ -1074,25 +1074,25 @@ namespace E
             internal DataColumn sKnickWinkelColumn { get { return this.columnsKnickWinkel; } }
             internal DataColumn sGefälleColumn { get { return this.columnsGefälle; } }
             internal DataColumn sBereichColumn { get { return this.columnsBereich; } }
-            private tFeststellungRowChangeEventHandler ye;
-            private tFeststellungRowChangeEventHandler yd;
-            private tFeststellungRowChangeEventHandler yf;
-            private tFeststellungRowChangeEventHandler yg;
+            private tFeststellungRowChangeEventHandler rowChangingHandler;
+            private tFeststellungRowChangeEventHandler rowChangedHandler;
+            private tFeststellungRowChangeEventHandler rowDeletedHandler;
+            private tFeststellungRowChangeEventHandler rowDeletingHandler;
 
             internal tFeststellungDataTable() : base("tFeststellung") { this.InitClass(); }
 
-            public event tFeststellungRowChangeEventHandler tFeststellungRowChanged { add { this.yd += value; } remove { this.yd -= value; } }
-            public event tFeststellungRowChangeEventHandler tFeststellungRowChanging { add { this.ye += value; } remove { this.ye -= value; } }
-            public event tFeststellungRowChangeEventHandler tFeststellungRowDeleted { add { this.yf += value; } remove { this.yf -= value; } }
-            public event tFeststellungRowChangeEventHandler tFeststellungRowDeleting { add { this.yg += value; } remove { this.yg -= value; } }
+            public event tFeststellungRowChangeEventHandler tFeststellungRowChanged { add { this.rowChangedHandler += value; } remove { this.rowChangedHandler -= value; } }
+            public event tFeststellungRowChangeEventHandler tFeststellungRowChanging { add { this.rowChangingHandler += value; } remove { this.rowChangingHandler -= value; } }
+            public event tFeststellungRowChangeEventHandler tFeststellungRowDeleted { add { this.rowDeletedHandler += value; } remove { this.rowDeletedHandler -= value; } }
+            public event tFeststellungRowChangeEventHandler tFeststellungRowDeleting { add { this.rowDeletingHandler += value; } remove { this.rowDeletingHandler -= value; } }
 
             public System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             public tFeststellungRow NewtFeststellungRow() { return (tFeststellungRow)this.NewRow(); }
             public void AddtFeststellungRow(tFeststellungRow row) { this.Rows.Add(row); }
             protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new tFeststellungRow(builder); }
             protected override Type GetRowType() { return typeof(tFeststellungRow); }
-            protected override void OnRowChanged(DataRowChangeEventArgs e) { base.OnRowChanged(e); if (this.yd != null) { this.yd(this, new tFeststellungRowChangeEvent((tFeststellungRow)e.Row, e.Action)); } }
-            protected override void OnRowChanging(DataRowChangeEventArgs e) { base.OnRowChanging(e); if (this.ye != null) { this.ye(this, new tFeststellungRowChangeEvent((tFeststellungRow)e.Row, e.Action)); } }
+            protected override void OnRowChanged(DataRowChangeEventArgs e) { base.OnRowChanged(e); if (this.rowChangedHandler != null) { this.rowChangedHandler(this, new tFeststellungRowChangeEvent((tFeststellungRow)e.Row, e.Action)); } }
+            protected override void OnRowChanging(DataRowChangeEventArgs e) { base.OnRowChanging(e); if (this.rowChangingHandler != null) { this.rowChangingHandler(this, new tFeststellungRowChangeEvent((tFeststellungRow)e.Row, e.Action)); } }
 
             private void InitClass()
             {
@@ -1198,18 +1198,18 @@ namespace E
         public partial class T_ProjektEN13508_2003DataTable
         {
             private DataColumn columnS_Auftraggeber;
-            private T_ProjektEN13508_2003RowChangeEventHandler wl;
-            private T_ProjektEN13508_2003RowChangeEventHandler wm;
-            private T_ProjektEN13508_2003RowChangeEventHandler wn;
-            private T_ProjektEN13508_2003RowChangeEventHandler wo;
+            private T_ProjektEN13508_2003RowChangeEventHandler rowChangedHandler;
+            private T_ProjektEN13508_2003RowChangeEventHandler rowChangingHandler;
+            private T_ProjektEN13508_2003RowChangeEventHandler rowDeletedHandler;
+            private T_ProjektEN13508_2003RowChangeEventHandler rowDeletingHandler;
 
             internal T_ProjektEN13508_2003DataTable() : base("T_ProjektEN13508_2003") { this.InitClass(); }
 
             internal DataColumn S_AuftraggeberColumn { get { return this.columnS_Auftraggeber; } }
-            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowChanged { add { this.wl += value; } remove { this.wl -= value; } }
-            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowChanging { add { this.wm += value; } remove { this.wm -= value; } }
-            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowDeleted { add { this.wn += value; } remove { this.wn -= value; } }
-            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowDeleting { add { this.wo += value; } remove { this.wo -= value; } }
+            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowChanged { add { this.rowChangedHandler += value; } remove { this.rowChangedHandler -= value; } }
+            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowChanging { add { this.rowChangingHandler += value; } remove { this.rowChangingHandler -= value; } }
+            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowDeleted { add { this.rowDeletedHandler += value; } remove { this.rowDeletedHandler -= value; } }
+            public event T_ProjektEN13508_2003RowChangeEventHandler T_ProjektEN13508_2003RowDeleting { add { this.rowDeletingHandler += value; } remove { this.rowDeletingHandler -= value; } }
 
             public System.Collections.IEnumerator GetEnumerator() { return this.Rows.GetEnumerator(); }
             public T_ProjektEN13508_2003Row NewT_ProjektEN13508_2003Row() { return (T_ProjektEN13508_2003Row)this.NewRow(); }

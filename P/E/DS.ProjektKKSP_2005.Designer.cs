@@ -13,37 +13,37 @@ namespace E {
             
             public event T_ProjektKKSP_2005RowChangeEventHandler T_ProjektKKSP_2005RowChanged {
                 add {
-                    this.wx += value;
+                    this.rowChangedHandler += value;
                 }
                 remove {
-                    this.wx -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event T_ProjektKKSP_2005RowChangeEventHandler T_ProjektKKSP_2005RowChanging {
                 add {
-                    this.wy += value;
+                    this.rowChangingHandler += value;
                 }
                 remove {
-                    this.wy -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event T_ProjektKKSP_2005RowChangeEventHandler T_ProjektKKSP_2005RowDeleted {
                 add {
-                    this.wz += value;
+                    this.rowDeletedHandler += value;
                 }
                 remove {
-                    this.wz -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             
             public event T_ProjektKKSP_2005RowChangeEventHandler T_ProjektKKSP_2005RowDeleting {
                 add {
-                    this.xa += value;
+                    this.rowDeletingHandler += value;
                 }
                 remove {
-                    this.xa -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
 
@@ -174,29 +174,29 @@ namespace E {
             
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.wx != null)) {
-                    this.wx(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.wy != null)) {
-                    this.wy(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.wz != null)) {
-                    this.wz(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.xa != null)) {
-                    this.xa(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new T_ProjektKKSP_2005RowChangeEvent(((T_ProjektKKSP_2005Row)(e.Row)), e.Action));
                 }
             }
 
@@ -306,13 +306,13 @@ namespace E {
             
             private global::System.Data.DataColumn columnS_GesamteLänge;
             
-            private T_UntersuchungenKKSP_2005RowChangeEventHandler xb;
+            private T_UntersuchungenKKSP_2005RowChangeEventHandler rowChangedHandler;
             
-            private T_UntersuchungenKKSP_2005RowChangeEventHandler xc;
+            private T_UntersuchungenKKSP_2005RowChangeEventHandler rowChangingHandler;
             
-            private T_UntersuchungenKKSP_2005RowChangeEventHandler xd;
+            private T_UntersuchungenKKSP_2005RowChangeEventHandler rowDeletedHandler;
             
-            private T_UntersuchungenKKSP_2005RowChangeEventHandler xe;
+            private T_UntersuchungenKKSP_2005RowChangeEventHandler rowDeletingHandler;
         }
         
         [global::System.Diagnostics.DebuggerStepThrough()]

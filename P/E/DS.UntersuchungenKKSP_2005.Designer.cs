@@ -88,30 +88,30 @@ namespace E {
 
 			public event DS.T_UntersuchungenKKSP_2005RowChangeEventHandler T_UntersuchungenKKSP_2005RowChanged {
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				add { this.xb += value; }
+				add { this.rowChangedHandler += value; }
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				remove { this.xb -= value; }
+				remove { this.rowChangedHandler -= value; }
 			}
 
 			public event DS.T_UntersuchungenKKSP_2005RowChangeEventHandler T_UntersuchungenKKSP_2005RowChanging {
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				add { this.xc += value; }
+				add { this.rowChangingHandler += value; }
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				remove { this.xc -= value; }
+				remove { this.rowChangingHandler -= value; }
 			}
 
 			public event DS.T_UntersuchungenKKSP_2005RowChangeEventHandler T_UntersuchungenKKSP_2005RowDeleted {
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				add { this.xd += value; }
+				add { this.rowDeletedHandler += value; }
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				remove { this.xd -= value; }
+				remove { this.rowDeletedHandler -= value; }
 			}
 
 			public event DS.T_UntersuchungenKKSP_2005RowChangeEventHandler T_UntersuchungenKKSP_2005RowDeleting {
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				add { this.xe += value; }
+				add { this.rowDeletingHandler += value; }
 				[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-				remove { this.xe -= value; }
+				remove { this.rowDeletingHandler -= value; }
 			}
 
 			public void AddT_UntersuchungenKKSP_2005Row(DS.T_UntersuchungenKKSP_2005Row row) {
@@ -276,29 +276,29 @@ namespace E {
 
 			protected override void OnRowChanged(DataRowChangeEventArgs e) {
 				base.OnRowChanged(e);
-				if (this.xb != null) {
-					this.xb(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
+				if (this.rowChangedHandler != null) {
+					this.rowChangedHandler(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
 				}
 			}
 
 			protected override void OnRowChanging(DataRowChangeEventArgs e) {
 				base.OnRowChanging(e);
-				if (this.xc != null) {
-					this.xc(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
+				if (this.rowChangingHandler != null) {
+					this.rowChangingHandler(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
 				}
 			}
 
 			protected override void OnRowDeleted(DataRowChangeEventArgs e) {
 				base.OnRowDeleted(e);
-				if (this.xd != null) {
-					this.xd(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
+				if (this.rowDeletedHandler != null) {
+					this.rowDeletedHandler(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
 				}
 			}
 
 			protected override void OnRowDeleting(DataRowChangeEventArgs e) {
 				base.OnRowDeleting(e);
-				if (this.xe != null) {
-					this.xe(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
+				if (this.rowDeletingHandler != null) {
+					this.rowDeletingHandler(this, new DS.T_UntersuchungenKKSP_2005RowChangeEvent((DS.T_UntersuchungenKKSP_2005Row)e.Row, e.Action));
 				}
 			}
 

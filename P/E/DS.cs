@@ -14,36 +14,36 @@ namespace E
             protected override void OnRowChanged(DataRowChangeEventArgs e)
             {
                 base.OnRowChanged(e);
-                if (this.wl != null)
+                if (this.rowChangedHandler != null)
                 {
-                    this.wl(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
+                    this.rowChangedHandler(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowChanging(DataRowChangeEventArgs e)
             {
                 base.OnRowChanging(e);
-                if (this.wm != null)
+                if (this.rowChangingHandler != null)
                 {
-                    this.wm(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
+                    this.rowChangingHandler(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleted(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleted(e);
-                if (this.wn != null)
+                if (this.rowDeletedHandler != null)
                 {
-                    this.wn(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
+                    this.rowDeletedHandler(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
                 }
             }
 
             protected override void OnRowDeleting(DataRowChangeEventArgs e)
             {
                 base.OnRowDeleting(e);
-                if (this.wo != null)
+                if (this.rowDeletingHandler != null)
                 {
-                    this.wo(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
+                    this.rowDeletingHandler(this, new T_ProjektEN13508_2003RowChangeEvent((T_ProjektEN13508_2003Row)e.Row, e.Action));
                 }
             }
 
@@ -802,10 +802,10 @@ namespace E
             private DataColumn columnS_Feld9Text;
             private DataColumn columnS_Feld10Label;
             private DataColumn columnS_Feld10Text;
-            private T_ProjektKKSP_2005RowChangeEventHandler wx;
-            private T_ProjektKKSP_2005RowChangeEventHandler wy;
-            private T_ProjektKKSP_2005RowChangeEventHandler wz;
-            private T_ProjektKKSP_2005RowChangeEventHandler xa;
+            private T_ProjektKKSP_2005RowChangeEventHandler rowChangedHandler;
+            private T_ProjektKKSP_2005RowChangeEventHandler rowChangingHandler;
+            private T_ProjektKKSP_2005RowChangeEventHandler rowDeletedHandler;
+            private T_ProjektKKSP_2005RowChangeEventHandler rowDeletingHandler;
 
             internal T_ProjektKKSP_2005DataTable() : base("T_ProjektKKSP_2005")
             {

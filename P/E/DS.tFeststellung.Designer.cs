@@ -51,15 +51,15 @@ namespace E {
             
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.yf != null)) {
-                    this.yf(this, new tFeststellungRowChangeEvent(((tFeststellungRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new tFeststellungRowChangeEvent(((tFeststellungRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.yg != null)) {
-                    this.yg(this, new tFeststellungRowChangeEvent(((tFeststellungRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new tFeststellungRowChangeEvent(((tFeststellungRow)(e.Row)), e.Action));
                 }
             }
             
