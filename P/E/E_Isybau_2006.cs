@@ -731,17 +731,17 @@ namespace E
 
 		private static string BegrenzeLänge(P.DS.tUntersuchungEigenschaftenRow aURow)
 		{
-			string str = "";
-			decimal num = new decimal(0);
+			string datenTyp = "";
+			decimal datenLänge = new decimal(0);
 			int count = checked(C.DB.db_Isybau06.tUntersuchungEigenschaften.Rows.Count - 1);
 			for (int i = 0; i <= count; i = checked(i + 1))
 			{
 				if (C.DB.db_Isybau06.tUntersuchungEigenschaften[i].sGruppeNr == aURow.sGruppeNr && C.DB.db_Isybau06.tUntersuchungEigenschaften[i].sUEigenschaftNr == aURow.sUEigenschaftNr)
 				{
-					str = C.DB.db_Isybau06.tUntersuchungEigenschaften[i].sDatenTyp;
+					datenTyp = C.DB.db_Isybau06.tUntersuchungEigenschaften[i].sDatenTyp;
 					try
 					{
-						num = C.DB.db_Isybau06.tUntersuchungEigenschaften[i].sDatenLänge;
+						datenLänge = C.DB.db_Isybau06.tUntersuchungEigenschaften[i].sDatenLänge;
 					}
 					catch
 					{
@@ -750,7 +750,7 @@ namespace E
 			}
 			string sWertCode = "";
 			sWertCode = (!(aURow.sWertCode != "") ? aURow.sWertText : aURow.sWertCode);
-			if (str == "Bool")
+			if (datenTyp == "Bool")
 			{
 				if (sWertCode == "1" || sWertCode == "true" || sWertCode == "True")
 				{
@@ -758,56 +758,56 @@ namespace E
 				}
 				return "0";
 			}
-			if (str == "Date")
+			if (datenTyp == "Date")
 			{
 				DateTime dateTime = Convert.ToDateTime(sWertCode);
 				return string.Format("{0:yyyy-MM-dd}", dateTime);
 			}
-			if (str == "Decimal")
+			if (datenTyp == "Decimal")
 			{
-				decimal num1 = Convert.ToDecimal(sWertCode);
-				num1 = decimal.Round(num1, 2);
-				return num1.ToString().Replace(",", ".");
+				decimal dezimalzahl = Convert.ToDecimal(sWertCode);
+				dezimalzahl = decimal.Round(dezimalzahl, 2);
+				return dezimalzahl.ToString().Replace(",", ".");
 			}
-			if (str == "Int")
+			if (datenTyp == "Int")
 			{
-				int num2 = Convert.ToInt32(num);
-				if (sWertCode.Length > num2 && num2 != 0)
+				int maxLänge = Convert.ToInt32(datenLänge);
+				if (sWertCode.Length > maxLänge && maxLänge != 0)
 				{
 					return "";
 				}
 				return sWertCode;
 			}
-			if (str == "String")
+			if (datenTyp == "String")
 			{
-				int num3 = Convert.ToInt32(num);
-				if (sWertCode.Length <= num3 || num3 == 0)
+				int maxLänge = Convert.ToInt32(datenLänge);
+				if (sWertCode.Length <= maxLänge || maxLänge == 0)
 				{
 					return sWertCode;
 				}
-				return sWertCode.Substring(0, num3);
+				return sWertCode.Substring(0, maxLänge);
 			}
-			if (!(str == "Time"))
+			if (!(datenTyp == "Time"))
 			{
 				return "";
 			}
-			DateTime dateTime1 = Convert.ToDateTime(sWertCode);
-			return string.Format("{0:T}", dateTime1);
+			DateTime uhrzeit = Convert.ToDateTime(sWertCode);
+			return string.Format("{0:T}", uhrzeit);
 		}
 
 		private static string BegrenzeLänge(P.DS.tProjektEigenschaftenRow aPRow)
 		{
-			string str = "";
-			decimal num = new decimal(0);
+			string datenTyp = "";
+			decimal datenLänge = new decimal(0);
 			int count = checked(C.DB.db_Isybau06.tProjektEigenschaften.Rows.Count - 1);
 			for (int i = 0; i <= count; i = checked(i + 1))
 			{
 				if (C.DB.db_Isybau06.tProjektEigenschaften[i].sGruppeNr == aPRow.sGruppeNr && C.DB.db_Isybau06.tProjektEigenschaften[i].sPEigenschaftNr == aPRow.sPosNr)
 				{
-					str = C.DB.db_Isybau06.tProjektEigenschaften[i].sDatenTyp;
+					datenTyp = C.DB.db_Isybau06.tProjektEigenschaften[i].sDatenTyp;
 					try
 					{
-						num = C.DB.db_Isybau06.tProjektEigenschaften[i].sDatenLänge;
+						datenLänge = C.DB.db_Isybau06.tProjektEigenschaften[i].sDatenLänge;
 					}
 					catch
 					{
@@ -816,7 +816,7 @@ namespace E
 			}
 			string sWertCode = "";
 			sWertCode = (!(aPRow.sWertCode != "") ? aPRow.sWertText : aPRow.sWertCode);
-			if (str == "Bool")
+			if (datenTyp == "Bool")
 			{
 				if (sWertCode == "1" || sWertCode == "true" || sWertCode == "True")
 				{
@@ -824,41 +824,41 @@ namespace E
 				}
 				return "0";
 			}
-			if (str == "Date")
+			if (datenTyp == "Date")
 			{
 				DateTime dateTime = Convert.ToDateTime(sWertCode);
 				return string.Format("{0:yyyy-MM-dd}", dateTime);
 			}
-			if (str == "Decimal")
+			if (datenTyp == "Decimal")
 			{
-				decimal num1 = Convert.ToDecimal(sWertCode);
-				num1 = decimal.Round(num1, 2);
-				return num1.ToString().Replace(",", ".");
+				decimal dezimalzahl = Convert.ToDecimal(sWertCode);
+				dezimalzahl = decimal.Round(dezimalzahl, 2);
+				return dezimalzahl.ToString().Replace(",", ".");
 			}
-			if (str == "Int")
+			if (datenTyp == "Int")
 			{
-				int num2 = Convert.ToInt32(num);
-				if (sWertCode.Length > num2 && num2 != 0)
+				int maxLänge = Convert.ToInt32(datenLänge);
+				if (sWertCode.Length > maxLänge && maxLänge != 0)
 				{
 					return "";
 				}
 				return sWertCode;
 			}
-			if (str == "String")
+			if (datenTyp == "String")
 			{
-				int num3 = Convert.ToInt32(num);
-				if (sWertCode.Length <= num3 || num3 == 0)
+				int maxLänge = Convert.ToInt32(datenLänge);
+				if (sWertCode.Length <= maxLänge || maxLänge == 0)
 				{
 					return sWertCode;
 				}
-				return sWertCode.Substring(0, num3);
+				return sWertCode.Substring(0, maxLänge);
 			}
-			if (!(str == "Time"))
+			if (!(datenTyp == "Time"))
 			{
 				return "";
 			}
-			DateTime dateTime1 = Convert.ToDateTime(sWertCode);
-			return string.Format("{0:T}", dateTime1);
+			DateTime uhrzeit = Convert.ToDateTime(sWertCode);
+			return string.Format("{0:T}", uhrzeit);
 		}
 	}
 }
