@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Resources;
-using Me = System.Resources.ResourceManager;
 using Res = CamMobileProfi.Res;
 using WIBUKEYLib;
 
@@ -25,7 +24,7 @@ namespace C
 		public static DS_EN_DWA db_SvensktVattenP93 = new DS_EN_DWA();
 		public static DS_EN_DWA db_NORVAR1452005 = new DS_EN_DWA();
 
-        public static Me Emgr;
+        public static ResourceManager Emgr;
         public static int aktOSDTitelID = -1;
         public static int aktOSDDauerID = -1;
         public static string DatabaseDir = @"c:\CamMobile\Data";
