@@ -365,7 +365,7 @@ namespace C
         public static int OpenCan()
         {
             uint TESTStatus;
-            TESTStatus = PCAN_DNG.Init(18223, 0, 6, 0x378, 7);
+            TESTStatus = PCAN_DNG.Init(PCAN_DNG.CAN_BAUD_50K, PCAN_DNG.CAN_INIT_TYPE_ST, PCAN_DNG.HW_DONGLE_SJA_EPP, 0x378, 7);
             if (TESTStatus != 0)
             {
                 System.Windows.Forms.MessageBox.Show(ErrToText(TESTStatus));
