@@ -157,7 +157,7 @@ namespace P.Tests
 
 		// Lage nur mit "bis": HI 4 schreibt sie einmal, der Datensatz bleibt so lang wie sonst
 		[Fact]
-		public void J8_Isybau2001_H_LageNurBis()
+		public void Isybau2001_H_LageNurBis()
 		{
 			IsybauProjekt();
 			P.DB.db.T_FeststellungenISYBAU_2001[0].S_PositionsangabeNach = 3;
@@ -191,7 +191,7 @@ namespace P.Tests
 
 		// Profilart wie gespeichert ("Kreisprofil") geht als Kürzel hinaus; Schachtnamen bis 10 Zeichen
 		[Fact]
-		public void J8_Atv_Dwa1999_ProfilUndSchacht()
+		public void Atv_Dwa1999_ProfilUndSchacht()
 		{
 			AtvProjekt();
 			P.DB.db.T_UntersuchungenATVM143_1999[0].S_Profilart = "Kreisprofil";
@@ -252,7 +252,7 @@ namespace P.Tests
 
 		// Untersuchung ohne Leitungsbezeichnung: ihr Film trägt nicht die der vorigen; Datum ohne Leerzeichen
 		[Fact]
-		public void J8_Isybau2006_FilmObjektUndDatum()
+		public void Isybau2006_FilmObjektUndDatum()
 		{
 			DwaProjekt("Leitung06", "Isybau 2006 Leitung");
 			foreach (P.DS.tUntersuchungEigenschaftenRow e in P.DB.db.tUntersuchungEigenschaften.Rows)
