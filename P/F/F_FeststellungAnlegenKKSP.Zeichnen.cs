@@ -16,9 +16,7 @@ namespace F {
 
 		private void listBoxZS4_SelectedIndexChanged(object sender, System.EventArgs e) {
 			AktKürzelListePos=-1; //vorbesetzen
-			using (SolidBrush ablagePinsel = new SolidBrush(Color.LightGray)) {
-				g.FillRectangle(ablagePinsel,xPosAblage+xVersatz*3,yPosAblage,xVersatz*2,WahlHöhe); //Platz für Steuerkürzel löschen
-			}
+			g.FillRectangle(Brushes.LightGray,xPosAblage+xVersatz*3,yPosAblage,xVersatz*2,WahlHöhe); //Platz für Steuerkürzel löschen
 			// aktuelles Steuerkürzel holen und Position suchen
 			string Steuerkürzel=this.listBoxZS4.Items[this.listBoxZS4.SelectedIndex].ToString();
 			// da  erst einmal ein String holen. Danach soll über indexof die Steller gesucht werden die Kompatibel sind.
@@ -138,9 +136,9 @@ namespace F {
 											}
 										}
 									}
-								}
-								if (MatchBäh == 0 && P.DB.db.T_FeststellungenKKSP_2005[k].S_SteuerZustandsKürzel.ToString().Substring(6,1)!=" ") {
-									comboBoxZustandskürzelS6.Items.Add(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.LABELTEXT.EIstEnde)+MaxIstAnfangsBäh.ToString());
+									if (MatchBäh == 0) {
+										comboBoxZustandskürzelS6.Items.Add(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.LABELTEXT.EIstEnde)+MaxIstAnfangsBäh.ToString());
+									}
 								}
 							}
 						}
@@ -451,9 +449,7 @@ namespace F {
 				//Zahl schreiben		
 				ZeicheCenterText(ref gi,i.ToString(),xMitte,yMitte,16,Color.Black);
 				// Teil ausfüllen
-				using (SolidBrush teilPinsel = new SolidBrush(Color.Silver)) {
-					gi.FillPie(teilPinsel,(int)((WindowsSiebenRand/2)*-1),(int)((WindowsSiebenRand/2)*-1),WindowsSiebenRand,WindowsSiebenRand,((i*30)-90)-10,20);
-				}
+				gi.FillPie(Brushes.Silver,(int)((WindowsSiebenRand/2)*-1),(int)((WindowsSiebenRand/2)*-1),WindowsSiebenRand,WindowsSiebenRand,((i*30)-90)-10,20);
 			}
 		}
 		private void ZeichneUhrTortenstücke(){
