@@ -224,7 +224,7 @@ namespace U
 			}
 			else if(DB.aktID != dataGridUntersuchungen.CurrentRowIndex)
 			{
-				if(DB.aktID < P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count)
+				if(DB.aktID >= 0 && DB.aktID < P.DB.db.T_UntersuchungenATVM143_1999.Rows.Count)
 				{
 					C.CAN.AktPosInMeter = C.CAN.AktPosInMeter + DB.GetStationierungVorherigeLeitungenAbzweigGesamt(P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_UntersuchungNr);
 				}

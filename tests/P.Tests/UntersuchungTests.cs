@@ -55,6 +55,28 @@ namespace P.Tests
 			Assert.Equal("O", zeile.S_Untersuchungsrichtung);
 		}
 
+		// nach Schließen ohne OK ist keine Untersuchung aktuell; die nächste gewählte Zeile wird es
+		[Fact]
+		public void AtvUntersuchungen_NachSchließen_ZeileWählen()
+		{
+			TestStart.Init();
+			P.DB.NeueAnlegen("Schließen", "ATVM143-1999", "de-DE");
+			U.DB.NeueAnlegenATVM143_1999();
+			U.DB.NeueAnlegenATVM143_1999();
+			P.DB.Save();
+			using (var f = new U.F_Wahl_ATVM143_1999())
+			{
+				f.Show();
+				Klick(f, "buttonClose_Click");
+			}
+			using (var f = new U.F_Wahl_ATVM143_1999())
+			{
+				f.Show();
+				Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex = 1;
+				Assert.Equal(1, U.DB.aktID);
+			}
+		}
+
 		// Beantwortet die Touch-Dialoge der Reihe nach: PopUp (Knopf, der so beginnt), Tastatur (Text, OK)
 		internal static Timer Antworten(params string[] antworten)
 		{
