@@ -88,6 +88,7 @@ namespace F
 			listBoxZS4.Visible = false;
 			listBoxZS2.BringToFront();
 			buttonOK.Enabled = false;
+			buttonFotoOK.Enabled = false;
 
 			ZeichneTextNachOben (g , "Zustandsausprägung"  , xPosWahl - 25 , yPosWahl + WahlHöhe , WahlHöhe , 25 , 12 , Color.Black , Color.Thistle );
 
@@ -147,6 +148,7 @@ namespace F
 
 			ZeichneTextNachOben (g , "Undichtigkeitsangaben"  , xPosWahl - 25 , yPosWahl + WahlHöhe , WahlHöhe , 25 , 12 , Color.Black , Color.Thistle );
 			buttonOK.Enabled = false;
+			buttonFotoOK.Enabled = false;
 
 
 			for( int i = 0 ; i < C.DB.db_ATVM143_1999.T_Kürzelsystem.Count ; i++ )
@@ -208,6 +210,7 @@ namespace F
 
 			ZeichneTextNachOben (g , "Lage im Profil"  , xPosWahl - 25 , yPosWahl + WahlHöhe , WahlHöhe , 25 , 12 , Color.Black , Color.Thistle );
 			buttonOK.Enabled = false;
+			buttonFotoOK.Enabled = false;
 
 			for( int i = 0 ; i < C.DB.db_ATVM143_1999.T_Kürzelsystem.Count ; i++ )
 			{

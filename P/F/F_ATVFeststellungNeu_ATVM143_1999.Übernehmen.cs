@@ -373,7 +373,7 @@ namespace F
 
             ZeichneUhrTortenstücke();
             pictureBoxUhr.Refresh();
-            buttonOK.Enabled = true;
+            buttonOK.Enabled = listBoxZS4.SelectedIndex >= 0;
 
             if (StartZeit == 0)
             {

@@ -15,8 +15,8 @@ namespace F
 			EndZeit = winkel/30;
 			ZeichneUhrTortenstücke();
 			pictureBoxUhr.Refresh();
-			buttonOK.Enabled = true;
-			buttonFotoOK.Enabled = true;
+			buttonOK.Enabled = listBoxZS4.SelectedIndex >= 0;
+			buttonFotoOK.Enabled = listBoxZS4.SelectedIndex >= 0;
 			if (StartZeit == 0)
 			{
 				textBoxAtvText.Text = AktAtvTextStr;

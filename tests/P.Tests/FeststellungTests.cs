@@ -93,6 +93,30 @@ namespace P.Tests
 			Assert.Equal(C.F_HauptForm.Status.VideoRecordCountDown, C.F_HauptForm.NeuerStatus);
 		}
 
+		// ein neu begonnener Zustand gibt OK und Foto-OK erst wieder frei, wenn er vollständig ist, auch nicht über die Uhr
+		[Fact]
+		public void Atv_NeuBegonnenerZustand_UhrUndFotoOkSpeichernNichts()
+		{
+			using (Starten("ATVM143-1999"))
+			{
+				using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+				{
+					f.Show();
+					Wähle(f, "listBoxZS1", "R Riss");
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S Scheitel");
+					Wähle(f, "listBoxZS1", "A Abflusshindernis");
+					Uhr(f, 3, 3);
+					Feld<Button>(f, "buttonOK").PerformClick();
+					Feld<Button>(f, "buttonFotoOK").PerformClick();
+					Assert.False(f.IsDisposed);
+				}
+				V.Combo.RecordStop();
+			}
+			Assert.Equal(0, P.DB.db.T_FeststellungenATVM143_1999.Count);
+		}
+
 		[Fact]
 		public void Atv_Steuerkürzel_ZahlInVorlageUndFestwort_OkSchreibtZeilen()
 		{
@@ -242,6 +266,29 @@ namespace P.Tests
 			Assert.Equal("RL-S   ", zeile.S_SteuerZustandsKürzel);
 			Assert.Equal(12, zeile.S_NumZusatz);
 			Assert.Equal("Riss längs (12), im Scheitel", zeile.S_Langtext);
+		}
+
+		[Fact]
+		public void Kksp_NeuBegonnenerZustand_UhrGibtOkNichtFrei()
+		{
+			using (Starten("KKSP-2005"))
+			{
+				using (var f = new F.F_FeststellungAnlegenKKSP())
+				{
+					f.Show();
+					Wähle(f, "listBoxZS1", "R Riss");
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S im Scheitel");
+					Wähle(f, "listBoxZS1", "W Wurzeln");
+					Uhr(f, 3, 3);
+					Feld<Button>(f, "buttonOK").PerformClick();
+					Feld<Button>(f, "buttonFotoOK").PerformClick();
+					Assert.False(f.IsDisposed);
+				}
+				V.Combo.RecordStop();
+			}
+			Assert.Equal(0, P.DB.db.T_FeststellungenKKSP_2005.Count);
 		}
 
 		[Fact]
