@@ -148,9 +148,10 @@ namespace F {
 				} else if (K6Feld[i]=="R") {
 					comboBoxZustandskürzelS6.Items.Add(CamMobileProfi.Res.res.GetMeldung(CamMobileProfi.Res.resenum.LABELTEXT.RIstGesamteBaulänge));
 				} else {
-					for (int j=0;j<C.DB.db_MY_KKSP_2005.T_ZK6.Rows.Count;j++){ 
-						if (C.DB.db_MY_KKSP_2005.T_ZK6[j].S_Kürzel==K6Feld[i]) {
-							comboBoxZustandskürzelS6.Items.Add(C.DB.db_MY_KKSP_2005.T_ZK6[j].S_Kürzel+"="+C.DB.db_MY_KKSP_2005.T_ZK6[j].S_Text);
+					C.DS_KKSP_2005.T_ZK6DataTable ZK6=(P.DB.AktAustauschFormat=="My-KKSP-2005") ? C.DB.db_MY_KKSP_2005.T_ZK6 : C.DB.db_KKSP_2005.T_ZK6;
+					for (int j=0;j<ZK6.Rows.Count;j++){ 
+						if (ZK6[j].S_Kürzel==K6Feld[i]) {
+							comboBoxZustandskürzelS6.Items.Add(ZK6[j].S_Kürzel+"="+ZK6[j].S_Text);
 						}
 					}  
 				}

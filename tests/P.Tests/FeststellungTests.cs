@@ -291,6 +291,26 @@ namespace P.Tests
 			Assert.Equal(0, P.DB.db.T_FeststellungenKKSP_2005.Count);
 		}
 
+		// weitere Streckenkennungen (außer A, E, G, R) kommen aus dem Katalog des Projektformats
+		[Fact]
+		public void Kksp_Streckenkennung_AusKatalogDesFormats()
+		{
+			using (Starten("KKSP-2005"))
+			{
+				C.DB.db_KKSP_2005.T_ZK6.Rows.Add("T", "Teilstrecke");
+				C.DB.db_KKSP_2005.T_Zustandskürzel.Cast<C.DS_KKSP_2005.T_ZustandskürzelRow>().First(z => z.S_K12 == "RL").S_K6 = "A,E,T";
+				using (var f = new F.F_FeststellungAnlegenKKSP())
+				{
+					f.Show();
+					Wähle(f, "listBoxZS1", "R Riss");
+					Wähle(f, "listBoxZS2", "L längs");
+					Wähle(f, "listBoxZS3", "- keine Angabe");
+					Wähle(f, "listBoxZS4", "S im Scheitel");
+					Assert.Contains("T=Teilstrecke", Feld<ComboBox>(f, "comboBoxZustandskürzelS6").Items.Cast<string>());
+				}
+			}
+		}
+
 		[Fact]
 		public void Kksp_ZahlDesVorigenKürzels_WirdNichtGespeichert()
 		{
