@@ -178,7 +178,7 @@ namespace U
 
 			for(int i=0; i < P.DB.db.T_FeststellungenATVM143_1999.Rows.Count; i++)
 			{
-				if(P.DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[DB.aktID].S_UntersuchungNr &&
+				if(P.DB.db.T_FeststellungenATVM143_1999[i].S_UntersuchungNr == P.DB.db.T_UntersuchungenATVM143_1999[dataGridUntersuchungen.CurrentRowIndex].S_UntersuchungNr &&
 					P.DB.db.T_FeststellungenATVM143_1999[i].S_SteuerZustandsKürzel == "IG")
 				{
 					gegen = true;

@@ -67,7 +67,7 @@ namespace P.Tests
 		}
 
 		// Feststellung wie F.DB.NeuSteuerkürzel_* sie schreibt (dort aus Meter, Video und Kürzelwahl)
-		static void Feststellung(DataTable t, int untersuchungNr, double meter, string kürzel, string text, int fotoNr)
+		internal static void Feststellung(DataTable t, int untersuchungNr, double meter, string kürzel, string text, int fotoNr)
 		{
 			DataRow f = t.NewRow();
 			f["S_UntersuchungNr"] = untersuchungNr;

@@ -55,25 +55,39 @@ namespace P.Tests
 			Assert.Equal("O", zeile.S_Untersuchungsrichtung);
 		}
 
-		// nach Schließen ohne OK ist keine Untersuchung aktuell; die nächste gewählte Zeile wird es
+		// nach Schließen ohne OK ist keine Untersuchung aktuell; die nächste gewählte Zeile oder die angezeigte erste wird es mit OK
 		[Fact]
-		public void AtvUntersuchungen_NachSchließen_ZeileWählen()
+		public void AtvUntersuchungen_NachSchließen_ZeileWählenOderOk()
 		{
 			TestStart.Init();
 			P.DB.NeueAnlegen("Schließen", "ATVM143-1999", "de-DE");
 			U.DB.NeueAnlegenATVM143_1999();
+			ExportTests.Feststellung(P.DB.db.T_FeststellungenATVM143_1999, 1, 0.0, "BCA", "Haltungsanfang", 0);
 			U.DB.NeueAnlegenATVM143_1999();
-			P.DB.Save();
-			using (var f = new U.F_Wahl_ATVM143_1999())
+			foreach (P.DS.T_UntersuchungenATVM143_1999Row u in P.DB.db.T_UntersuchungenATVM143_1999)
 			{
-				f.Show();
-				Klick(f, "buttonClose_Click");
+				u.S_HaltungBezeichnung = u.S_HaltungVon = u.S_HaltungBis = "S1";
+				u.S_Profilart = "Kreisprofil";
+				u.S_Profilhöhe = 300;
+				u.S_MaterialKurzbezeichnung = "STZ";
+				u.S_Untersuchungsrichtung = "O";
 			}
-			using (var f = new U.F_Wahl_ATVM143_1999())
+			P.DB.Save();
+			foreach (int zeile in new[] { 1, 0 })
 			{
-				f.Show();
-				Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex = 1;
-				Assert.Equal(1, U.DB.aktID);
+				using (var f = new U.F_Wahl_ATVM143_1999())
+				{
+					f.Show();
+					Klick(f, "buttonClose_Click");
+				}
+				using (var f = new U.F_Wahl_ATVM143_1999())
+				{
+					f.Show();
+					if (zeile > 0) Feld<DataGrid>(f, "dataGridUntersuchungen").CurrentRowIndex = zeile;
+					Klick(f, "buttonOK_Click");
+					Assert.True(f.IsDisposed);
+					Assert.Equal(zeile, U.DB.aktID);
+				}
 			}
 		}
 
