@@ -94,19 +94,21 @@ namespace P.Tests
 		}
 
 		// ein neu begonnener Zustand gibt OK und Foto-OK erst wieder frei, wenn er vollständig ist, auch nicht über die Uhr
-		[Fact]
-		public void Atv_NeuBegonnenerZustand_UhrUndFotoOkSpeichernNichts()
+		[Theory]
+		[InlineData("ATVM143-1999", "S Scheitel", "A Abflusshindernis")]
+		[InlineData("KKSP-2005", "S im Scheitel", "W Wurzeln")]
+		public void NeuBegonnenerZustand_UhrUndFotoOkSpeichernNichts(string format, string lage, string neu)
 		{
-			using (Starten("ATVM143-1999"))
+			using (Starten(format))
 			{
-				using (var f = new F.F_ATVFeststellungNeu_ATVM143_1999())
+				using (Form f = format == "KKSP-2005" ? (Form)new F.F_FeststellungAnlegenKKSP() : new F.F_ATVFeststellungNeu_ATVM143_1999())
 				{
 					f.Show();
 					Wähle(f, "listBoxZS1", "R Riss");
 					Wähle(f, "listBoxZS2", "L längs");
 					Wähle(f, "listBoxZS3", "- keine Angabe");
-					Wähle(f, "listBoxZS4", "S Scheitel");
-					Wähle(f, "listBoxZS1", "A Abflusshindernis");
+					Wähle(f, "listBoxZS4", lage);
+					Wähle(f, "listBoxZS1", neu);
 					Uhr(f, 3, 3);
 					Feld<Button>(f, "buttonOK").PerformClick();
 					Feld<Button>(f, "buttonFotoOK").PerformClick();
@@ -114,7 +116,7 @@ namespace P.Tests
 				}
 				V.Combo.RecordStop();
 			}
-			Assert.Equal(0, P.DB.db.T_FeststellungenATVM143_1999.Count);
+			Assert.Equal(0, P.DB.db.T_FeststellungenATVM143_1999.Count + P.DB.db.T_FeststellungenKKSP_2005.Count);
 		}
 
 		[Fact]
@@ -208,12 +210,15 @@ namespace P.Tests
 			Assert.Equal("Riss längs (3), im Scheitel", zeilen[1].S_Langtext);
 		}
 
-		// Anfang und Ende eines Streckenschadens tragen ihre Nummer im Kürzel (Stelle 7)
+		// Anfang und Ende eines Streckenschadens tragen ihre Nummer im Kürzel (Stelle 7); weitere Streckenkennungen
+		// (außer A, E, G, R) kommen aus dem Katalog des Projektformats
 		[Fact]
 		public void Kksp_AnfangUndEnde_SchreibenNummer()
 		{
 			using (Starten("KKSP-2005"))
 			{
+				C.DB.db_KKSP_2005.T_ZK6.Rows.Add("T", "Teilstrecke");
+				C.DB.db_KKSP_2005.T_Zustandskürzel.Cast<C.DS_KKSP_2005.T_ZustandskürzelRow>().First(z => z.S_K12 == "RL").S_K6 = "A,E,T";
 				foreach (string s6 in new[] { "A=Anfang1", "E=Ende1" })
 				{
 					using (var f = new F.F_FeststellungAnlegenKKSP())
@@ -223,6 +228,7 @@ namespace P.Tests
 						Wähle(f, "listBoxZS2", "L längs");
 						Wähle(f, "listBoxZS3", "- keine Angabe");
 						Wähle(f, "listBoxZS4", "S im Scheitel");
+						Assert.Contains("T=Teilstrecke", Feld<ComboBox>(f, "comboBoxZustandskürzelS6").Items.Cast<string>());
 						Feld<ComboBox>(f, "comboBoxZustandskürzelS6").SelectedItem = s6;
 						Klick(f, "buttonOK_Click");
 					}
@@ -266,49 +272,6 @@ namespace P.Tests
 			Assert.Equal("RL-S   ", zeile.S_SteuerZustandsKürzel);
 			Assert.Equal(12, zeile.S_NumZusatz);
 			Assert.Equal("Riss längs (12), im Scheitel", zeile.S_Langtext);
-		}
-
-		[Fact]
-		public void Kksp_NeuBegonnenerZustand_UhrGibtOkNichtFrei()
-		{
-			using (Starten("KKSP-2005"))
-			{
-				using (var f = new F.F_FeststellungAnlegenKKSP())
-				{
-					f.Show();
-					Wähle(f, "listBoxZS1", "R Riss");
-					Wähle(f, "listBoxZS2", "L längs");
-					Wähle(f, "listBoxZS3", "- keine Angabe");
-					Wähle(f, "listBoxZS4", "S im Scheitel");
-					Wähle(f, "listBoxZS1", "W Wurzeln");
-					Uhr(f, 3, 3);
-					Feld<Button>(f, "buttonOK").PerformClick();
-					Feld<Button>(f, "buttonFotoOK").PerformClick();
-					Assert.False(f.IsDisposed);
-				}
-				V.Combo.RecordStop();
-			}
-			Assert.Equal(0, P.DB.db.T_FeststellungenKKSP_2005.Count);
-		}
-
-		// weitere Streckenkennungen (außer A, E, G, R) kommen aus dem Katalog des Projektformats
-		[Fact]
-		public void Kksp_Streckenkennung_AusKatalogDesFormats()
-		{
-			using (Starten("KKSP-2005"))
-			{
-				C.DB.db_KKSP_2005.T_ZK6.Rows.Add("T", "Teilstrecke");
-				C.DB.db_KKSP_2005.T_Zustandskürzel.Cast<C.DS_KKSP_2005.T_ZustandskürzelRow>().First(z => z.S_K12 == "RL").S_K6 = "A,E,T";
-				using (var f = new F.F_FeststellungAnlegenKKSP())
-				{
-					f.Show();
-					Wähle(f, "listBoxZS1", "R Riss");
-					Wähle(f, "listBoxZS2", "L längs");
-					Wähle(f, "listBoxZS3", "- keine Angabe");
-					Wähle(f, "listBoxZS4", "S im Scheitel");
-					Assert.Contains("T=Teilstrecke", Feld<ComboBox>(f, "comboBoxZustandskürzelS6").Items.Cast<string>());
-				}
-			}
 		}
 
 		[Fact]
